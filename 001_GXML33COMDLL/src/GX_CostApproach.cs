@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.InteropServices;
+using GaebToolBoxV330;
+namespace GXML33_COM_DLL
+{
+    /// <summary>
+    /// Dual COM interface; its member order defines the vtable, so new members go at the end.
+    /// </summary>
+    [ComVisible(true)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface GX_CostApproach : G_Object
+    {
+        /// <summary>
+        /// Hidden from COM because the toolbox type cannot be marshalled; it holds the wrapped cost
+        /// approach element.
+        /// </summary>
+        [ComVisible(false)]
+        new GaebToolBoxV330.GX_CostApproach toolbox { get; set; }
+        new System.Int32 gNodeCount { get; }
+        new G_Object gNode(System.Int32 i);
+        new System.Int32 gErrorCount { get; }
+        new G_Error gError(System.Int32 i);
+        new System.String gXml { get; set; }
+        new System.String gOuterXml { get; }
+        new System.String gGetClassName { get; }
+        new System.String gName { get; }
+        new System.String gSchema { get; }
+        new System.String gValue { get; set; }
+        new System.Boolean gIsEmpty { get; }
+        new System.String gValueInTree { get; }
+        new void gFlush();
+        new G_Object gParentObject { get; }
+        new System.Int32 gGetClassID { get; }
+        new G_Object create_Object(System.String schema, System.String name);
+        new G_Object create_Object_after(System.String schema, System.String name, G_Object obj);
+        new G_Object create_Object_befor(System.String schema, System.String name, G_Object obj);
+        new System.String gGetErrorInXml { get; }
+        new System.Object gTag { get; set; }
+        new System.Int32 gObjectCount { get; }
+        new System.String gGetFormattedRNo { get; }
+        new System.Boolean gRemoveElement(string Name);
+        new System.Boolean gRemoveObject(G_Object obj);
+        new System.Boolean gRemove();
+        new System.Int32 gAttributCount { get; }
+        new System.String gAttributName(System.Int32 index);
+        new System.String gAttributValue(System.Int32 index);
+        new System.Int32 gAttributIndex(System.String name);
+        new System.Boolean gSetAttribut(System.String name, System.String value);
+        new System.Boolean gRemoveAttribut(System.Int32 index);
+        /// <summary>
+        /// All three numbers are doubles, so a value of zero and an absent element can only be told
+        /// apart through the matching _isEmpty flag.
+        /// </summary>
+        double CostApproachQty{get;set;}
+        System.Boolean CostApproachQty_isEmpty { get; }
+        /// <summary>
+        /// The unit is a separate string, so the quantity is read together with CostApproachQU.
+        /// </summary>
+        string CostApproachQU{get;set;}
+        System.Boolean CostApproachQU_isEmpty { get; }
+        double Performance{get;set;}
+        System.Boolean Performance_isEmpty { get; }
+        double Value{get;set;}
+        System.Boolean Value_isEmpty { get; }
+        /// <summary>
+        /// att_Key is a plain string attribute; this interface does not check it for uniqueness.
+        /// </summary>
+        string att_Key{get;set;}
+    }
+}

@@ -1,0 +1,105 @@
+using System.Runtime.InteropServices;
+
+namespace GXML33_COM_DLL
+{
+	/// <summary>
+	/// Dual interface for an image element. Its data is all in attributes, and member order fixes
+	/// the COM layout.
+	/// </summary>
+	[ComVisible(true)]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface GX_Image : G_Object
+	{
+		/// <summary>
+		/// Hidden from COM so the toolbox type is never exported.
+		/// </summary>
+		[ComVisible(false)]
+		new GaebToolBoxV330.GX_Image toolbox { get; set; }
+
+		/// <summary>
+		/// Inherited members are declared again, because the derived COM vtable does not include
+		/// base-interface members.
+		/// </summary>
+		new int gNodeCount { get; }
+
+		new G_Object gNode(int i);
+
+		new int gErrorCount { get; }
+
+		new G_Error gError(int i);
+
+		new string gXml { get; set; }
+
+		new string gOuterXml { get; }
+
+		new string gGetClassName { get; }
+
+		new string gName { get; }
+
+		new string gSchema { get; }
+
+		new string gValue { get; set; }
+
+		new bool gIsEmpty { get; }
+
+		new string gValueInTree { get; }
+
+		new void gFlush();
+
+		new G_Object gParentObject { get; }
+
+		new int gGetClassID { get; }
+
+		new G_Object create_Object(string schema, string name);
+
+		new G_Object create_Object_after(string schema, string name, G_Object obj);
+
+		new G_Object create_Object_befor(string schema, string name, G_Object obj);
+
+		new string gGetErrorInXml { get; }
+
+		new object gTag { get; set; }
+
+		new int gObjectCount { get; }
+
+		new string gGetFormattedRNo { get; }
+
+		new bool gRemoveElement(string Name);
+
+		new bool gRemoveObject(G_Object obj);
+
+		new bool gRemove();
+
+		new int gAttributCount { get; }
+
+		new string gAttributName(int index);
+
+		new string gAttributValue(int index);
+
+		new int gAttributIndex(string name);
+
+		new bool gSetAttribut(string name, string value);
+
+		new bool gRemoveAttribut(int index);
+
+		/// <summary>
+		/// Every image property is an attribute string, including sizes such as width. Values pass
+		/// through unparsed, and none has an _isEmpty partner.
+		/// </summary>
+		string att_align { get; set; }
+
+		string att_border { get; set; }
+
+		string att_hspace { get; set; }
+
+		string att_vspace { get; set; }
+
+		string att_width { get; set; }
+
+		string att_Type { get; set; }
+
+		string att_Name { get; set; }
+
+		string att_Encoding { get; set; }
+	}
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Runtime.InteropServices;
+
+using GaebToolBoxV330;
+
+namespace GXML33_COM_DLL
+{
+    #region GX_OrderTotals
+
+    /// <summary>
+    /// Totals for an order, each with an _isEmpty flag so an absent value is not mistaken for zero.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [ComVisible(true)]
+    public interface GX_OrderTotals : G_Object
+    {
+
+
+
+        /// <summary>
+        /// Hidden from COM because the toolbox type is a .NET type.
+        /// </summary>
+        [ComVisible(false)]
+        new GaebToolBoxV330.GX_OrderTotals toolbox
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Anzahl der Sub-Nodes
+        /// </summary>
+        new int gNodeCount { get; }
+        /// <summary>
+        /// Sub-Node bei Index i
+        /// </summary>
+        new G_Object gNode(int i);
+
+
+        /// <summary>
+        /// Anzahl der Fehler im Node
+        /// </summary>
+        new int gErrorCount { get; }
+        new G_Error gError(int i);
+        new string gXml { get; set; }
+        new string gOuterXml { get; }
+        new string gGetClassName { get; }
+        new string gName { get; }
+        new string gSchema { get; }
+        new string gValue { get; set; }
+        new bool gIsEmpty { get; }
+        new string gValueInTree { get; }
+        new void gFlush();
+        new G_Object gParentObject { get; }
+        new int gGetClassID { get; }
+        new G_Object create_Object(string schema, string name);
+        new G_Object create_Object_after(string schema, string name, G_Object obj);
+        new G_Object create_Object_befor(string schema, string name, G_Object obj);
+
+        new string gGetErrorInXml { get; }
+        new object gTag { get; set; }
+        new int gObjectCount { get; }
+        new string gGetFormattedRNo { get; }
+        new bool gRemoveElement(string Name);
+        new bool gRemoveObject(G_Object obj);
+        new bool gRemove();
+        new int gAttributCount { get; }
+        new string gAttributName(int index);
+        new string gAttributValue(int index);
+        new int gAttributIndex(string name);
+        new bool gSetAttribut(string name, string value);
+        new bool gRemoveAttribut(int index);
+
+
+
+
+        /// <summary>
+        /// A double; an absent rate reads as a number, so check VATRate_isEmpty first.
+        /// </summary>
+        double VATRate
+        {
+            get;
+            set;
+        }
+
+        ///if Value is empty 
+        bool VATRate_isEmpty { get; }
+
+
+        double ItemTotal
+        {
+            get;
+            set;
+        }
+
+        ///if Value is empty 
+        bool ItemTotal_isEmpty { get; }
+
+    }
+    #endregion
+}

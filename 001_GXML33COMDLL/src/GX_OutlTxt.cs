@@ -1,0 +1,121 @@
+using System;
+using System.Runtime.InteropServices;
+
+using GaebToolBoxV330;
+
+namespace GXML33_COM_DLL
+{
+    #region GX_OutlTxt
+
+    /// <summary>
+    /// Outline text, with style, text and complement as child elements plus gRtf and gText
+    /// convenience properties.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [ComVisible(true)]
+    public interface GX_OutlTxt : G_Object
+    {
+
+
+
+        /// <summary>
+        /// Hidden from COM because the toolbox type is a .NET type.
+        /// </summary>
+        [ComVisible(false)]
+        new GaebToolBoxV330.GX_OutlTxt toolbox
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Anzahl der Sub-Nodes
+        /// </summary>
+        new int gNodeCount { get; }
+        /// <summary>
+        /// Sub-Node bei Index i
+        /// </summary>
+        new G_Object gNode(int i);
+
+
+        /// <summary>
+        /// Anzahl der Fehler im Node
+        /// </summary>
+        new int gErrorCount { get; }
+        new G_Error gError(int i);
+        new string gXml { get; set; }
+        new string gOuterXml { get; }
+        new string gGetClassName { get; }
+        new string gName { get; }
+        new string gSchema { get; }
+        new string gValue { get; set; }
+        new bool gIsEmpty { get; }
+        new string gValueInTree { get; }
+        new void gFlush();
+        new G_Object gParentObject { get; }
+        new int gGetClassID { get; }
+        new G_Object create_Object(string schema, string name);
+        new G_Object create_Object_after(string schema, string name, G_Object obj);
+        new G_Object create_Object_befor(string schema, string name, G_Object obj);
+
+        new string gGetErrorInXml { get; }
+        new object gTag { get; set; }
+        new int gObjectCount { get; }
+        new string gGetFormattedRNo { get; }
+        new bool gRemoveElement(string Name);
+        new bool gRemoveObject(G_Object obj);
+        new bool gRemove();
+        new int gAttributCount { get; }
+        new string gAttributName(int index);
+        new string gAttributValue(int index);
+        new int gAttributIndex(string name);
+        new bool gSetAttribut(string name, string value);
+        new bool gRemoveAttribut(int index);
+
+
+
+
+
+        GX_Style Style();
+        GX_Style create_Style();
+        GX_Style create_Style_after(G_Object obj);
+        GX_Style create_Style_befor(G_Object obj);
+
+
+        GX_MLText TextOutlTxt();
+        GX_MLText create_TextOutlTxt();
+        GX_MLText create_TextOutlTxt_after(G_Object obj);
+        GX_MLText create_TextOutlTxt_befor(G_Object obj);
+        GX_TextComplement TextComplement();
+        GX_TextComplement create_TextComplement();
+        GX_TextComplement create_TextComplement_after(G_Object obj);
+        GX_TextComplement create_TextComplement_befor(G_Object obj);
+
+
+        /// <summary>
+        /// Attribute access with no _isEmpty flag.
+        /// </summary>
+        string att_style
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// gRtf and gText give two views of one text content, so setting one can change what the
+        /// other returns.
+        /// </summary>
+        string gRtf
+        {
+            get;
+            set;
+        }
+
+        string gText
+        {
+            get;
+            set;
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,112 @@
+using GaebToolBoxV330;
+using System.Runtime.InteropServices;
+
+
+namespace GXML33_COM_DLL
+{
+/// <summary>
+/// Dual COM interface for a reference to a bill of quantities item. The vtable follows member
+/// order.
+/// </summary>
+[ComVisible(true)]
+[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+public interface GX_ProjectBoQItemRef :  G_Object
+{
+
+    /// <summary>
+    /// Kept out of COM, since the toolbox type is .NET only.
+    /// </summary>
+    [ComVisible(false)]
+    new GaebToolBoxV330.GX_ProjectBoQItemRef toolbox { get; set; }
+
+    /// <summary>
+    /// Restated with new so that COM callers can reach these members through this interface.
+    /// </summary>
+    new int gNodeCount { get; }
+
+    new G_Object gNode(int i);
+
+    new int gErrorCount { get; }
+
+    new G_Error gError(int i);
+
+    new string gXml { get; set; }
+
+    new string gOuterXml { get; }
+
+    new string gGetClassName { get; }
+
+    new string gName { get; }
+
+    new string gSchema { get; }
+
+    new string gValue { get; set; }
+
+    new bool gIsEmpty { get; }
+
+    new string gValueInTree { get; }
+
+    new void gFlush();
+
+    new G_Object gParentObject { get; }
+
+    new int gGetClassID { get; }
+
+    new G_Object create_Object(string schema, string name);
+
+    new G_Object create_Object_after(string schema, string name, G_Object obj);
+
+    new G_Object create_Object_befor(string schema, string name, G_Object obj);
+
+    new string gGetErrorInXml { get; }
+
+    new object gTag { get; set; }
+
+    new int gObjectCount { get; }
+
+    new string gGetFormattedRNo { get; }
+
+    new bool gRemoveElement(string Name);
+
+    new bool gRemoveObject(G_Object obj);
+
+    new bool gRemove();
+
+    new int gAttributCount { get; }
+
+    new string gAttributName(int index);
+
+    new string gAttributValue(int index);
+
+    new int gAttributIndex(string name);
+
+    new bool gSetAttribut(string name, string value);
+
+    new bool gRemoveAttribut(int index);
+
+
+    /// <summary>
+    /// Name and item number of the referenced entry. Use the _isEmpty flags to tell absent values
+    /// from empty ones.
+    /// </summary>
+    string BoQName { get; set; }
+    bool BoQName_isEmpty { get; }
+
+
+    string BoQItemRNo { get; set; }
+    bool BoQItemRNo_isEmpty { get; }
+
+
+    /// <summary>
+    /// Catalogue assignment child, with insertion variants.
+    /// </summary>
+    GX_CtlgAssign CtlgAssign();
+
+    GX_CtlgAssign create_CtlgAssign();
+
+    GX_CtlgAssign create_CtlgAssign_after(G_Object obj);
+
+    GX_CtlgAssign create_CtlgAssign_befor(G_Object obj);
+
+}
+}

@@ -1,0 +1,26 @@
+namespace Gaeb2000ToolBoxV320
+{
+	/// <summary>
+	/// G2K_EKT1b
+	/// </summary>
+	public class G2K_EKT1b : G_Object
+	{
+		/// <summary>
+		/// The flag is set only once the pointer is stored; an earlier throw makes the finally
+		/// block dispose this wrapper before the exception leaves.
+		/// </summary>
+		internal unsafe G2K_EKT1b(void* toolbox) : base(0)
+		{
+			bool throw_exception = false;
+			try
+			{
+				this.toolbox = toolbox;
+				throw_exception = true;
+			}
+			finally
+			{
+				if(!throw_exception) Dispose(true);
+			}
+		}
+	}
+}

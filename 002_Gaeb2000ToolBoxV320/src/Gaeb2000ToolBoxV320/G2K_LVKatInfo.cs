@@ -1,0 +1,30 @@
+namespace Gaeb2000ToolBoxV320
+{
+    /// <summary>
+    /// Helper-Klasse zu GAEB_LVKatInfo.
+    /// </summary>
+    public unsafe class G2K_LVKatInfo : G_Object 
+    {
+        
+        /// <summary>
+        /// Wraps a native LVKatInfo pointer and offers no child accessors; Dispose runs only if
+        /// setup fails.
+        /// </summary>
+        internal G2K_LVKatInfo(void* toolbox) : base(0)
+        {
+            bool constructed = false;
+            try
+            {
+                this.toolbox = toolbox;
+                constructed = true;
+            }
+            finally
+            {
+                if (!constructed)
+                {
+                    this.Dispose(true);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+
+namespace Gaeb2000ToolBoxV320
+{
+	/// <summary>
+	/// Wrapper over a native GAEB_UnterBeschr. It only reaches and creates descriptions, through
+	/// the same Module1 calls used by G2K_Position.
+	/// </summary>
+	public class G2K_UnterBeschr : G_Object
+	{
+		/// <summary>
+		/// Dispose(true) runs only if the pointer assignment does not complete.
+		/// </summary>
+		internal unsafe G2K_UnterBeschr ( void *toolbox) : base ( 0 )
+		{
+			bool flg = false;
+			
+			try
+			{
+				this.toolbox = toolbox;
+				flg = true;
+			}
+			finally
+			{
+				if ( flg == false )
+				Dispose ( true );
+			}
+
+		}
+		
+		//***************************************************************************
+		// Beschreibung
+		//***************************************************************************
+		public unsafe G2K_Beschreibung Beschreibung()
+		{
+			// Null when there is no pointer or Beschreibung_handle is 0. Each call builds a new
+			// wrapper.
+			GAEB_UnterBeschr* p_toolbox;
+			UInt32 handle;
+
+				p_toolbox = (GAEB_UnterBeschr *)toolbox;
+
+				if ( p_toolbox == null ) return null;
+
+				handle = p_toolbox->Beschreibung_handle;
+				if ( handle == 0 ) return null;
+
+					return new G2K_Beschreibung ( (void*)handle );
+		}
+
+		/// <summary>
+		/// mjl receives this sub-description as a GAEB_Object*. A null from it gives null.
+		/// </summary>
+		public unsafe G2K_Beschreibung create_Beschreibung()
+		{
+			GAEB_UnterBeschr* p_toolbox;
+			GAEB_Beschreibung* p_child_toolbox;
+
+				p_toolbox = (GAEB_UnterBeschr *)toolbox;
+				if ( p_toolbox == null ) return null;
+
+				p_child_toolbox = Module1.mjl ( (GAEB_Object *)p_toolbox );
+
+				if ( p_child_toolbox == null ) return null;
+
+					return new G2K_Beschreibung ( (void*)p_child_toolbox );
+			
+		}
+
+		/// <summary>
+		/// Created by mjl, then placed with lvj. A null sibling becomes a null pointer.
+		/// </summary>
+		public unsafe G2K_Beschreibung create_Beschreibung_after ( G_Object @object )
+		{
+			GAEB_UnterBeschr* p_toolbox;
+			GAEB_Beschreibung* p_child_toolbox;
+			GAEB_Object*	p_object;
+
+				p_toolbox = (GAEB_UnterBeschr *)toolbox;
+				if ( p_toolbox == null ) return null;
+
+				p_child_toolbox = Module1.mjl ( (GAEB_Object *)p_toolbox );
+
+				if ( p_child_toolbox == null ) return null;
+
+				p_object = null;
+
+				if ( @object != null )
+				{
+					p_object = (GAEB_Object *)@object.toolbox;
+				}
+
+				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+
+					return new G2K_Beschreibung ( (void*)p_child_toolbox );
+			
+		}
+		
+		
+		/// <summary>
+		/// Created by mjl, then placed with lvi. The sibling's pointer is not checked against this
+		/// parent.
+		/// </summary>
+		public unsafe G2K_Beschreibung create_Beschreibung_befor ( G_Object @object )
+		{
+			GAEB_UnterBeschr* p_toolbox;
+			GAEB_Beschreibung* p_child_toolbox;
+			GAEB_Object*	p_object;
+
+				p_toolbox = (GAEB_UnterBeschr *)toolbox;
+				if ( p_toolbox == null ) return null;
+
+				p_child_toolbox = Module1.mjl ( (GAEB_Object *)p_toolbox );
+
+				if ( p_child_toolbox == null ) return null;
+
+				p_object = null;
+
+				if ( @object != null )
+				{
+					p_object = (GAEB_Object *)@object.toolbox;
+				}
+
+				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+
+					return new G2K_Beschreibung ( (void*)p_child_toolbox );				
+		}
+	}
+}

@@ -1,0 +1,246 @@
+using System;
+
+namespace GaebToolBoxV330
+{
+    /// <summary>
+    /// Wraps one body node of the native bill tree. Each accessor reads a child link from the node
+    /// and returns a new wrapper for it, or null when that child is absent.
+    /// </summary>
+    public class GX_BoQBody : G_Object
+    {
+        /// <summary>
+        /// The native node address is only stored, never copied or validated. The wrapper stays
+        /// usable only while the native tree that owns the node is alive.
+        /// </summary>
+        internal unsafe GX_BoQBody(void* toolbox) : base(0)
+        {
+            // bOK becomes true only after every constructor step has finished. If an exception
+            // escapes first, the finally block disposes the half-built object instead of leaving
+            // it behind.
+            Boolean bOK = false;
+
+            try
+            {
+                this.toolbox = toolbox;
+                bOK = true;
+            }
+            finally
+            {
+                if (!bOK)
+                    base.Dispose(true);
+            }
+        }
+
+        /// <summary>
+        /// Returns null when this wrapper holds no node, or when the node has no remark link.
+        /// </summary>
+        public unsafe GX_Remark Remark()
+        {
+            GXML_BoQBody* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_BoQBody*)this.toolbox;
+            // A wrapper may hold a null address, so every accessor checks before dereferencing.
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iRemark;
+            // A zero link means the child element is absent, so the accessor yields null rather
+            // than a wrapper around address zero.
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_Remark((void*)uiIndex);
+        }
+
+        /// <summary>
+        /// Returns null when there is no node or no performance description link.
+        /// </summary>
+        public unsafe GX_PerfDescr PerfDescr()
+        {
+            GXML_BoQBody* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_BoQBody*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iPerfDescr;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_PerfDescr((void*)uiIndex);
+        }
+
+        /// <summary>
+        /// Categories can hold a body of their own, so walking body, category, body recurses
+        /// through the tree.
+        /// </summary>
+        public unsafe GX_BoQCtgy BoQCtgy()
+        {
+            GXML_BoQBody* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_BoQBody*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iBoQCtgy;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_BoQCtgy((void*)uiIndex);
+        }
+
+        /// <summary>
+        /// Returns null when there is no node or no item list link.
+        /// </summary>
+        public unsafe GX_Itemlist Itemlist()
+        {
+            GXML_BoQBody* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_BoQBody*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iItemlist;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_Itemlist((void*)uiIndex);
+        }
+    }
+
+    /// <summary>
+    /// Wraps one item list node. Its accessors follow the same rule: a null node or a zero link
+    /// gives null.
+    /// </summary>
+    public class GX_Itemlist : G_Object
+    {
+        /// <summary>
+        /// Stores the native address without owning it; the finally block disposes only on a failed
+        /// construction.
+        /// </summary>
+        internal unsafe GX_Itemlist(void* toolbox) : base(0)
+        {
+            Boolean bOK = false;
+
+            try
+            {
+                this.toolbox = toolbox;
+                bOK = true;
+            }
+            finally
+            {
+                if (!bOK)
+                    base.Dispose(true);
+            }
+        }
+
+        /// <summary>
+        /// Returns null when there is no node or no remark link.
+        /// </summary>
+        public unsafe GX_Remark Remark()
+        {
+            GXML_Itemlist* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_Itemlist*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iRemark;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_Remark((void*)uiIndex);
+        }
+
+        /// <summary>
+        /// Returns null when there is no node or no performance description link.
+        /// </summary>
+        public unsafe GX_PerfDescr PerfDescr()
+        {
+            GXML_Itemlist* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_Itemlist*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iPerfDescr;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_PerfDescr((void*)uiIndex);
+        }
+
+        /// <summary>
+        /// Each call builds a fresh wrapper over the same native item, so two calls give distinct
+        /// objects for one node.
+        /// </summary>
+        public unsafe GX_Item Item()
+        {
+            GXML_Itemlist* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_Itemlist*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iItem;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_Item((void*)uiIndex);
+        }
+
+        /// <summary>
+        /// Returns null when there is no node or no markup item link.
+        /// </summary>
+        public unsafe GX_MarkupItem MarkupItem()
+        {
+            GXML_Itemlist* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_Itemlist*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iMarkupItem;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_MarkupItem(uiIndex);
+        }
+
+        /// <summary>
+        /// Returns null when there is no node or no master agreement items link.
+        /// </summary>
+        public unsafe GX_MastAgrItems MastAgrItems()
+        {
+            GXML_Itemlist* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_Itemlist*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iMastAgrItems;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_MastAgrItems(uiIndex);
+        }
+    }
+}

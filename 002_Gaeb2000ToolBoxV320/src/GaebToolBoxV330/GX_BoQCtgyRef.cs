@@ -1,0 +1,22 @@
+namespace GaebToolBoxV330
+{
+    public class GX_BoQCtgyRef : G_Object
+    {
+        internal unsafe GX_BoQCtgyRef(void* toolbox) : base(0L)
+        {
+            bool flag = false;
+            try
+            {
+                this.toolbox = toolbox;
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+    }
+}

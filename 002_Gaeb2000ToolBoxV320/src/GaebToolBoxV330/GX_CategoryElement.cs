@@ -1,0 +1,66 @@
+namespace GaebToolBoxV330
+{
+    public class GX_CategoryElement : G_Object
+    {
+        internal unsafe GX_CategoryElement(void* toolbox) : base(0L)
+        {
+            bool flag = false;
+            try
+            {
+                this.toolbox = toolbox;
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        public unsafe GX_MLText Descr()
+        {
+            GXML_CategoryElement* toolbox = (GXML_CategoryElement*) this.toolbox;
+            if (toolbox == null)
+            {
+                return null;
+            }
+            uint toolbox2 = (uint) *((int*) (((byte*) toolbox) + 80));
+            return (((toolbox2 == 0) ? null : new GX_MLText((void*) toolbox2)));
+        }
+
+        public unsafe GX_CtlgAssign CtlgAssign()
+        {
+            GXML_CategoryElement* toolbox = (GXML_CategoryElement*) this.toolbox;
+            if (toolbox == null)
+            {
+                return null;
+            }
+            uint toolbox2 = (uint) *((int*) (((byte*) toolbox) + 88));
+            return (((toolbox2 == 0) ? null : new GX_CtlgAssign((void*) toolbox2)));
+        }
+
+        public unsafe GX_MLText Remark()
+        {
+            GXML_CategoryElement* toolbox = (GXML_CategoryElement*) this.toolbox;
+            if (toolbox == null)
+            {
+                return null;
+            }
+            uint toolbox2 = (uint) *((int*) (((byte*) toolbox) + 92));
+            return (((toolbox2 == 0) ? null : new GX_MLText((void*) toolbox2)));
+        }
+
+        public unsafe GX_Property Property()
+        {
+            GXML_CategoryElement* toolbox = (GXML_CategoryElement*) this.toolbox;
+            if (toolbox == null)
+            {
+                return null;
+            }
+            uint toolbox2 = (uint) *((int*) (((byte*) toolbox) + 96));
+            return (((toolbox2 == 0) ? null : new GX_Property((void*) toolbox2)));
+        }
+    }
+}

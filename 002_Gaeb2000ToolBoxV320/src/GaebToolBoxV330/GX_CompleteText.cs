@@ -1,0 +1,69 @@
+using System;
+
+namespace GaebToolBoxV330
+{
+    /// <summary>
+    /// Wraps complete text, which pairs detail text with outline text.
+    /// </summary>
+    public class GX_CompleteText : G_Object
+    {
+        /// <summary>
+        /// A failed construction disposes the partial object.
+        /// </summary>
+        internal unsafe GX_CompleteText(void* toolbox) : base(0)
+        {
+            Boolean bOK = false;
+
+            try
+            {
+                this.toolbox = toolbox;
+                bOK = true;
+            }
+            finally
+            {
+                if (!bOK)
+                    base.Dispose(true);
+            }
+        }
+
+        /// <summary>
+        /// Returns null when there is no node or no detail text link.
+        /// </summary>
+        public unsafe GX_BoQText DetailTxt()
+        {
+            GXML_CompleteText* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_CompleteText*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iDetailTxt;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_BoQText(uiIndex);
+        }
+
+        /// <summary>
+        /// Returns null when there is no node or no outline text link.
+        /// </summary>
+        public unsafe GX_OutlineText OutlineText()
+        {
+            GXML_CompleteText* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_CompleteText*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iOutlineText;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_OutlineText(uiIndex);
+        }
+    }
+}

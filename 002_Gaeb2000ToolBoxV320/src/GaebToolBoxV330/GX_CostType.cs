@@ -1,0 +1,49 @@
+using System;
+
+namespace GaebToolBoxV330
+{
+    /// <summary>
+    /// Wraps a cost type node that exposes a multilingual cost description.
+    /// </summary>
+    public class GX_CostType : G_Object
+    {
+        /// <summary>
+        /// A failed construction disposes the partial object.
+        /// </summary>
+        internal unsafe GX_CostType(void* toolbox) : base(0)
+        {
+            Boolean bOK = false;
+
+            try
+            {
+                this.toolbox = toolbox;
+                bOK = true;
+            }
+            finally
+            {
+                if (!bOK)
+                    base.Dispose(true);
+            }
+        }
+
+        /// <summary>
+        /// Returns null when there is no node or no description link.
+        /// </summary>
+        public unsafe GX_pMLText CostDescription()
+        {
+            GXML_CostType* toolbox;
+            UInt32 uiIndex;
+
+            // get link address
+            toolbox = (GXML_CostType*)this.toolbox;
+            if (toolbox == null)
+                return null;
+
+            uiIndex = (UInt32)toolbox->iCostDescription;
+            if (uiIndex == 0)
+                return null;
+
+            return new GX_pMLText(uiIndex);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+
+namespace GaebToolBoxV330
+{
+    /// <summary>
+    /// Holds only the node address of a standard-text catalogue; it has no accessors.
+    /// </summary>
+    public class GX_STLBBauCtlg : G_Object
+    {
+        /// <summary>
+        /// A failed construction disposes the partial object.
+        /// </summary>
+        internal unsafe GX_STLBBauCtlg(void* toolbox) : base(0)
+        {
+            Boolean bOK = false;
+
+            try
+            {
+                this.toolbox = toolbox;
+                bOK = true;
+            }
+            finally
+            {
+                if (!bOK)
+                    base.Dispose(true);
+            }
+        }
+    }
+}
