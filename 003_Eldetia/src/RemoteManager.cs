@@ -16,6 +16,8 @@ namespace Eldetia
 
         public const int _TIMEOUT = 60000;
         public const int NUMDAYS_YEAR = 365;
+        /// <summary>The network configuration file that Connect falls back to when no address is set.</summary>
+        public const string szIniFile = "NetKey.ini";
 
         // ==========================
         // 선언

@@ -331,7 +331,7 @@ NotAvailable = 0,
 		}
 		
 		public bool Login() {
-			bool bLogin = RemoteManager.Login(UserName, Password, new RemoteManager.evResultProcUpd(getFileString));
+			bool bLogin = RemoteManager.Login(UserName, Password, new RemoteManager.evResultProcUpd(_objRemoteManager_OnUpdate));
 			if(bLogin && OnLogin != null)
 			{
 				EventArgs eArgs = new EventArgs();
@@ -949,7 +949,7 @@ NotAvailable = 0,
 					_nItems[n] = parseItems(_strKeyData, n + 1);
 				_nMaxYear = 0;
 				_nYearCount = 0;
-				if(dataTable.Columns.Count > 16)
+				if(dataTable.Columns.Count > 17)
 				{
 					_nMaxYear = int.Parse(dataRow.ItemArray[16].ToString());
 					_nYearCount = int.Parse(dataRow.ItemArray[17].ToString());
