@@ -33,6 +33,9 @@ namespace GaebToolBoxV330
 				}
 			}
 		}
+		internal unsafe GX_MarkupItem(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_RefItem RefRNo()
 		{
@@ -219,6 +222,9 @@ namespace GaebToolBoxV330
 				}
 			}
 		}
+		internal unsafe GX_LotGrp(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_RefBoQCtgy RefLotNo()
 		{
@@ -403,6 +409,9 @@ namespace GaebToolBoxV330
 				}
 			}
 		}
+		internal unsafe GX_BoQText(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_Style Style()
 		{
@@ -485,6 +494,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_TextComplement(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_MLText ComplCaption()
@@ -624,6 +636,9 @@ namespace GaebToolBoxV330
 				}
 			}
 		}
+		internal unsafe GX_Style(uint toolbox) : this((void*)toolbox)
+		{
+		}
 	}
 
 	/// <summary>
@@ -648,6 +663,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_MLText(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_pMLText p()
@@ -749,6 +767,9 @@ namespace GaebToolBoxV330
 				}
 			}
 		}
+		internal unsafe GX_pMLText(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_span span()
 		{
@@ -811,6 +832,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_p(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_span span()
@@ -893,6 +917,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_pTC(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_span span()
@@ -995,6 +1022,9 @@ namespace GaebToolBoxV330
 				}
 			}
 		}
+		internal unsafe GX_span(uint toolbox) : this((void*)toolbox)
+		{
+		}
 	}
 
 	/// <summary>
@@ -1018,6 +1048,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_br(uint toolbox) : this((void*)toolbox)
+		{
 		}
 	}
 
@@ -1067,6 +1100,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_div(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_span span()
@@ -1129,6 +1165,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_divTC(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_span span()
@@ -1212,6 +1251,9 @@ namespace GaebToolBoxV330
 				}
 			}
 		}
+		internal unsafe GX_ul(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_li li()
 		{
@@ -1294,6 +1336,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_ulTC(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_liTC li()
@@ -1674,6 +1719,9 @@ namespace GaebToolBoxV330
 				}
 			}
 		}
+		internal unsafe GX_ol(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_li li()
 		{
@@ -1754,6 +1802,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_olTC(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_liTC li()
@@ -1836,6 +1887,9 @@ namespace GaebToolBoxV330
 				}
 			}
 		}
+		internal unsafe GX_table(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_tr tr()
 		{
@@ -1878,6 +1932,9 @@ namespace GaebToolBoxV330
 					base.Dispose(true);
 				}
 			}
+		}
+		internal unsafe GX_tableTC(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_trTC tr()

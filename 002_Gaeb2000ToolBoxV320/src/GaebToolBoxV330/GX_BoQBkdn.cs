@@ -25,5 +25,8 @@ namespace GaebToolBoxV330
                     base.Dispose(true);
             }
         }
+        internal unsafe GX_BoQBkdn(uint toolbox) : this((void*)toolbox)
+        {
+        }
     }
 }

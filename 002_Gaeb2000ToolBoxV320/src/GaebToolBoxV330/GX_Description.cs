@@ -26,6 +26,9 @@ namespace GaebToolBoxV330
                     base.Dispose(true);
             }
         }
+        internal unsafe GX_Description(uint toolbox) : this((void*)toolbox)
+        {
+        }
 
         /// <summary>
         /// Returns null when there is no node or no standard-text reference link.

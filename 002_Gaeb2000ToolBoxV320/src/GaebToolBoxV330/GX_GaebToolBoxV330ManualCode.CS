@@ -10,6 +10,7 @@ namespace GaebToolBoxV330
 		} finally {
 			if(!__success)Dispose(true);
 		}}
+		unsafe internal GX_QtyDetermInfo(uint toolbox) : this((void *)toolbox){}
 		unsafe public GX_Address Creator()
 		{
 			GXML_QtyDetermInfo * mytoolboxV330Tmp = (GXML_QtyDetermInfo *)toolbox;
@@ -46,6 +47,7 @@ namespace GaebToolBoxV330
 		} finally {
 			if(!__success)Dispose(true);
 		}}
+		unsafe internal GX_BoQQD(uint toolbox) : this((void *)toolbox){}
 		unsafe public GX_BoQBkdn BoQBkdn()
 		{
 			GXML_BoQQD * mytoolboxV330Tmp = (GXML_BoQQD *)toolbox;
@@ -226,6 +228,7 @@ namespace GaebToolBoxV330
 		} finally {
 			if(!__success)Dispose(true);
 		}}
+		unsafe internal GX_QDetermItem(uint toolbox) : this((void *)toolbox){}
 		unsafe public GX_QTakeoff QTakeoff()
 		{
 			GXML_QDetermItem * mytoolboxV330Tmp = (GXML_QDetermItem *)toolbox;
@@ -424,6 +427,7 @@ namespace GaebToolBoxV330
 		} finally {
 			if(!__success)Dispose(true);
 		}}
+		unsafe internal GX_TopologyElement(uint toolbox) : this((void *)toolbox){}
 		unsafe public GX_G61_Description Description()
 		{
 			GXML_TopologyElement * mytoolboxV330Tmp = (GXML_TopologyElement *)toolbox;
@@ -748,6 +752,7 @@ namespace GaebToolBoxV330
 		} finally {
 			if(!__success)Dispose(true);
 		}}
+		unsafe internal GX_CheckNote(uint toolbox) : this((void *)toolbox){}
 	}
 	public class GX_InvoiceShare : G_Object
 	{
@@ -802,6 +807,7 @@ namespace GaebToolBoxV330
 		} finally {
 			if(!__success)Dispose(true);
 		}}
+		unsafe internal GX_MastAgrItems(uint toolbox) : this((void *)toolbox){}
 		unsafe public GX_HourItem HourItem()
 		{
 			GXML_MastAgrItems * mytoolboxV330Tmp = (GXML_MastAgrItems *)toolbox;

@@ -18,6 +18,9 @@ namespace GaebToolBoxV330
                 }
             }
         }
+        internal unsafe GX_MarkupItemCTR(uint toolbox) : this((void*)toolbox)
+        {
+        }
 
         public unsafe GX_RefItem RefItem()
         {

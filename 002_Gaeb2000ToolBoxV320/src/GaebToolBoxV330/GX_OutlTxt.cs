@@ -25,6 +25,9 @@ namespace GaebToolBoxV330
                     base.Dispose(true);
             }
         }
+        internal unsafe GX_OutlTxt(uint toolbox) : this((void*)toolbox)
+        {
+        }
 
         /// <summary>
         /// Returns null when there is no node or no style link.

@@ -16,6 +16,14 @@ namespace GaebToolBoxV330
         internal unsafe void* error;
 
         /// <summary>
+        /// The message text of the record, as the engine keeps it; empty when none is attached.
+        /// </summary>
+        public unsafe string gString()
+        {
+            return GaebEngine.ErrorText(this.error);
+        }
+
+        /// <summary>
         /// Numeric problem kind, comparable with the Typ_ constants below (1 error, 2 warning, 3
         /// hint, 4 logic); 0 means no record.
         /// </summary>

@@ -119,6 +119,147 @@ namespace GaebToolBoxV330
 			return "20231130";
 		}
 
+		/// <summary>
+		/// The progress sink handed to gProgress; reading reports its position to it.
+		/// </summary>
+		private object m_ProgressCallback;
+
+		public string att_space {
+			get { return AttributeValue("xml:space"); }
+			set { SetAttributeValue("xml:space", value); }
+		}
+
+		/// <summary>
+		/// The namespace the document is written in; as read unless set.
+		/// </summary>
+		public string att_xmlns {
+			get { return AttributeValue("xmlns"); }
+			set { SetAttributeValue("xmlns", value); }
+		}
+
+		/// <summary>
+		/// Each read replaces the document and its errors. False, with an error, when the data cannot be
+		/// opened or is not XML.
+		/// </summary>
+		public unsafe bool gRead(string filename) {
+			if (toolbox == null)
+				return false;
+			GaebEngine.FlushErrors(NodeAddress);
+			try {
+				using (System.IO.FileStream stream = System.IO.File.OpenRead(filename))
+					return GaebXml.Read(NodeAddress, stream, null, false, m_ProgressCallback as G_Progress);
+			}
+			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException) {
+				GaebEngine.AddError(NodeAddress, G_Error.Typ_Error, G_Error.Err_OpenFile, G_Error.MESS_G2K_FAILDTOOPENFILE, 0, 0, filename);
+				return false;
+			}
+		}
+
+		public unsafe bool gRead(byte[] byteArray) {
+			if (toolbox == null)
+				return false;
+			GaebEngine.FlushErrors(NodeAddress);
+			return GaebXml.Read(NodeAddress, new System.IO.MemoryStream(byteArray ?? new byte[0]), null, false, m_ProgressCallback as G_Progress);
+		}
+
+		public unsafe bool gReadFromString(string xmlString) {
+			if (toolbox == null)
+				return false;
+			GaebEngine.FlushErrors(NodeAddress);
+			return GaebXml.Read(NodeAddress, null, new System.IO.StringReader(xmlString ?? ""), false, m_ProgressCallback as G_Progress);
+		}
+
+		/// <summary>
+		/// Writes the document with the options set; false, with an error, when the file cannot be written.
+		/// </summary>
+		public unsafe bool gWrite(string filename) {
+			if (toolbox == null)
+				return false;
+			try {
+				using (System.IO.FileStream stream = System.IO.File.Create(filename))
+				using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, GaebXml.Settings(GaebEngine.DocumentOf(NodeAddress), false)))
+					GaebXml.Write(NodeAddress, writer, false);
+				return true;
+			}
+			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException) {
+				GaebEngine.AddError(NodeAddress, G_Error.Typ_Error, G_Error.Err_WriteFile, G_Error.MESS_G2K_FAILDTOWRITEFILE, 0, 0, filename);
+				return false;
+			}
+		}
+
+		public unsafe byte[] gWrite() {
+			if (toolbox == null)
+				return null;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, GaebXml.Settings(GaebEngine.DocumentOf(NodeAddress), false)))
+				GaebXml.Write(NodeAddress, writer, false);
+			return stream.ToArray();
+		}
+
+		/// <summary>
+		/// Takes G_Options keywords, separated by blanks, commas or semicolons. False when one is unknown;
+		/// the keywords before it take effect.
+		/// </summary>
+		public unsafe bool gSetOptions(string options) {
+			if (toolbox == null)
+				return false;
+			GaebDocument doc = GaebEngine.DocumentOf(NodeAddress);
+			foreach (string option in (options ?? "").Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries)) {
+				System.Reflection.FieldInfo keyword = Array.Find(typeof(G_Options).GetFields(), f => (string)f.GetValue(null) == option);
+				if (keyword == null)
+					return false;
+				if (option == G_Options.utf8 || option == G_Options.utf16)
+					doc.Utf16 = option == G_Options.utf16;
+				else if (option == G_Options.xmlPrettyPrintOn || option == G_Options.xmlPrettyPrintOff)
+					doc.PrettyPrint = option == G_Options.xmlPrettyPrintOn;
+			}
+			return true;
+		}
+
+		public unsafe bool gFlushError() {
+			if (toolbox == null)
+				return false;
+			GaebEngine.FlushErrors(NodeAddress);
+			return true;
+		}
+
+		public string gGetFileType(string filename) {
+			try {
+				return GaebXml.FileType(System.IO.File.ReadAllBytes(filename));
+			}
+			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException) {
+				return "unknown";
+			}
+		}
+
+		public string gGetFileType(byte[] byteArray) {
+			return GaebXml.FileType(byteArray);
+		}
+
+		public bool gProgress(G_Progress progress) {
+			m_ProgressCallback = progress;
+			return true;
+		}
+
+		/// <summary>
+		/// The base text of a message (a MESS_ number of G_Error), the document's own where it set one.
+		/// </summary>
+		public unsafe string gGetErrorBaseMESS(int i) {
+			return GaebEngine.MessageText(toolbox == null ? null : GaebEngine.DocumentOf(NodeAddress), i);
+		}
+
+		public unsafe bool gSetErrorBaseMESS(int i, string Message) {
+			if (toolbox == null || GaebEngine.ConstantName("MESS_", i) == null)
+				return false;
+			GaebEngine.DocumentOf(NodeAddress).Messages[i] = Message ?? "";
+			return true;
+		}
+
+		public unsafe void gSetSerialNumber(string Number) {
+			if (toolbox != null)
+				GaebEngine.DocumentOf(NodeAddress).SerialNumber = Number;
+		}
+
 
 		/// <summary>
 		/// The accessors below all follow one pattern. They return null when this wrapper has no
@@ -380,6 +521,9 @@ namespace GaebToolBoxV330
 			if (ptr_GX_AwardInfo == 0)
 				return null; 
 			return new GX_AwardInfo((void*)ptr_GX_AwardInfo);
+		}
+		internal unsafe GX_Award(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_IndivAgrInfo IndivAgrInfo()
@@ -844,6 +988,9 @@ namespace GaebToolBoxV330
 				return null; 
 			return new GX_pTC((void*)ptr_GX_pTC);
 		}
+		internal unsafe GX_FTextTC(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_divTC div()
 		{
@@ -988,6 +1135,9 @@ namespace GaebToolBoxV330
 				return null; 
 			return new GX_MLText((void*)ptr_GX_MLText);
 		}
+		internal unsafe GX_AddText(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_FText DetailAddText()
 		{
@@ -1023,6 +1173,9 @@ namespace GaebToolBoxV330
 			if (ptr_GX_Address == 0)
 				return null; 
 			return new GX_Address((void*)ptr_GX_Address);
+		}
+		internal unsafe GX_OWN(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_AddText AddText()
@@ -1060,6 +1213,9 @@ namespace GaebToolBoxV330
 			if (ptr_GX_CtlgAssign == 0)
 				return null; 
 			return new GX_CtlgAssign((void*)ptr_GX_CtlgAssign);
+		}
+		internal unsafe GX_Address(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_Bank Bank()
@@ -1103,6 +1259,9 @@ namespace GaebToolBoxV330
 				return null; 
 			return new GX_CtlgAssignQuantity((void*)ptr_GX_CtlgAssignQuantity);
 		}
+		internal unsafe GX_CtlgAssign(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 	};
 
@@ -1128,6 +1287,9 @@ namespace GaebToolBoxV330
 			if (ptr_GX_Address == 0)
 				return null; 
 			return new GX_Address((void*)ptr_GX_Address);
+		}
+		internal unsafe GX_Requester(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_AddText AddText()
@@ -1164,6 +1326,9 @@ namespace GaebToolBoxV330
 			if (ptr_GX_Address == 0)
 				return null; 
 			return new GX_Address((void*)ptr_GX_Address);
+		}
+		internal unsafe GX_CTR(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_InsAs InsAs()
@@ -1217,6 +1382,9 @@ namespace GaebToolBoxV330
 				return null; 
 			return new GX_Address((void*)ptr_GX_Address);
 		}
+		internal unsafe GX_CnstSite(uint toolbox) : this((void*)toolbox)
+		{
+		}
 
 		public unsafe GX_AddText AddText()
 		{
@@ -1249,6 +1417,9 @@ namespace GaebToolBoxV330
 			if (ptr_GX_Address == 0)
 				return null; 
 			return new GX_Address((void*)ptr_GX_Address);
+		}
+		internal unsafe GX_NotifSite(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_AddText AddText()
@@ -1289,6 +1460,9 @@ namespace GaebToolBoxV330
 			if (ptr_GX_TotalNetUpComp == 0)
 				return null; 
 			return new GX_TotalNetUpComp((void*)ptr_GX_TotalNetUpComp);
+		}
+		internal unsafe GX_Totals(uint toolbox) : this((void*)toolbox)
+		{
 		}
 
 		public unsafe GX_VATPart VATPart()

@@ -26,6 +26,9 @@ finally
 		Dispose(true);
 	}
 }
+internal unsafe GX_td(uint toolbox) : this((void*)toolbox)
+{
+}
 /// <summary>
 /// Returns a new wrapper on every call. Two calls give two distinct objects over the same native
 /// paragraph, so compare nodes by what they contain, not by reference.
@@ -113,6 +116,9 @@ finally
 	if (!bOK)
 		Dispose(true);
 	}
+}
+internal unsafe GX_tdTC(uint toolbox) : this((void*)toolbox)
+{
 }
 public unsafe GX_pTC p()
 {
@@ -208,6 +214,9 @@ finally
 		Dispose(true);
 	}
 }
+internal unsafe GX_Image(uint toolbox) : this((void*)toolbox)
+{
+}
 }
 public class GX_RefBoQCtgy : G_Object
 {
@@ -224,6 +233,9 @@ finally
 	if (!bOK)
 		Dispose(true);
 	}
+}
+internal unsafe GX_RefBoQCtgy(uint toolbox) : this((void*)toolbox)
+{
 }
 }
 public class GX_RefLotGrp : G_Object
@@ -242,6 +254,9 @@ finally
 		Dispose(true);
 	}
 }
+internal unsafe GX_RefLotGrp(uint toolbox) : this((void*)toolbox)
+{
+}
 }
 public class GX_RefBoQ : G_Object
 {
@@ -259,6 +274,9 @@ finally
 		Dispose(true);
 	}
 }
+internal unsafe GX_RefBoQ(uint toolbox) : this((void*)toolbox)
+{
+}
 }
 public class GX_OutlineText : G_Object
 {
@@ -275,6 +293,9 @@ finally
 	if (!bOK)
 		Dispose(true);
 	}
+}
+internal unsafe GX_OutlineText(uint toolbox) : this((void*)toolbox)
+{
 }
 /// <summary>
 /// Returns null both when this wrapper holds no node and when the outline text child is missing.
@@ -304,6 +325,9 @@ finally
 	if (!bOK)
 		Dispose(true);
 	}
+}
+internal unsafe GX_Ctlg(uint toolbox) : this((void*)toolbox)
+{
 }
 }
 public class GX_CashDiscDays : G_Object
@@ -339,6 +363,9 @@ finally
 		Dispose(true);
 	}
 }
+internal unsafe GX_CashDiscount(uint toolbox) : this((void*)toolbox)
+{
+}
 /// <summary>
 /// The child address is cast back to void* because GX_CashDiscDays only has the pointer
 /// constructor.
@@ -368,6 +395,9 @@ finally
 		Dispose(true);
 	}
 }
+internal unsafe GX_RefItem(uint toolbox) : this((void*)toolbox)
+{
+}
 }
 public class GX_ComplBodyDec : G_Object
 {
@@ -385,6 +415,9 @@ finally
 		Dispose(true);
 	}
 }
+internal unsafe GX_ComplBodyDec(uint toolbox) : this((void*)toolbox)
+{
+}
 }
 public class GX_ComplBodyInt : G_Object
 {
@@ -401,6 +434,9 @@ finally
 	if (!bOK)
 		Dispose(true);
 	}
+}
+internal unsafe GX_ComplBodyInt(uint toolbox) : this((void*)toolbox)
+{
 }
 }
 /// <summary>
