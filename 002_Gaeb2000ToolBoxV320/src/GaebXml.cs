@@ -161,24 +161,13 @@ internal static unsafe class GaebXml
 			n.Text = value.ToString();
 	}
 
-	/// <summary>The namespace that the document's elements are written in: the root's xmlns as read or set.</summary>
+	/// <summary>The namespace of a node: its xmlns attribute (the root's as read or set), else the one inherited.</summary>
 	static string NamespaceOf(GaebNode node, string inherited)
 	{
 		foreach (GaebAttribute a in node.Attributes)
 			if (a.Name == "xmlns")
 				return a.Value;
 		return inherited;
-	}
-
-	static string DocumentNamespace(uint node)
-	{
-		string ns = "";
-		List<GaebNode> path = new List<GaebNode>();
-		for (uint p = node; p != 0; p = GaebEngine.Parent(p))
-			path.Insert(0, GaebEngine.Node(p));
-		foreach (GaebNode n in path)
-			ns = NamespaceOf(n, ns);
-		return ns;
 	}
 
 	internal static XmlWriterSettings Settings(GaebDocument doc, bool fragment)
@@ -193,14 +182,16 @@ internal static unsafe class GaebXml
 		};
 	}
 
-	/// <summary>Writes a node: the element with its attributes and content, or (inner) only its content.</summary>
+	/// <summary>
+	/// Writes a node: the element with its attributes and content, or (inner) only its content. Elements are
+	/// written in the namespace that an xmlns attribute of theirs or of a written ancestor gives.
+	/// </summary>
 	internal static void Write(uint address, XmlWriter writer, bool inner)
 	{
-		string ns = DocumentNamespace(GaebEngine.Parent(address));
 		if (inner)
-			WriteContent(GaebEngine.Node(address), writer, NamespaceOf(GaebEngine.Node(address), ns));
+			WriteContent(GaebEngine.Node(address), writer, NamespaceOf(GaebEngine.Node(address), ""));
 		else
-			WriteNode(GaebEngine.Node(address), writer, ns);
+			WriteNode(GaebEngine.Node(address), writer, "");
 	}
 
 	static void WriteNode(GaebNode node, XmlWriter writer, string ns)
