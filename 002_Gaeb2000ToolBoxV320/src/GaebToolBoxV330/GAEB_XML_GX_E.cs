@@ -156,6 +156,62 @@ namespace GaebToolBoxV330
 
 			return new GX_CheckNote(uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public uint ALNGroupNo { get { return UIntElement("ALNGroupNo"); } set { SetUIntElement("ALNGroupNo", value); } }
+		public bool ALNGroupNo_isEmpty() { return ValueElementIsEmpty("ALNGroupNo"); }
+		public uint ALNSerNo { get { return UIntElement("ALNSerNo"); } set { SetUIntElement("ALNSerNo", value); } }
+		public bool ALNSerNo_isEmpty() { return ValueElementIsEmpty("ALNSerNo"); }
+		public string Accepted { get { return ValueElement("Accepted"); } set { SetValueElement("Accepted", value); } }
+		public bool Accepted_isEmpty() { return ValueElementIsEmpty("Accepted"); }
+		public string AlterBidStatus { get { return ValueElement("AlterBidStatus"); } set { SetValueElement("AlterBidStatus", value); } }
+		public bool AlterBidStatus_isEmpty() { return ValueElementIsEmpty("AlterBidStatus"); }
+		public uint CONo { get { return UIntElement("CONo"); } set { SetUIntElement("CONo", value); } }
+		public bool CONo_isEmpty() { return ValueElementIsEmpty("CONo"); }
+		public string COStatus { get { return ValueElement("COStatus"); } set { SetValueElement("COStatus", value); } }
+		public bool COStatus_isEmpty() { return ValueElementIsEmpty("COStatus"); }
+		public double DiscountPcnt { get { return DoubleElement("DiscountPcnt"); } set { SetDoubleElement("DiscountPcnt", value); } }
+		public bool DiscountPcnt_isEmpty() { return ValueElementIsEmpty("DiscountPcnt"); }
+		public string HourIt { get { return ValueElement("HourIt"); } set { SetValueElement("HourIt", value); } }
+		public bool HourIt_isEmpty() { return ValueElementIsEmpty("HourIt"); }
+		public double IT { get { return DoubleElement("IT"); } set { SetDoubleElement("IT", value); } }
+		public double ITMarkup { get { return DoubleElement("ITMarkup"); } set { SetDoubleElement("ITMarkup", value); } }
+		public bool ITMarkup_isEmpty() { return ValueElementIsEmpty("ITMarkup"); }
+		public bool IT_isEmpty() { return ValueElementIsEmpty("IT"); }
+		public string KeyIt { get { return ValueElement("KeyIt"); } set { SetValueElement("KeyIt", value); } }
+		public bool KeyIt_isEmpty() { return ValueElementIsEmpty("KeyIt"); }
+		public double Markup { get { return DoubleElement("Markup"); } set { SetDoubleElement("Markup", value); } }
+		public string MarkupType { get { return ValueElement("MarkupType"); } set { SetValueElement("MarkupType", value); } }
+		public bool MarkupType_isEmpty() { return ValueElementIsEmpty("MarkupType"); }
+		public bool Markup_isEmpty() { return ValueElementIsEmpty("Markup"); }
+		public string NotAppl { get { return ValueElement("NotAppl"); } set { SetValueElement("NotAppl", value); } }
+		public bool NotAppl_isEmpty() { return ValueElementIsEmpty("NotAppl"); }
+		public string Provis { get { return ValueElement("Provis"); } set { SetValueElement("Provis", value); } }
+		public string ProvisAccpt { get { return ValueElement("ProvisAccpt"); } set { SetValueElement("ProvisAccpt", value); } }
+		public bool ProvisAccpt_isEmpty() { return ValueElementIsEmpty("ProvisAccpt"); }
+		public bool Provis_isEmpty() { return ValueElementIsEmpty("Provis"); }
+		public string RefDescr { get { return ValueElement("RefDescr"); } set { SetValueElement("RefDescr", value); } }
+		public bool RefDescr_isEmpty() { return ValueElementIsEmpty("RefDescr"); }
+		public string att_ID { get { return Attribut("ID"); } set { SetAttributeValue("ID", value); } }
+		public string att_RNoIndex { get { return Attribut("RNoIndex"); } set { SetAttributeValue("RNoIndex", value); } }
+		public string att_RNoPart { get { return Attribut("RNoPart"); } set { SetAttributeValue("RNoPart", value); } }
+		public GX_CheckNote create_CheckNote() { return (GX_CheckNote)CreateChild("CheckNote", null, true); }
+		public GX_CheckNote create_CheckNote_after(G_Object @object) { return (GX_CheckNote)CreateChild("CheckNote", @object, true); }
+		public GX_CheckNote create_CheckNote_befor(G_Object @object) { return (GX_CheckNote)CreateChild("CheckNote", @object, false); }
+		public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+		public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+		public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
+		public GX_Description create_Description() { return (GX_Description)CreateChild("Description", null, true); }
+		public GX_Description create_Description_after(G_Object @object) { return (GX_Description)CreateChild("Description", @object, true); }
+		public GX_Description create_Description_befor(G_Object @object) { return (GX_Description)CreateChild("Description", @object, false); }
+		public GX_MarkupSubQty create_MarkupSubQty() { return (GX_MarkupSubQty)CreateChild("MarkupSubQty", null, true); }
+		public GX_MarkupSubQty create_MarkupSubQty_after(G_Object @object) { return (GX_MarkupSubQty)CreateChild("MarkupSubQty", @object, true); }
+		public GX_MarkupSubQty create_MarkupSubQty_befor(G_Object @object) { return (GX_MarkupSubQty)CreateChild("MarkupSubQty", @object, false); }
+		public GX_RefItem create_RefPerfNo() { return (GX_RefItem)CreateChild("RefPerfNo", null, true); }
+		public GX_RefItem create_RefPerfNo_after(G_Object @object) { return (GX_RefItem)CreateChild("RefPerfNo", @object, true); }
+		public GX_RefItem create_RefPerfNo_befor(G_Object @object) { return (GX_RefItem)CreateChild("RefPerfNo", @object, false); }
+		public GX_RefItem create_RefRNo() { return (GX_RefItem)CreateChild("RefRNo", null, true); }
+		public GX_RefItem create_RefRNo_after(G_Object @object) { return (GX_RefItem)CreateChild("RefRNo", @object, true); }
+		public GX_RefItem create_RefRNo_befor(G_Object @object) { return (GX_RefItem)CreateChild("RefRNo", @object, false); }
 	}
 
 	public class GX_MarkupSubQty : G_Object
@@ -196,6 +252,12 @@ namespace GaebToolBoxV330
 
 			return new GX_RefItem(uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public double SubQty { get { return DoubleElement("SubQty"); } set { SetDoubleElement("SubQty", value); } }
+		public bool SubQty_isEmpty() { return ValueElementIsEmpty("SubQty"); }
+		public GX_RefItem create_RefItem() { return (GX_RefItem)CreateChild("RefItem", null, true); }
+		public GX_RefItem create_RefItem_after(G_Object @object) { return (GX_RefItem)CreateChild("RefItem", @object, true); }
+		public GX_RefItem create_RefItem_befor(G_Object @object) { return (GX_RefItem)CreateChild("RefItem", @object, false); }
 	}
 
 	/// <summary>
@@ -282,6 +344,19 @@ namespace GaebToolBoxV330
 
 			return new GX_CtlgAssign(uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string LotGrNo { get { return ValueElement("LotGrNo"); } set { SetValueElement("LotGrNo", value); } }
+		public bool LotGrNo_isEmpty() { return ValueElementIsEmpty("LotGrNo"); }
+		public string att_ID { get { return Attribut("ID"); } set { SetAttributeValue("ID", value); } }
+		public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+		public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+		public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
+		public GX_RefBoQCtgy create_RefLotNo() { return (GX_RefBoQCtgy)CreateChild("RefLotNo", null, true); }
+		public GX_RefBoQCtgy create_RefLotNo_after(G_Object @object) { return (GX_RefBoQCtgy)CreateChild("RefLotNo", @object, true); }
+		public GX_RefBoQCtgy create_RefLotNo_befor(G_Object @object) { return (GX_RefBoQCtgy)CreateChild("RefLotNo", @object, false); }
+		public GX_Totals create_Totals() { return (GX_Totals)CreateChild("Totals", null, true); }
+		public GX_Totals create_Totals_after(G_Object @object) { return (GX_Totals)CreateChild("Totals", @object, true); }
+		public GX_Totals create_Totals_befor(G_Object @object) { return (GX_Totals)CreateChild("Totals", @object, false); }
 	}
 
 	/// <summary>
@@ -384,6 +459,25 @@ namespace GaebToolBoxV330
 
 			return new GX_RefItem(uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string LblRefWage { get { return ValueElement("LblRefWage"); } set { SetValueElement("LblRefWage", value); } }
+		public bool LblRefWage_isEmpty() { return ValueElementIsEmpty("LblRefWage"); }
+		public double RedPriceComp { get { return DoubleElement("RedPriceComp"); } set { SetDoubleElement("RedPriceComp", value); } }
+		public bool RedPriceComp_isEmpty() { return ValueElementIsEmpty("RedPriceComp"); }
+		public double WgChangeRate { get { return DoubleElement("WgChangeRate"); } set { SetDoubleElement("WgChangeRate", value); } }
+		public bool WgChangeRate_isEmpty() { return ValueElementIsEmpty("WgChangeRate"); }
+		public GX_RefBoQ create_RefBoQ() { return (GX_RefBoQ)CreateChild("RefBoQ", null, true); }
+		public GX_RefBoQ create_RefBoQ_after(G_Object @object) { return (GX_RefBoQ)CreateChild("RefBoQ", @object, true); }
+		public GX_RefBoQ create_RefBoQ_befor(G_Object @object) { return (GX_RefBoQ)CreateChild("RefBoQ", @object, false); }
+		public GX_RefItem create_RefItem() { return (GX_RefItem)CreateChild("RefItem", null, true); }
+		public GX_RefItem create_RefItem_after(G_Object @object) { return (GX_RefItem)CreateChild("RefItem", @object, true); }
+		public GX_RefItem create_RefItem_befor(G_Object @object) { return (GX_RefItem)CreateChild("RefItem", @object, false); }
+		public GX_RefLotGrp create_RefLotGrNo() { return (GX_RefLotGrp)CreateChild("RefLotGrNo", null, true); }
+		public GX_RefLotGrp create_RefLotGrNo_after(G_Object @object) { return (GX_RefLotGrp)CreateChild("RefLotGrNo", @object, true); }
+		public GX_RefLotGrp create_RefLotGrNo_befor(G_Object @object) { return (GX_RefLotGrp)CreateChild("RefLotGrNo", @object, false); }
+		public GX_RefBoQCtgy create_RefLotNo() { return (GX_RefBoQCtgy)CreateChild("RefLotNo", null, true); }
+		public GX_RefBoQCtgy create_RefLotNo_after(G_Object @object) { return (GX_RefBoQCtgy)CreateChild("RefLotNo", @object, true); }
+		public GX_RefBoQCtgy create_RefLotNo_befor(G_Object @object) { return (GX_RefBoQCtgy)CreateChild("RefLotNo", @object, false); }
 	}
 
 	/// <summary>
@@ -469,6 +563,21 @@ namespace GaebToolBoxV330
 
 			return new GX_TextComplement((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public string attachment { get { return ValueElement("attachment"); } set { SetValueElement("attachment", value); } }
+		public bool attachment_isEmpty() { return ValueElementIsEmpty("attachment"); }
+		public GX_Style create_Style() { return (GX_Style)CreateChild("Style", null, true); }
+		public GX_Style create_Style_after(G_Object @object) { return (GX_Style)CreateChild("Style", @object, true); }
+		public GX_Style create_Style_befor(G_Object @object) { return (GX_Style)CreateChild("Style", @object, false); }
+		public GX_FTextTC create_Text() { return (GX_FTextTC)CreateChild("Text", null, true); }
+		public GX_TextComplement create_TextComplement() { return (GX_TextComplement)CreateChild("TextComplement", null, true); }
+		public GX_TextComplement create_TextComplement_after(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, true); }
+		public GX_TextComplement create_TextComplement_befor(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, false); }
+		public GX_FTextTC create_Text_after(G_Object @object) { return (GX_FTextTC)CreateChild("Text", @object, true); }
+		public GX_FTextTC create_Text_befor(G_Object @object) { return (GX_FTextTC)CreateChild("Text", @object, false); }
+		public string gRtf { get { return TextElement(true, "Text"); } set { SetTextElement(true, value, "Text"); } }
+		public string gText { get { return TextElement(false, "Text"); } set { SetTextElement(false, value, "Text"); } }
 	}
 
 	/// <summary>
@@ -612,6 +721,30 @@ namespace GaebToolBoxV330
 
 			return new GX_CtlgAssign(uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_ArtChrIdent { get { return Attribut("ArtChrIdent"); } set { SetAttributeValue("ArtChrIdent", value); } }
+		public string att_Empty { get { return Attribut("Empty"); } set { SetAttributeValue("Empty", value); } }
+		public string att_ID { get { return Attribut("ID"); } set { SetAttributeValue("ID", value); } }
+		public string att_Kind { get { return Attribut("Kind"); } set { SetAttributeValue("Kind", value); } }
+		public string att_MarkLbl { get { return Attribut("MarkLbl"); } set { SetAttributeValue("MarkLbl", value); } }
+		public GX_MLText create_ComplBody() { return (GX_MLText)CreateChild("ComplBody", null, true); }
+		public GX_ComplBodyDec create_ComplBodyDec() { return (GX_ComplBodyDec)CreateChild("ComplBodyDec", null, true); }
+		public GX_ComplBodyDec create_ComplBodyDec_after(G_Object @object) { return (GX_ComplBodyDec)CreateChild("ComplBodyDec", @object, true); }
+		public GX_ComplBodyDec create_ComplBodyDec_befor(G_Object @object) { return (GX_ComplBodyDec)CreateChild("ComplBodyDec", @object, false); }
+		public GX_ComplBodyInt create_ComplBodyInt() { return (GX_ComplBodyInt)CreateChild("ComplBodyInt", null, true); }
+		public GX_ComplBodyInt create_ComplBodyInt_after(G_Object @object) { return (GX_ComplBodyInt)CreateChild("ComplBodyInt", @object, true); }
+		public GX_ComplBodyInt create_ComplBodyInt_befor(G_Object @object) { return (GX_ComplBodyInt)CreateChild("ComplBodyInt", @object, false); }
+		public GX_MLText create_ComplBody_after(G_Object @object) { return (GX_MLText)CreateChild("ComplBody", @object, true); }
+		public GX_MLText create_ComplBody_befor(G_Object @object) { return (GX_MLText)CreateChild("ComplBody", @object, false); }
+		public GX_MLText create_ComplCaption() { return (GX_MLText)CreateChild("ComplCaption", null, true); }
+		public GX_MLText create_ComplCaption_after(G_Object @object) { return (GX_MLText)CreateChild("ComplCaption", @object, true); }
+		public GX_MLText create_ComplCaption_befor(G_Object @object) { return (GX_MLText)CreateChild("ComplCaption", @object, false); }
+		public GX_MLText create_ComplTail() { return (GX_MLText)CreateChild("ComplTail", null, true); }
+		public GX_MLText create_ComplTail_after(G_Object @object) { return (GX_MLText)CreateChild("ComplTail", @object, true); }
+		public GX_MLText create_ComplTail_befor(G_Object @object) { return (GX_MLText)CreateChild("ComplTail", @object, false); }
+		public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+		public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+		public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
 	}
 
 	/// <summary>
@@ -639,6 +772,8 @@ namespace GaebToolBoxV330
 		internal unsafe GX_Style(uint toolbox) : this((void*)toolbox)
 		{
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_type { get { return Attribut("type"); } set { SetAttributeValue("type", value); } }
 	}
 
 	/// <summary>
@@ -743,6 +878,23 @@ namespace GaebToolBoxV330
 
 			return new GX_br((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public string att_textWidth { get { return Attribut("textWidth"); } set { SetAttributeValue("textWidth", value); } }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_div create_div() { return (GX_div)CreateChild("div", null, true); }
+		public GX_div create_div_after(G_Object @object) { return (GX_div)CreateChild("div", @object, true); }
+		public GX_div create_div_befor(G_Object @object) { return (GX_div)CreateChild("div", @object, false); }
+		public GX_pMLText create_p() { return (GX_pMLText)CreateChild("p", null, true); }
+		public GX_pMLText create_p_after(G_Object @object) { return (GX_pMLText)CreateChild("p", @object, true); }
+		public GX_pMLText create_p_befor(G_Object @object) { return (GX_pMLText)CreateChild("p", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
+		public string gRtf { get { return TextElement(true); } set { SetTextElement(true, value); } }
+		public string gText { get { return TextElement(false); } set { SetTextElement(false, value); } }
 	}
 
 	/// <summary>
@@ -808,6 +960,15 @@ namespace GaebToolBoxV330
 
 			return new GX_br((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
 	}
 
 	/// <summary>
@@ -893,6 +1054,18 @@ namespace GaebToolBoxV330
 
 			return new GX_Image(uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_Image create_image() { return (GX_Image)CreateChild("image", null, true); }
+		public GX_Image create_image_after(G_Object @object) { return (GX_Image)CreateChild("image", @object, true); }
+		public GX_Image create_image_befor(G_Object @object) { return (GX_Image)CreateChild("image", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
 	}
 
 	/// <summary>
@@ -997,6 +1170,21 @@ namespace GaebToolBoxV330
 
 			return new GX_TextComplement((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_TextComplement create_TextComplement() { return (GX_TextComplement)CreateChild("TextComplement", null, true); }
+		public GX_TextComplement create_TextComplement_after(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, true); }
+		public GX_TextComplement create_TextComplement_befor(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, false); }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_Image create_image() { return (GX_Image)CreateChild("image", null, true); }
+		public GX_Image create_image_after(G_Object @object) { return (GX_Image)CreateChild("image", @object, true); }
+		public GX_Image create_image_befor(G_Object @object) { return (GX_Image)CreateChild("image", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
 	}
 
 	/// <summary>
@@ -1025,6 +1213,9 @@ namespace GaebToolBoxV330
 		internal unsafe GX_span(uint toolbox) : this((void*)toolbox)
 		{
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
 	}
 
 	/// <summary>
@@ -1142,6 +1333,15 @@ namespace GaebToolBoxV330
 
 			return new GX_br((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
 	}
 
 	/// <summary>
@@ -1226,6 +1426,18 @@ namespace GaebToolBoxV330
 
 			return new GX_TextComplement((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_TextComplement create_TextComplement() { return (GX_TextComplement)CreateChild("TextComplement", null, true); }
+		public GX_TextComplement create_TextComplement_after(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, true); }
+		public GX_TextComplement create_TextComplement_befor(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, false); }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
 	}
 
 	/// <summary>
@@ -1311,6 +1523,18 @@ namespace GaebToolBoxV330
 
 			return new GX_ol((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_li create_li() { return (GX_li)CreateChild("li", null, true); }
+		public GX_li create_li_after(G_Object @object) { return (GX_li)CreateChild("li", @object, true); }
+		public GX_li create_li_befor(G_Object @object) { return (GX_li)CreateChild("li", @object, false); }
+		public GX_ol create_ol() { return (GX_ol)CreateChild("ol", null, true); }
+		public GX_ol create_ol_after(G_Object @object) { return (GX_ol)CreateChild("ol", @object, true); }
+		public GX_ol create_ol_befor(G_Object @object) { return (GX_ol)CreateChild("ol", @object, false); }
+		public GX_ul create_ul() { return (GX_ul)CreateChild("ul", null, true); }
+		public GX_ul create_ul_after(G_Object @object) { return (GX_ul)CreateChild("ul", @object, true); }
+		public GX_ul create_ul_befor(G_Object @object) { return (GX_ul)CreateChild("ul", @object, false); }
 	}
 
 	/// <summary>
@@ -1397,6 +1621,18 @@ namespace GaebToolBoxV330
 
 			return new GX_olTC((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_liTC create_li() { return (GX_liTC)CreateChild("li", null, true); }
+		public GX_liTC create_li_after(G_Object @object) { return (GX_liTC)CreateChild("li", @object, true); }
+		public GX_liTC create_li_befor(G_Object @object) { return (GX_liTC)CreateChild("li", @object, false); }
+		public GX_olTC create_ol() { return (GX_olTC)CreateChild("ol", null, true); }
+		public GX_olTC create_ol_after(G_Object @object) { return (GX_olTC)CreateChild("ol", @object, true); }
+		public GX_olTC create_ol_befor(G_Object @object) { return (GX_olTC)CreateChild("ol", @object, false); }
+		public GX_ulTC create_ul() { return (GX_ulTC)CreateChild("ul", null, true); }
+		public GX_ulTC create_ul_after(G_Object @object) { return (GX_ulTC)CreateChild("ul", @object, true); }
+		public GX_ulTC create_ul_befor(G_Object @object) { return (GX_ulTC)CreateChild("ul", @object, false); }
 	}
 
 	/// <summary>
@@ -1536,6 +1772,27 @@ namespace GaebToolBoxV330
 
 			return new GX_ol((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_div create_div() { return (GX_div)CreateChild("div", null, true); }
+		public GX_div create_div_after(G_Object @object) { return (GX_div)CreateChild("div", @object, true); }
+		public GX_div create_div_befor(G_Object @object) { return (GX_div)CreateChild("div", @object, false); }
+		public GX_ol create_ol() { return (GX_ol)CreateChild("ol", null, true); }
+		public GX_ol create_ol_after(G_Object @object) { return (GX_ol)CreateChild("ol", @object, true); }
+		public GX_ol create_ol_befor(G_Object @object) { return (GX_ol)CreateChild("ol", @object, false); }
+		public GX_p create_p() { return (GX_p)CreateChild("p", null, true); }
+		public GX_p create_p_after(G_Object @object) { return (GX_p)CreateChild("p", @object, true); }
+		public GX_p create_p_befor(G_Object @object) { return (GX_p)CreateChild("p", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
+		public GX_ul create_ul() { return (GX_ul)CreateChild("ul", null, true); }
+		public GX_ul create_ul_after(G_Object @object) { return (GX_ul)CreateChild("ul", @object, true); }
+		public GX_ul create_ul_befor(G_Object @object) { return (GX_ul)CreateChild("ul", @object, false); }
 	}
 
 	/// <summary>
@@ -1694,6 +1951,30 @@ namespace GaebToolBoxV330
 
 			return new GX_TextComplement((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_TextComplement create_TextComplement() { return (GX_TextComplement)CreateChild("TextComplement", null, true); }
+		public GX_TextComplement create_TextComplement_after(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, true); }
+		public GX_TextComplement create_TextComplement_befor(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, false); }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_divTC create_div() { return (GX_divTC)CreateChild("div", null, true); }
+		public GX_divTC create_div_after(G_Object @object) { return (GX_divTC)CreateChild("div", @object, true); }
+		public GX_divTC create_div_befor(G_Object @object) { return (GX_divTC)CreateChild("div", @object, false); }
+		public GX_olTC create_ol() { return (GX_olTC)CreateChild("ol", null, true); }
+		public GX_olTC create_ol_after(G_Object @object) { return (GX_olTC)CreateChild("ol", @object, true); }
+		public GX_olTC create_ol_befor(G_Object @object) { return (GX_olTC)CreateChild("ol", @object, false); }
+		public GX_pTC create_p() { return (GX_pTC)CreateChild("p", null, true); }
+		public GX_pTC create_p_after(G_Object @object) { return (GX_pTC)CreateChild("p", @object, true); }
+		public GX_pTC create_p_befor(G_Object @object) { return (GX_pTC)CreateChild("p", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
+		public GX_ulTC create_ul() { return (GX_ulTC)CreateChild("ul", null, true); }
+		public GX_ulTC create_ul_after(G_Object @object) { return (GX_ulTC)CreateChild("ul", @object, true); }
+		public GX_ulTC create_ul_befor(G_Object @object) { return (GX_ulTC)CreateChild("ul", @object, false); }
 	}
 
 	/// <summary>
@@ -1779,6 +2060,19 @@ namespace GaebToolBoxV330
 
 			return new GX_ol((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_start { get { return Attribut("start"); } set { SetAttributeValue("start", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_li create_li() { return (GX_li)CreateChild("li", null, true); }
+		public GX_li create_li_after(G_Object @object) { return (GX_li)CreateChild("li", @object, true); }
+		public GX_li create_li_befor(G_Object @object) { return (GX_li)CreateChild("li", @object, false); }
+		public GX_ol create_ol() { return (GX_ol)CreateChild("ol", null, true); }
+		public GX_ol create_ol_after(G_Object @object) { return (GX_ol)CreateChild("ol", @object, true); }
+		public GX_ol create_ol_befor(G_Object @object) { return (GX_ol)CreateChild("ol", @object, false); }
+		public GX_ul create_ul() { return (GX_ul)CreateChild("ul", null, true); }
+		public GX_ul create_ul_after(G_Object @object) { return (GX_ul)CreateChild("ul", @object, true); }
+		public GX_ul create_ul_befor(G_Object @object) { return (GX_ul)CreateChild("ul", @object, false); }
 	}
 
 	/// <summary>
@@ -1863,6 +2157,19 @@ namespace GaebToolBoxV330
 
 			return new GX_olTC((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_start { get { return Attribut("start"); } set { SetAttributeValue("start", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public GX_liTC create_li() { return (GX_liTC)CreateChild("li", null, true); }
+		public GX_liTC create_li_after(G_Object @object) { return (GX_liTC)CreateChild("li", @object, true); }
+		public GX_liTC create_li_befor(G_Object @object) { return (GX_liTC)CreateChild("li", @object, false); }
+		public GX_olTC create_ol() { return (GX_olTC)CreateChild("ol", null, true); }
+		public GX_olTC create_ol_after(G_Object @object) { return (GX_olTC)CreateChild("ol", @object, true); }
+		public GX_olTC create_ol_befor(G_Object @object) { return (GX_olTC)CreateChild("ol", @object, false); }
+		public GX_ulTC create_ul() { return (GX_ulTC)CreateChild("ul", null, true); }
+		public GX_ulTC create_ul_after(G_Object @object) { return (GX_ulTC)CreateChild("ul", @object, true); }
+		public GX_ulTC create_ul_befor(G_Object @object) { return (GX_ulTC)CreateChild("ul", @object, false); }
 	}
 
 	/// <summary>
@@ -1909,6 +2216,19 @@ namespace GaebToolBoxV330
 
 			return new GX_tr((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_align { get { return Attribut("align"); } set { SetAttributeValue("align", value); } }
+		public string att_border { get { return Attribut("border"); } set { SetAttributeValue("border", value); } }
+		public string att_cellpadding { get { return Attribut("cellpadding"); } set { SetAttributeValue("cellpadding", value); } }
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_frame { get { return Attribut("frame"); } set { SetAttributeValue("frame", value); } }
+		public string att_height { get { return Attribut("height"); } set { SetAttributeValue("height", value); } }
+		public string att_org { get { return Attribut("org"); } set { SetAttributeValue("org", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public string att_width { get { return Attribut("width"); } set { SetAttributeValue("width", value); } }
+		public GX_tr create_tr() { return (GX_tr)CreateChild("tr", null, true); }
+		public GX_tr create_tr_after(G_Object @object) { return (GX_tr)CreateChild("tr", @object, true); }
+		public GX_tr create_tr_befor(G_Object @object) { return (GX_tr)CreateChild("tr", @object, false); }
 	}
 
 	/// <summary>
@@ -1955,6 +2275,19 @@ namespace GaebToolBoxV330
 
 			return new GX_trTC((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_align { get { return Attribut("align"); } set { SetAttributeValue("align", value); } }
+		public string att_border { get { return Attribut("border"); } set { SetAttributeValue("border", value); } }
+		public string att_cellpadding { get { return Attribut("cellpadding"); } set { SetAttributeValue("cellpadding", value); } }
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_frame { get { return Attribut("frame"); } set { SetAttributeValue("frame", value); } }
+		public string att_height { get { return Attribut("height"); } set { SetAttributeValue("height", value); } }
+		public string att_org { get { return Attribut("org"); } set { SetAttributeValue("org", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public string att_width { get { return Attribut("width"); } set { SetAttributeValue("width", value); } }
+		public GX_trTC create_tr() { return (GX_trTC)CreateChild("tr", null, true); }
+		public GX_trTC create_tr_after(G_Object @object) { return (GX_trTC)CreateChild("tr", @object, true); }
+		public GX_trTC create_tr_befor(G_Object @object) { return (GX_trTC)CreateChild("tr", @object, false); }
 	}
 
 	/// <summary>
@@ -2018,6 +2351,17 @@ namespace GaebToolBoxV330
 
 			return new GX_td(uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_align { get { return Attribut("align"); } set { SetAttributeValue("align", value); } }
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public string att_valign { get { return Attribut("valign"); } set { SetAttributeValue("valign", value); } }
+		public GX_td create_td() { return (GX_td)CreateChild("td", null, true); }
+		public GX_td create_td_after(G_Object @object) { return (GX_td)CreateChild("td", @object, true); }
+		public GX_td create_td_befor(G_Object @object) { return (GX_td)CreateChild("td", @object, false); }
+		public GX_th create_th() { return (GX_th)CreateChild("th", null, true); }
+		public GX_th create_th_after(G_Object @object) { return (GX_th)CreateChild("th", @object, true); }
+		public GX_th create_th_befor(G_Object @object) { return (GX_th)CreateChild("th", @object, false); }
 	}
 
 	/// <summary>
@@ -2085,6 +2429,17 @@ namespace GaebToolBoxV330
 
 			return new GX_tdTC(uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_align { get { return Attribut("align"); } set { SetAttributeValue("align", value); } }
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public string att_valign { get { return Attribut("valign"); } set { SetAttributeValue("valign", value); } }
+		public GX_tdTC create_td() { return (GX_tdTC)CreateChild("td", null, true); }
+		public GX_tdTC create_td_after(G_Object @object) { return (GX_tdTC)CreateChild("td", @object, true); }
+		public GX_tdTC create_td_befor(G_Object @object) { return (GX_tdTC)CreateChild("td", @object, false); }
+		public GX_th create_th() { return (GX_th)CreateChild("th", null, true); }
+		public GX_th create_th_after(G_Object @object) { return (GX_th)CreateChild("th", @object, true); }
+		public GX_th create_th_befor(G_Object @object) { return (GX_th)CreateChild("th", @object, false); }
 	}
 
 	/// <summary>
@@ -2248,5 +2603,31 @@ namespace GaebToolBoxV330
 
 			return new GX_ol((void*)uiElemNr);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_align { get { return Attribut("align"); } set { SetAttributeValue("align", value); } }
+		public string att_class { get { return Attribut("class"); } set { SetAttributeValue("class", value); } }
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public string att_valign { get { return Attribut("valign"); } set { SetAttributeValue("valign", value); } }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_div create_div() { return (GX_div)CreateChild("div", null, true); }
+		public GX_div create_div_after(G_Object @object) { return (GX_div)CreateChild("div", @object, true); }
+		public GX_div create_div_befor(G_Object @object) { return (GX_div)CreateChild("div", @object, false); }
+		public GX_ol create_ol() { return (GX_ol)CreateChild("ol", null, true); }
+		public GX_ol create_ol_after(G_Object @object) { return (GX_ol)CreateChild("ol", @object, true); }
+		public GX_ol create_ol_befor(G_Object @object) { return (GX_ol)CreateChild("ol", @object, false); }
+		public GX_p create_p() { return (GX_p)CreateChild("p", null, true); }
+		public GX_p create_p_after(G_Object @object) { return (GX_p)CreateChild("p", @object, true); }
+		public GX_p create_p_befor(G_Object @object) { return (GX_p)CreateChild("p", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
+		public GX_table create_table() { return (GX_table)CreateChild("table", null, true); }
+		public GX_table create_table_after(G_Object @object) { return (GX_table)CreateChild("table", @object, true); }
+		public GX_table create_table_befor(G_Object @object) { return (GX_table)CreateChild("table", @object, false); }
+		public GX_ul create_ul() { return (GX_ul)CreateChild("ul", null, true); }
+		public GX_ul create_ul_after(G_Object @object) { return (GX_ul)CreateChild("ul", @object, true); }
+		public GX_ul create_ul_befor(G_Object @object) { return (GX_ul)CreateChild("ul", @object, false); }
 	}
 }

@@ -65,5 +65,20 @@ namespace GaebToolBoxV330
 
             return new GX_AddText(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string ArtNo { get { return ValueElement("ArtNo"); } set { SetValueElement("ArtNo", value); } }
+        public bool ArtNo_isEmpty() { return ValueElementIsEmpty("ArtNo"); }
+        public string Brand { get { return ValueElement("Brand"); } set { SetValueElement("Brand", value); } }
+        public bool Brand_isEmpty() { return ValueElementIsEmpty("Brand"); }
+        public string QU { get { return ValueElement("QU"); } set { SetValueElement("QU", value); } }
+        public bool QU_isEmpty() { return ValueElementIsEmpty("QU"); }
+        public double Qty { get { return DoubleElement("Qty"); } set { SetDoubleElement("Qty", value); } }
+        public bool Qty_isEmpty() { return ValueElementIsEmpty("Qty"); }
+        public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+        public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+        public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+        public GX_MLText create_ArtOutline() { return (GX_MLText)CreateChild("ArtOutline", null, true); }
+        public GX_MLText create_ArtOutline_after(G_Object @object) { return (GX_MLText)CreateChild("ArtOutline", @object, true); }
+        public GX_MLText create_ArtOutline_befor(G_Object @object) { return (GX_MLText)CreateChild("ArtOutline", @object, false); }
     }
 }

@@ -88,5 +88,16 @@ namespace GaebToolBoxV330
 
             return new GX_LotGrp(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string att_ID { get { return Attribut("ID"); } set { SetAttributeValue("ID", value); } }
+        public GX_BoQBody create_BoQBody() { return (GX_BoQBody)CreateChild("BoQBody", null, true); }
+        public GX_BoQBody create_BoQBody_after(G_Object @object) { return (GX_BoQBody)CreateChild("BoQBody", @object, true); }
+        public GX_BoQBody create_BoQBody_befor(G_Object @object) { return (GX_BoQBody)CreateChild("BoQBody", @object, false); }
+        public GX_BoQInfo create_BoQInfo() { return (GX_BoQInfo)CreateChild("BoQInfo", null, true); }
+        public GX_BoQInfo create_BoQInfo_after(G_Object @object) { return (GX_BoQInfo)CreateChild("BoQInfo", @object, true); }
+        public GX_BoQInfo create_BoQInfo_befor(G_Object @object) { return (GX_BoQInfo)CreateChild("BoQInfo", @object, false); }
+        public GX_LotGrp create_LotGrp() { return (GX_LotGrp)CreateChild("LotGrp", null, true); }
+        public GX_LotGrp create_LotGrp_after(G_Object @object) { return (GX_LotGrp)CreateChild("LotGrp", @object, true); }
+        public GX_LotGrp create_LotGrp_befor(G_Object @object) { return (GX_LotGrp)CreateChild("LotGrp", @object, false); }
     }
 }

@@ -114,6 +114,19 @@ namespace GaebToolBoxV330
 
             return new GX_Itemlist((void*)uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public GX_BoQCtgy create_BoQCtgy() { return (GX_BoQCtgy)CreateChild("BoQCtgy", null, true); }
+        public GX_BoQCtgy create_BoQCtgy_after(G_Object @object) { return (GX_BoQCtgy)CreateChild("BoQCtgy", @object, true); }
+        public GX_BoQCtgy create_BoQCtgy_befor(G_Object @object) { return (GX_BoQCtgy)CreateChild("BoQCtgy", @object, false); }
+        public GX_Itemlist create_Itemlist() { return (GX_Itemlist)CreateChild("Itemlist", null, true); }
+        public GX_Itemlist create_Itemlist_after(G_Object @object) { return (GX_Itemlist)CreateChild("Itemlist", @object, true); }
+        public GX_Itemlist create_Itemlist_befor(G_Object @object) { return (GX_Itemlist)CreateChild("Itemlist", @object, false); }
+        public GX_PerfDescr create_PerfDescr() { return (GX_PerfDescr)CreateChild("PerfDescr", null, true); }
+        public GX_PerfDescr create_PerfDescr_after(G_Object @object) { return (GX_PerfDescr)CreateChild("PerfDescr", @object, true); }
+        public GX_PerfDescr create_PerfDescr_befor(G_Object @object) { return (GX_PerfDescr)CreateChild("PerfDescr", @object, false); }
+        public GX_Remark create_Remark() { return (GX_Remark)CreateChild("Remark", null, true); }
+        public GX_Remark create_Remark_after(G_Object @object) { return (GX_Remark)CreateChild("Remark", @object, true); }
+        public GX_Remark create_Remark_befor(G_Object @object) { return (GX_Remark)CreateChild("Remark", @object, false); }
     }
 
     /// <summary>
@@ -242,5 +255,21 @@ namespace GaebToolBoxV330
 
             return new GX_MastAgrItems(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public GX_Item create_Item() { return (GX_Item)CreateChild("Item", null, true); }
+        public GX_Item create_Item_after(G_Object @object) { return (GX_Item)CreateChild("Item", @object, true); }
+        public GX_Item create_Item_befor(G_Object @object) { return (GX_Item)CreateChild("Item", @object, false); }
+        public GX_MarkupItem create_MarkupItem() { return (GX_MarkupItem)CreateChild("MarkupItem", null, true); }
+        public GX_MarkupItem create_MarkupItem_after(G_Object @object) { return (GX_MarkupItem)CreateChild("MarkupItem", @object, true); }
+        public GX_MarkupItem create_MarkupItem_befor(G_Object @object) { return (GX_MarkupItem)CreateChild("MarkupItem", @object, false); }
+        public GX_MastAgrItems create_MastAgrItems() { return (GX_MastAgrItems)CreateChild("MastAgrItems", null, true); }
+        public GX_MastAgrItems create_MastAgrItems_after(G_Object @object) { return (GX_MastAgrItems)CreateChild("MastAgrItems", @object, true); }
+        public GX_MastAgrItems create_MastAgrItems_befor(G_Object @object) { return (GX_MastAgrItems)CreateChild("MastAgrItems", @object, false); }
+        public GX_PerfDescr create_PerfDescr() { return (GX_PerfDescr)CreateChild("PerfDescr", null, true); }
+        public GX_PerfDescr create_PerfDescr_after(G_Object @object) { return (GX_PerfDescr)CreateChild("PerfDescr", @object, true); }
+        public GX_PerfDescr create_PerfDescr_befor(G_Object @object) { return (GX_PerfDescr)CreateChild("PerfDescr", @object, false); }
+        public GX_Remark create_Remark() { return (GX_Remark)CreateChild("Remark", null, true); }
+        public GX_Remark create_Remark_after(G_Object @object) { return (GX_Remark)CreateChild("Remark", @object, true); }
+        public GX_Remark create_Remark_befor(G_Object @object) { return (GX_Remark)CreateChild("Remark", @object, false); }
     }
 }

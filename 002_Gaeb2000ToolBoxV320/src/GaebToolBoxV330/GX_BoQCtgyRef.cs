@@ -18,5 +18,10 @@ namespace GaebToolBoxV330
                 }
             }
         }
+        // Values, attributes and new children of the element, on the engine.
+        public double Portion { get { return DoubleElement("Portion"); } set { SetDoubleElement("Portion", value); } }
+        public bool Portion_isEmpty() { return ValueElementIsEmpty("Portion"); }
+        public string att_IDRef { get { return Attribut("IDRef"); } set { SetAttributeValue("IDRef", value); } }
+        public string att_Type { get { return Attribut("Type"); } set { SetAttributeValue("Type", value); } }
     }
 }

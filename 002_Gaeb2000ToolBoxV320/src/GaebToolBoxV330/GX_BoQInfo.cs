@@ -287,5 +287,61 @@ namespace GaebToolBoxV330
 
             return new GX_QtyDetermInfo(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public uint CONo { get { return UIntElement("CONo"); } set { SetUIntElement("CONo", value); } }
+        public bool CONo_isEmpty() { return ValueElementIsEmpty("CONo"); }
+        public string COStatus { get { return ValueElement("COStatus"); } set { SetValueElement("COStatus", value); } }
+        public bool COStatus_isEmpty() { return ValueElementIsEmpty("COStatus"); }
+        public string Date { get { return ValueElement("Date"); } set { SetValueElement("Date", value); } }
+        public bool Date_isEmpty() { return ValueElementIsEmpty("Date"); }
+        public string LblBoQ { get { return ValueElement("LblBoQ"); } set { SetValueElement("LblBoQ", value); } }
+        public bool LblBoQ_isEmpty() { return ValueElementIsEmpty("LblBoQ"); }
+        public string LblTime { get { return ValueElement("LblTime"); } set { SetValueElement("LblTime", value); } }
+        public bool LblTime_isEmpty() { return ValueElementIsEmpty("LblTime"); }
+        public string Name { get { return ValueElement("Name"); } set { SetValueElement("Name", value); } }
+        public bool Name_isEmpty() { return ValueElementIsEmpty("Name"); }
+        public string NoUPComps { get { return ValueElement("NoUPComps"); } set { SetValueElement("NoUPComps", value); } }
+        public bool NoUPComps_isEmpty() { return ValueElementIsEmpty("NoUPComps"); }
+        public string OutlCompl { get { return ValueElement("OutlCompl"); } set { SetValueElement("OutlCompl", value); } }
+        public bool OutlCompl_isEmpty() { return ValueElementIsEmpty("OutlCompl"); }
+        public GX_BoQBkdn create_BoQBkdn() { return (GX_BoQBkdn)CreateChild("BoQBkdn", null, true); }
+        public GX_BoQBkdn create_BoQBkdn_after(G_Object @object) { return (GX_BoQBkdn)CreateChild("BoQBkdn", @object, true); }
+        public GX_BoQBkdn create_BoQBkdn_befor(G_Object @object) { return (GX_BoQBkdn)CreateChild("BoQBkdn", @object, false); }
+        public GX_CPVCode create_CPVCode() { return (GX_CPVCode)CreateChild("CPVCode", null, true); }
+        public GX_CPVCode create_CPVCode_after(G_Object @object) { return (GX_CPVCode)CreateChild("CPVCode", @object, true); }
+        public GX_CPVCode create_CPVCode_befor(G_Object @object) { return (GX_CPVCode)CreateChild("CPVCode", @object, false); }
+        public GX_CostType create_CostType() { return (GX_CostType)CreateChild("CostType", null, true); }
+        public GX_CostType create_CostType_after(G_Object @object) { return (GX_CostType)CreateChild("CostType", @object, true); }
+        public GX_CostType create_CostType_befor(G_Object @object) { return (GX_CostType)CreateChild("CostType", @object, false); }
+        public GX_Ctlg create_Ctlg() { return (GX_Ctlg)CreateChild("Ctlg", null, true); }
+        public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+        public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+        public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
+        public GX_Ctlg create_Ctlg_after(G_Object @object) { return (GX_Ctlg)CreateChild("Ctlg", @object, true); }
+        public GX_Ctlg create_Ctlg_befor(G_Object @object) { return (GX_Ctlg)CreateChild("Ctlg", @object, false); }
+        public GX_LblUpComp create_LblUPComp1() { return (GX_LblUpComp)CreateChild("LblUPComp1", null, true); }
+        public GX_LblUpComp create_LblUPComp1_after(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp1", @object, true); }
+        public GX_LblUpComp create_LblUPComp1_befor(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp1", @object, false); }
+        public GX_LblUpComp create_LblUPComp2() { return (GX_LblUpComp)CreateChild("LblUPComp2", null, true); }
+        public GX_LblUpComp create_LblUPComp2_after(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp2", @object, true); }
+        public GX_LblUpComp create_LblUPComp2_befor(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp2", @object, false); }
+        public GX_LblUpComp create_LblUPComp3() { return (GX_LblUpComp)CreateChild("LblUPComp3", null, true); }
+        public GX_LblUpComp create_LblUPComp3_after(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp3", @object, true); }
+        public GX_LblUpComp create_LblUPComp3_befor(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp3", @object, false); }
+        public GX_LblUpComp create_LblUPComp4() { return (GX_LblUpComp)CreateChild("LblUPComp4", null, true); }
+        public GX_LblUpComp create_LblUPComp4_after(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp4", @object, true); }
+        public GX_LblUpComp create_LblUPComp4_befor(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp4", @object, false); }
+        public GX_LblUpComp create_LblUPComp5() { return (GX_LblUpComp)CreateChild("LblUPComp5", null, true); }
+        public GX_LblUpComp create_LblUPComp5_after(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp5", @object, true); }
+        public GX_LblUpComp create_LblUPComp5_befor(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp5", @object, false); }
+        public GX_LblUpComp create_LblUPComp6() { return (GX_LblUpComp)CreateChild("LblUPComp6", null, true); }
+        public GX_LblUpComp create_LblUPComp6_after(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp6", @object, true); }
+        public GX_LblUpComp create_LblUPComp6_befor(G_Object @object) { return (GX_LblUpComp)CreateChild("LblUPComp6", @object, false); }
+        public GX_QtyDetermInfo create_QtyDetermInfo() { return (GX_QtyDetermInfo)CreateChild("QtyDetermInfo", null, true); }
+        public GX_QtyDetermInfo create_QtyDetermInfo_after(G_Object @object) { return (GX_QtyDetermInfo)CreateChild("QtyDetermInfo", @object, true); }
+        public GX_QtyDetermInfo create_QtyDetermInfo_befor(G_Object @object) { return (GX_QtyDetermInfo)CreateChild("QtyDetermInfo", @object, false); }
+        public GX_Totals create_Totals() { return (GX_Totals)CreateChild("Totals", null, true); }
+        public GX_Totals create_Totals_after(G_Object @object) { return (GX_Totals)CreateChild("Totals", @object, true); }
+        public GX_Totals create_Totals_befor(G_Object @object) { return (GX_Totals)CreateChild("Totals", @object, false); }
     }
 }

@@ -25,5 +25,10 @@ namespace GaebToolBoxV330
                     base.Dispose(true);
             }
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string CPVNo { get { return ValueElement("CPVNo"); } set { SetValueElement("CPVNo", value); } }
+        public bool CPVNo_isEmpty() { return ValueElementIsEmpty("CPVNo"); }
+        public string CPVText { get { return ValueElement("CPVText"); } set { SetValueElement("CPVText", value); } }
+        public bool CPVText_isEmpty() { return ValueElementIsEmpty("CPVText"); }
     }
 }

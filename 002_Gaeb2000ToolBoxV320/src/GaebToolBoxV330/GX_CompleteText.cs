@@ -65,5 +65,16 @@ namespace GaebToolBoxV330
 
             return new GX_OutlineText(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string ComplTSA { get { return ValueElement("ComplTSA"); } set { SetValueElement("ComplTSA", value); } }
+        public bool ComplTSA_isEmpty() { return ValueElementIsEmpty("ComplTSA"); }
+        public string ComplTSB { get { return ValueElement("ComplTSB"); } set { SetValueElement("ComplTSB", value); } }
+        public bool ComplTSB_isEmpty() { return ValueElementIsEmpty("ComplTSB"); }
+        public GX_BoQText create_DetailTxt() { return (GX_BoQText)CreateChild("DetailTxt", null, true); }
+        public GX_BoQText create_DetailTxt_after(G_Object @object) { return (GX_BoQText)CreateChild("DetailTxt", @object, true); }
+        public GX_BoQText create_DetailTxt_befor(G_Object @object) { return (GX_BoQText)CreateChild("DetailTxt", @object, false); }
+        public GX_OutlineText create_OutlineText() { return (GX_OutlineText)CreateChild("OutlineText", null, true); }
+        public GX_OutlineText create_OutlineText_after(G_Object @object) { return (GX_OutlineText)CreateChild("OutlineText", @object, true); }
+        public GX_OutlineText create_OutlineText_befor(G_Object @object) { return (GX_OutlineText)CreateChild("OutlineText", @object, false); }
     }
 }

@@ -18,5 +18,7 @@ namespace GaebToolBoxV330
                 }
             }
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string att_IDRef { get { return Attribut("IDRef"); } set { SetAttributeValue("IDRef", value); } }
     }
 }

@@ -25,5 +25,15 @@ namespace GaebToolBoxV330
                     base.Dispose(true);
             }
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string CostApproachQU { get { return ValueElement("CostApproachQU"); } set { SetValueElement("CostApproachQU", value); } }
+        public bool CostApproachQU_isEmpty() { return ValueElementIsEmpty("CostApproachQU"); }
+        public double CostApproachQty { get { return DoubleElement("CostApproachQty"); } set { SetDoubleElement("CostApproachQty", value); } }
+        public bool CostApproachQty_isEmpty() { return ValueElementIsEmpty("CostApproachQty"); }
+        public double Performance { get { return DoubleElement("Performance"); } set { SetDoubleElement("Performance", value); } }
+        public bool Performance_isEmpty() { return ValueElementIsEmpty("Performance"); }
+        public double Value { get { return DoubleElement("Value"); } set { SetDoubleElement("Value", value); } }
+        public bool Value_isEmpty() { return ValueElementIsEmpty("Value"); }
+        public string att_Key { get { return Attribut("Key"); } set { SetAttributeValue("Key", value); } }
     }
 }

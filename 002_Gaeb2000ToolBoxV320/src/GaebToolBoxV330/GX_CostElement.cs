@@ -95,5 +95,51 @@ namespace GaebToolBoxV330
             uint toolbox2 = (uint) *((int*) (((byte*) toolbox) + 144));
             return (((toolbox2 == 0) ? null : new GX_CostElement((void*) toolbox2)));
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string BillElement { get { return ValueElement("BillElement"); } set { SetValueElement("BillElement", value); } }
+        public bool BillElement_isEmpty() { return ValueElementIsEmpty("BillElement"); }
+        public string CatID { get { return ValueElement("CatID"); } set { SetValueElement("CatID", value); } }
+        public bool CatID_isEmpty() { return ValueElementIsEmpty("CatID"); }
+        public string EleNo { get { return ValueElement("EleNo"); } set { SetValueElement("EleNo", value); } }
+        public bool EleNo_isEmpty() { return ValueElementIsEmpty("EleNo"); }
+        public double IT { get { return DoubleElement("IT"); } set { SetDoubleElement("IT", value); } }
+        public bool IT_isEmpty() { return ValueElementIsEmpty("IT"); }
+        public double Markup { get { return DoubleElement("Markup"); } set { SetDoubleElement("Markup", value); } }
+        public bool Markup_isEmpty() { return ValueElementIsEmpty("Markup"); }
+        public string QU { get { return ValueElement("QU"); } set { SetValueElement("QU", value); } }
+        public bool QU_isEmpty() { return ValueElementIsEmpty("QU"); }
+        public double Qty { get { return DoubleElement("Qty"); } set { SetDoubleElement("Qty", value); } }
+        public bool Qty_isEmpty() { return ValueElementIsEmpty("Qty"); }
+        public double UP { get { return DoubleElement("UP"); } set { SetDoubleElement("UP", value); } }
+        public double UPAvg { get { return DoubleElement("UPAvg"); } set { SetDoubleElement("UPAvg", value); } }
+        public bool UPAvg_isEmpty() { return ValueElementIsEmpty("UPAvg"); }
+        public double UPFrom { get { return DoubleElement("UPFrom"); } set { SetDoubleElement("UPFrom", value); } }
+        public bool UPFrom_isEmpty() { return ValueElementIsEmpty("UPFrom"); }
+        public double UPTo { get { return DoubleElement("UPTo"); } set { SetDoubleElement("UPTo", value); } }
+        public bool UPTo_isEmpty() { return ValueElementIsEmpty("UPTo"); }
+        public bool UP_isEmpty() { return ValueElementIsEmpty("UP"); }
+        public string att_ElePart { get { return Attribut("ElePart"); } set { SetAttributeValue("ElePart", value); } }
+        public string att_ID { get { return Attribut("ID"); } set { SetAttributeValue("ID", value); } }
+        public GX_CostElement create_CostElement() { return (GX_CostElement)CreateChild("CostElement", null, true); }
+        public GX_CostElement create_CostElement_after(G_Object @object) { return (GX_CostElement)CreateChild("CostElement", @object, true); }
+        public GX_CostElement create_CostElement_befor(G_Object @object) { return (GX_CostElement)CreateChild("CostElement", @object, false); }
+        public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+        public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+        public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
+        public GX_MLText create_Descr() { return (GX_MLText)CreateChild("Descr", null, true); }
+        public GX_MLText create_Descr_after(G_Object @object) { return (GX_MLText)CreateChild("Descr", @object, true); }
+        public GX_MLText create_Descr_befor(G_Object @object) { return (GX_MLText)CreateChild("Descr", @object, false); }
+        public GX_Description create_Description() { return (GX_Description)CreateChild("Description", null, true); }
+        public GX_Description create_Description_after(G_Object @object) { return (GX_Description)CreateChild("Description", @object, true); }
+        public GX_Description create_Description_befor(G_Object @object) { return (GX_Description)CreateChild("Description", @object, false); }
+        public GX_Property create_Property() { return (GX_Property)CreateChild("Property", null, true); }
+        public GX_Property create_Property_after(G_Object @object) { return (GX_Property)CreateChild("Property", @object, true); }
+        public GX_Property create_Property_befor(G_Object @object) { return (GX_Property)CreateChild("Property", @object, false); }
+        public GX_RefGroup create_RefGroup() { return (GX_RefGroup)CreateChild("RefGroup", null, true); }
+        public GX_RefGroup create_RefGroup_after(G_Object @object) { return (GX_RefGroup)CreateChild("RefGroup", @object, true); }
+        public GX_RefGroup create_RefGroup_befor(G_Object @object) { return (GX_RefGroup)CreateChild("RefGroup", @object, false); }
+        public GX_MLText create_Remark() { return (GX_MLText)CreateChild("Remark", null, true); }
+        public GX_MLText create_Remark_after(G_Object @object) { return (GX_MLText)CreateChild("Remark", @object, true); }
+        public GX_MLText create_Remark_befor(G_Object @object) { return (GX_MLText)CreateChild("Remark", @object, false); }
     }
 }

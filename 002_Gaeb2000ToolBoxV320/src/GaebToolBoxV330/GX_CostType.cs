@@ -45,5 +45,14 @@ namespace GaebToolBoxV330
 
             return new GX_pMLText(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string CostTypeUnit { get { return ValueElement("CostTypeUnit"); } set { SetValueElement("CostTypeUnit", value); } }
+        public bool CostTypeUnit_isEmpty() { return ValueElementIsEmpty("CostTypeUnit"); }
+        public double Markup { get { return DoubleElement("Markup"); } set { SetDoubleElement("Markup", value); } }
+        public bool Markup_isEmpty() { return ValueElementIsEmpty("Markup"); }
+        public string att_Key { get { return Attribut("Key"); } set { SetAttributeValue("Key", value); } }
+        public GX_pMLText create_CostDescription() { return (GX_pMLText)CreateChild("CostDescription", null, true); }
+        public GX_pMLText create_CostDescription_after(G_Object @object) { return (GX_pMLText)CreateChild("CostDescription", @object, true); }
+        public GX_pMLText create_CostDescription_befor(G_Object @object) { return (GX_pMLText)CreateChild("CostDescription", @object, false); }
     }
 }

@@ -130,5 +130,30 @@ namespace GaebToolBoxV330
 
             return new GX_MLText(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string WICNo { get { return ValueElement("WICNo"); } set { SetValueElement("WICNo", value); } }
+        public bool WICNo_isEmpty() { return ValueElementIsEmpty("WICNo"); }
+        public string att_ID { get { return Attribut("ID"); } set { SetAttributeValue("ID", value); } }
+        public GX_CompleteText create_CompleteText() { return (GX_CompleteText)CreateChild("CompleteText", null, true); }
+        public GX_CompleteText create_CompleteText_after(G_Object @object) { return (GX_CompleteText)CreateChild("CompleteText", @object, true); }
+        public GX_CompleteText create_CompleteText_befor(G_Object @object) { return (GX_CompleteText)CreateChild("CompleteText", @object, false); }
+        public GX_OutlineText create_OutlineText() { return (GX_OutlineText)CreateChild("OutlineText", null, true); }
+        public GX_OutlineText create_OutlineText_after(G_Object @object) { return (GX_OutlineText)CreateChild("OutlineText", @object, true); }
+        public GX_OutlineText create_OutlineText_befor(G_Object @object) { return (GX_OutlineText)CreateChild("OutlineText", @object, false); }
+        public GX_STLBBau create_STLBBau() { return (GX_STLBBau)CreateChild("STLBBau", null, true); }
+        public GX_STLBBau create_STLBBau_after(G_Object @object) { return (GX_STLBBau)CreateChild("STLBBau", @object, true); }
+        public GX_STLBBau create_STLBBau_befor(G_Object @object) { return (GX_STLBBau)CreateChild("STLBBau", @object, false); }
+        public GX_StLNo create_StLNo() { return (GX_StLNo)CreateChild("StLNo", null, true); }
+        public GX_StLNo create_StLNo_after(G_Object @object) { return (GX_StLNo)CreateChild("StLNo", @object, true); }
+        public GX_StLNo create_StLNo_befor(G_Object @object) { return (GX_StLNo)CreateChild("StLNo", @object, false); }
+        public GX_MLText create_SubmissionComment() { return (GX_MLText)CreateChild("SubmissionComment", null, true); }
+        public GX_MLText create_SubmissionComment_after(G_Object @object) { return (GX_MLText)CreateChild("SubmissionComment", @object, true); }
+        public GX_MLText create_SubmissionComment_befor(G_Object @object) { return (GX_MLText)CreateChild("SubmissionComment", @object, false); }
+        public void gRtfCompleteAndOutlineText(string complete, string outline) { SetTextElement(true, complete, "CompleteText", "DetailTxt", "Text"); SetTextElement(true, outline, "CompleteText", "OutlineText", "OutlTxt", "TextOutlTxt"); }
+        public string gRtfCompleteText() { return TextElement(true, "CompleteText", "DetailTxt", "Text"); }
+        public string gRtfOutlineText() { return TextElement(true, "CompleteText", "OutlineText", "OutlTxt", "TextOutlTxt"); }
+        public void gTextCompleteAndOutlineText(string complete, string outline) { SetTextElement(false, complete, "CompleteText", "DetailTxt", "Text"); SetTextElement(false, outline, "CompleteText", "OutlineText", "OutlTxt", "TextOutlTxt"); }
+        public string gTextCompleteText() { return TextElement(false, "CompleteText", "DetailTxt", "Text"); }
+        public string gTextOutlineText() { return TextElement(false, "CompleteText", "OutlineText", "OutlTxt", "TextOutlTxt"); }
     }
 }

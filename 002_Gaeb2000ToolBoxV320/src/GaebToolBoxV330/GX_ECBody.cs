@@ -62,5 +62,18 @@ namespace GaebToolBoxV330
             uint toolbox2 = (uint) *((int*) (((byte*) toolbox) + 88));
             return (((toolbox2 == 0) ? null : new GX_CategoryElement((void*) toolbox2)));
         }
+        // Values, attributes and new children of the element, on the engine.
+        public GX_CategoryElement create_CategoryElement() { return (GX_CategoryElement)CreateChild("CategoryElement", null, true); }
+        public GX_CategoryElement create_CategoryElement_after(G_Object @object) { return (GX_CategoryElement)CreateChild("CategoryElement", @object, true); }
+        public GX_CategoryElement create_CategoryElement_befor(G_Object @object) { return (GX_CategoryElement)CreateChild("CategoryElement", @object, false); }
+        public GX_CostElement create_CostElement() { return (GX_CostElement)CreateChild("CostElement", null, true); }
+        public GX_CostElement create_CostElement_after(G_Object @object) { return (GX_CostElement)CreateChild("CostElement", @object, true); }
+        public GX_CostElement create_CostElement_befor(G_Object @object) { return (GX_CostElement)CreateChild("CostElement", @object, false); }
+        public GX_DimensionElement create_DimensionElement() { return (GX_DimensionElement)CreateChild("DimensionElement", null, true); }
+        public GX_DimensionElement create_DimensionElement_after(G_Object @object) { return (GX_DimensionElement)CreateChild("DimensionElement", @object, true); }
+        public GX_DimensionElement create_DimensionElement_befor(G_Object @object) { return (GX_DimensionElement)CreateChild("DimensionElement", @object, false); }
+        public GX_ECCtgy create_ECCtgy() { return (GX_ECCtgy)CreateChild("ECCtgy", null, true); }
+        public GX_ECCtgy create_ECCtgy_after(G_Object @object) { return (GX_ECCtgy)CreateChild("ECCtgy", @object, true); }
+        public GX_ECCtgy create_ECCtgy_befor(G_Object @object) { return (GX_ECCtgy)CreateChild("ECCtgy", @object, false); }
     }
 }

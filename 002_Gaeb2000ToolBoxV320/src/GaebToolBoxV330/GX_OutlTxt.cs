@@ -88,5 +88,18 @@ namespace GaebToolBoxV330
 
             return new GX_TextComplement(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+        public GX_Style create_Style() { return (GX_Style)CreateChild("Style", null, true); }
+        public GX_Style create_Style_after(G_Object @object) { return (GX_Style)CreateChild("Style", @object, true); }
+        public GX_Style create_Style_befor(G_Object @object) { return (GX_Style)CreateChild("Style", @object, false); }
+        public GX_TextComplement create_TextComplement() { return (GX_TextComplement)CreateChild("TextComplement", null, true); }
+        public GX_TextComplement create_TextComplement_after(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, true); }
+        public GX_TextComplement create_TextComplement_befor(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, false); }
+        public GX_MLText create_TextOutlTxt() { return (GX_MLText)CreateChild("TextOutlTxt", null, true); }
+        public GX_MLText create_TextOutlTxt_after(G_Object @object) { return (GX_MLText)CreateChild("TextOutlTxt", @object, true); }
+        public GX_MLText create_TextOutlTxt_befor(G_Object @object) { return (GX_MLText)CreateChild("TextOutlTxt", @object, false); }
+        public string gRtf { get { return TextElement(true, "TextOutlTxt"); } set { SetTextElement(true, value, "TextOutlTxt"); } }
+        public string gText { get { return TextElement(false, "TextOutlTxt"); } set { SetTextElement(false, value, "TextOutlTxt"); } }
     }
 }

@@ -67,5 +67,21 @@ namespace GaebToolBoxV330
 
             return new GX_CtlgAssign(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string AlterBidStatus { get { return ValueElement("AlterBidStatus"); } set { SetValueElement("AlterBidStatus", value); } }
+        public bool AlterBidStatus_isEmpty() { return ValueElementIsEmpty("AlterBidStatus"); }
+        public uint CONo { get { return UIntElement("CONo"); } set { SetUIntElement("CONo", value); } }
+        public bool CONo_isEmpty() { return ValueElementIsEmpty("CONo"); }
+        public string PerfLbl { get { return ValueElement("PerfLbl"); } set { SetValueElement("PerfLbl", value); } }
+        public bool PerfLbl_isEmpty() { return ValueElementIsEmpty("PerfLbl"); }
+        public uint PerfNo { get { return UIntElement("PerfNo"); } set { SetUIntElement("PerfNo", value); } }
+        public bool PerfNo_isEmpty() { return ValueElementIsEmpty("PerfNo"); }
+        public string att_ID { get { return Attribut("ID"); } set { SetAttributeValue("ID", value); } }
+        public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+        public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+        public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
+        public GX_PerfDescription create_Description() { return (GX_PerfDescription)CreateChild("Description", null, true); }
+        public GX_PerfDescription create_Description_after(G_Object @object) { return (GX_PerfDescription)CreateChild("Description", @object, true); }
+        public GX_PerfDescription create_Description_befor(G_Object @object) { return (GX_PerfDescription)CreateChild("Description", @object, false); }
     }
 }

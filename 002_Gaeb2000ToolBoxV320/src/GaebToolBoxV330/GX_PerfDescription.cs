@@ -48,5 +48,9 @@ namespace GaebToolBoxV330
 
             return new GX_CtlgAssign(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+        public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+        public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
     }
 }

@@ -85,5 +85,15 @@ namespace GaebToolBoxV330
 
             return new GX_Article((void*)uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+        public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+        public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+        public GX_Address create_Address() { return (GX_Address)CreateChild("Address", null, true); }
+        public GX_Address create_Address_after(G_Object @object) { return (GX_Address)CreateChild("Address", @object, true); }
+        public GX_Address create_Address_befor(G_Object @object) { return (GX_Address)CreateChild("Address", @object, false); }
+        public GX_Article create_Article() { return (GX_Article)CreateChild("Article", null, true); }
+        public GX_Article create_Article_after(G_Object @object) { return (GX_Article)CreateChild("Article", @object, true); }
+        public GX_Article create_Article_befor(G_Object @object) { return (GX_Article)CreateChild("Article", @object, false); }
     }
 }

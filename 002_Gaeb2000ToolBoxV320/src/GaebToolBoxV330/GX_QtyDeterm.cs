@@ -48,5 +48,11 @@ namespace GaebToolBoxV330
 
             return new GX_QDetermItem(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public double Qty { get { return DoubleElement("Qty"); } set { SetDoubleElement("Qty", value); } }
+        public bool Qty_isEmpty() { return ValueElementIsEmpty("Qty"); }
+        public GX_QDetermItem create_QDetermItem() { return (GX_QDetermItem)CreateChild("QDetermItem", null, true); }
+        public GX_QDetermItem create_QDetermItem_after(G_Object @object) { return (GX_QDetermItem)CreateChild("QDetermItem", @object, true); }
+        public GX_QDetermItem create_QDetermItem_befor(G_Object @object) { return (GX_QDetermItem)CreateChild("QDetermItem", @object, false); }
     }
 }

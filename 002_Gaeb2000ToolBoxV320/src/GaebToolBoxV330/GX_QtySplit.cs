@@ -45,5 +45,13 @@ namespace GaebToolBoxV330
 
             return new GX_CtlgAssign(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public double Qty { get { return DoubleElement("Qty"); } set { SetDoubleElement("Qty", value); } }
+        public double QtyPcnt { get { return DoubleElement("QtyPcnt"); } set { SetDoubleElement("QtyPcnt", value); } }
+        public bool QtyPcnt_isEmpty() { return ValueElementIsEmpty("QtyPcnt"); }
+        public bool Qty_isEmpty() { return ValueElementIsEmpty("Qty"); }
+        public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+        public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+        public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
     }
 }

@@ -65,5 +65,17 @@ namespace GaebToolBoxV330
 
             return new GX_CtlgAssign(uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string AlterBidStatus { get { return ValueElement("AlterBidStatus"); } set { SetValueElement("AlterBidStatus", value); } }
+        public bool AlterBidStatus_isEmpty() { return ValueElementIsEmpty("AlterBidStatus"); }
+        public uint CONo { get { return UIntElement("CONo"); } set { SetUIntElement("CONo", value); } }
+        public bool CONo_isEmpty() { return ValueElementIsEmpty("CONo"); }
+        public string att_ID { get { return Attribut("ID"); } set { SetAttributeValue("ID", value); } }
+        public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+        public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+        public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
+        public GX_Description create_Description() { return (GX_Description)CreateChild("Description", null, true); }
+        public GX_Description create_Description_after(G_Object @object) { return (GX_Description)CreateChild("Description", @object, true); }
+        public GX_Description create_Description_befor(G_Object @object) { return (GX_Description)CreateChild("Description", @object, false); }
     }
 }

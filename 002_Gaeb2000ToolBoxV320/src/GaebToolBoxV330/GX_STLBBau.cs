@@ -65,5 +65,12 @@ namespace GaebToolBoxV330
 
             return new GX_STLBBauID((void*)uiIndex);
         }
+        // Values, attributes and new children of the element, on the engine.
+        public GX_STLBBauCtlg create_STLBBauCtlg() { return (GX_STLBBauCtlg)CreateChild("STLBBauCtlg", null, true); }
+        public GX_STLBBauCtlg create_STLBBauCtlg_after(G_Object @object) { return (GX_STLBBauCtlg)CreateChild("STLBBauCtlg", @object, true); }
+        public GX_STLBBauCtlg create_STLBBauCtlg_befor(G_Object @object) { return (GX_STLBBauCtlg)CreateChild("STLBBauCtlg", @object, false); }
+        public GX_STLBBauID create_STLBBauID() { return (GX_STLBBauID)CreateChild("STLBBauID", null, true); }
+        public GX_STLBBauID create_STLBBauID_after(G_Object @object) { return (GX_STLBBauID)CreateChild("STLBBauID", @object, true); }
+        public GX_STLBBauID create_STLBBauID_befor(G_Object @object) { return (GX_STLBBauID)CreateChild("STLBBauID", @object, false); }
     }
 }

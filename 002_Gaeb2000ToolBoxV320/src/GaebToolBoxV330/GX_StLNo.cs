@@ -25,5 +25,7 @@ namespace GaebToolBoxV330
                     base.Dispose(true);
             }
         }
+        // Values, attributes and new children of the element, on the engine.
+        public string att_Type { get { return Attribut("Type"); } set { SetAttributeValue("Type", value); } }
     }
 }

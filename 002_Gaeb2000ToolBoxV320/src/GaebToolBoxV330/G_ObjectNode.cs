@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
 using System.Text;
 using System.Xml;
 
@@ -307,6 +309,198 @@ namespace GaebToolBoxV330
 				writer.WriteEndElement();
 			}
 			return sb.ToString();
+		}
+
+		/// <summary>The value element of that name: its text, "" when it is absent (the typed properties).</summary>
+		internal string ValueElement(string name)
+		{
+			GaebNode child = ChildRecord(name);
+			return child == null ? "" : child.Text ?? "";
+		}
+
+		GaebNode ChildRecord(string name)
+		{
+			if (NodeAddress != 0)
+				foreach (uint c in NodeRecord.Children)
+					if (GaebEngine.Node(c).Name == name)
+						return GaebEngine.Node(c);
+			return null;
+		}
+
+		/// <summary>Sets the value element of that name, adding it last when it is absent; null removes it.</summary>
+		internal void SetValueElement(string name, string value)
+		{
+			if (NodeAddress == 0)
+				return;
+			GaebNode child = ChildRecord(name);
+			if (value == null)
+			{
+				if (child != null)
+					GaebEngine.Remove(child.Address);
+				return;
+			}
+			if (child == null)
+				child = GaebEngine.Node(GaebEngine.CreateChild(NodeAddress, name, 0, true, GXML_ObjectSize));
+			child.Text = value;
+		}
+
+		/// <summary>True when the value element is absent or empty.</summary>
+		internal bool ValueElementIsEmpty(string name)
+		{
+			return ValueElement(name).Length == 0;
+		}
+
+		internal double DoubleElement(string name)
+		{
+			double.TryParse(ValueElement(name), NumberStyles.Float, CultureInfo.InvariantCulture, out double value);
+			return value;
+		}
+
+		internal void SetDoubleElement(string name, double value)
+		{
+			SetValueElement(name, value.ToString(CultureInfo.InvariantCulture));
+		}
+
+		internal uint UIntElement(string name)
+		{
+			uint.TryParse(ValueElement(name), NumberStyles.Integer, CultureInfo.InvariantCulture, out uint value);
+			return value;
+		}
+
+		internal void SetUIntElement(string name, uint value)
+		{
+			SetValueElement(name, value.ToString(CultureInfo.InvariantCulture));
+		}
+
+		internal int IntElement(string name)
+		{
+			int.TryParse(ValueElement(name), NumberStyles.Integer, CultureInfo.InvariantCulture, out int value);
+			return value;
+		}
+
+		internal void SetIntElement(string name, int value)
+		{
+			SetValueElement(name, value.ToString(CultureInfo.InvariantCulture));
+		}
+
+		/// <summary>The attribute's value, "" when it is absent (the att_ properties).</summary>
+		internal string Attribut(string name)
+		{
+			return AttributeValue(name) ?? "";
+		}
+
+		/// <summary>The node reached from this one through the child elements named in path; created on the way when create is set.</summary>
+		G_Object PathNode(bool create, string[] path)
+		{
+			G_Object node = this;
+			foreach (string name in path)
+			{
+				GaebNode child = node.ChildRecord(name);
+				node = child != null ? Module1.kjc((int)child.Address) : create ? node.CreateChild(name, null, true) : null;
+				if (node == null)
+					return null;
+			}
+			return node;
+		}
+
+		/// <summary>
+		/// The text of the element reached through path, one line a paragraph (p), as plain text or as an RTF
+		/// document.
+		/// </summary>
+		internal string TextElement(bool rtf, params string[] path)
+		{
+			List<string> paragraphs = new List<string>();
+			G_Object node = NodeAddress == 0 ? null : PathNode(false, path);
+			if (node != null)
+				Paragraphs(node.NodeRecord, paragraphs);
+			if (node != null && paragraphs.Count == 0 && !node.gIsEmpty())
+				paragraphs.Add(node.gValueInTree());
+			return rtf ? GaebRtf.FromParagraphs(paragraphs) : string.Join("\r\n", paragraphs);
+		}
+
+		static void Paragraphs(GaebNode node, List<string> paragraphs)
+		{
+			foreach (uint c in node.Children)
+			{
+				G_Object child = Module1.kjc((int)c);
+				if (child.gName() == "p")
+					paragraphs.Add(child.gValueInTree());
+				else
+					Paragraphs(child.NodeRecord, paragraphs);
+			}
+		}
+
+		/// <summary>Replaces the paragraphs of the element reached through path (created where absent) with the text's lines.</summary>
+		internal void SetTextElement(bool rtf, string text, params string[] path)
+		{
+			G_Object node = NodeAddress == 0 ? null : PathNode(true, path);
+			if (node == null)
+				return;
+			node.gFlush();
+			foreach (string line in rtf ? GaebRtf.ToParagraphs(text ?? "").ToArray() : (text ?? "").Replace("\r\n", "\n").Split('\n', '\r'))
+				node.CreateChild("p", null, true).gValue = line;
+		}
+
+		/// <summary>
+		/// Adds to the document's errors each value that does not fit the number type of its typed property
+		/// (double or integer), in this node and its subtree.
+		/// </summary>
+		internal void CheckValues()
+		{
+			if (NodeAddress == 0)
+				return;
+			foreach (PropertyInfo property in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				Type type = property.PropertyType;
+				if ((type != typeof(double) && type != typeof(uint) && type != typeof(int)) || property.DeclaringType == typeof(G_Object))
+					continue;
+				string text = ValueElement(property.Name);
+				bool fits = text.Length == 0 || (type == typeof(double)
+					? double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double d)
+					: type == typeof(uint) ? uint.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out uint u)
+					: int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i));
+				if (!fits)
+					GaebEngine.AddError(NodeAddress, G_Error.Typ_Warning, G_Error.Warn_ElementIstNotNumeric,
+						G_Error.MESS_GXML_WRONGDIGITINELEMENT, 0, 0, property.Name + " = " + text);
+			}
+			foreach (uint c in NodeRecord.Children.ToArray())
+				Module1.kjc((int)c).CheckValues();
+		}
+
+		/// <summary>
+		/// The ordinal number of an item or category: the RNoPart of each category above it and its own,
+		/// laid out by the BoQBkdn of its BoQ (each level and the item padded to its length, joined with a
+		/// dot). Without a breakdown, the parts as they are, with an error.
+		/// </summary>
+		public string gGetFormattedRNo()
+		{
+			if (NodeAddress == 0 || (gName() != "Item" && gName() != "BoQCtgy"))
+				return "";
+			List<string> parts = new List<string>();
+			G_Object boq = this;
+			for (; boq != null && boq.gName() != "BoQ"; boq = boq.gParentObject())
+				if (boq.gName() == "Item" || boq.gName() == "BoQCtgy")
+					parts.Insert(0, boq.Attribut("RNoPart"));
+			List<G_Object> levels = new List<G_Object>();
+			G_Object info = boq == null ? null : boq.PathNode(false, new[] { "BoQInfo" });
+			for (int i = 0; info != null && i < info.gNodeCount; i++)
+				if (info.gNode(i).gName() == "BoQBkdn")
+					levels.Add(info.gNode(i));
+			List<G_Object> ctgyLevels = levels.FindAll(l => l.ValueElement("Type") == "BoQLevel");
+			G_Object itemLevel = levels.Find(l => l.ValueElement("Type") == "Item");
+			int ctgyCount = gName() == "Item" ? parts.Count - 1 : parts.Count;
+			if (ctgyLevels.Count < ctgyCount || (gName() == "Item" && itemLevel == null))
+			{
+				GaebEngine.AddError(NodeAddress, G_Error.Typ_Error, G_Error.Err_MissingBoQBkdn, G_Error.MESS_GXML_BOQBKDNWRONG, 0, 0, string.Join(".", parts));
+				return string.Join(".", parts);
+			}
+			for (int i = 0; i < parts.Count; i++)
+			{
+				int length = (int)(i < ctgyCount ? ctgyLevels[i] : itemLevel).UIntElement("Length");
+				string part = parts[i].Trim();
+				parts[i] = part.Length > 0 && part.Trim('0', '1', '2', '3', '4', '5', '6', '7', '8', '9').Length == 0 ? part.PadLeft(length, '0') : part.PadLeft(length);
+			}
+			return string.Join(".", parts);
 		}
 
 		/// <summary>Calls back on each element begun and ended and each comment while this node's content is read.</summary>

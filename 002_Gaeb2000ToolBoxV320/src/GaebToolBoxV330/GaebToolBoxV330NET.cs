@@ -255,6 +255,14 @@ namespace GaebToolBoxV330
 			return true;
 		}
 
+		/// <summary>
+		/// Checks the document (1 = SEMANTIC, 2 = BEFORWRITE): each value that does not fit the number type of
+		/// its typed property is added to the errors.
+		/// </summary>
+		public void gCheck(int checktype) {
+			CheckValues();
+		}
+
 		public unsafe void gSetSerialNumber(string Number) {
 			if (toolbox != null)
 				GaebEngine.DocumentOf(NodeAddress).SerialNumber = Number;
@@ -413,6 +421,37 @@ namespace GaebToolBoxV330
 		}
 
 
+		// Values, attributes and new children of the element, on the engine.
+		public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+		public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+		public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+		public GX_Award create_Award() { return (GX_Award)CreateChild("Award", null, true); }
+		public GX_Award create_Award_after(G_Object @object) { return (GX_Award)CreateChild("Award", @object, true); }
+		public GX_Award create_Award_befor(G_Object @object) { return (GX_Award)CreateChild("Award", @object, false); }
+		public GX_ElementalCosting create_ElementalCosting() { return (GX_ElementalCosting)CreateChild("ElementalCosting", null, true); }
+		public GX_ElementalCosting create_ElementalCosting_after(G_Object @object) { return (GX_ElementalCosting)CreateChild("ElementalCosting", @object, true); }
+		public GX_ElementalCosting create_ElementalCosting_befor(G_Object @object) { return (GX_ElementalCosting)CreateChild("ElementalCosting", @object, false); }
+		public GX_GAEBInfo create_GAEBInfo() { return (GX_GAEBInfo)CreateChild("GAEBInfo", null, true); }
+		public GX_GAEBInfo create_GAEBInfo_after(G_Object @object) { return (GX_GAEBInfo)CreateChild("GAEBInfo", @object, true); }
+		public GX_GAEBInfo create_GAEBInfo_befor(G_Object @object) { return (GX_GAEBInfo)CreateChild("GAEBInfo", @object, false); }
+		public GX_Invoice create_Invoice() { return (GX_Invoice)CreateChild("Invoice", null, true); }
+		public GX_Invoice create_Invoice_after(G_Object @object) { return (GX_Invoice)CreateChild("Invoice", @object, true); }
+		public GX_Invoice create_Invoice_befor(G_Object @object) { return (GX_Invoice)CreateChild("Invoice", @object, false); }
+		public GX_Order create_Order() { return (GX_Order)CreateChild("Order", null, true); }
+		public GX_Order create_Order_after(G_Object @object) { return (GX_Order)CreateChild("Order", @object, true); }
+		public GX_Order create_Order_befor(G_Object @object) { return (GX_Order)CreateChild("Order", @object, false); }
+		public GX_PrjInfo create_PrjInfo() { return (GX_PrjInfo)CreateChild("PrjInfo", null, true); }
+		public GX_PrjInfo create_PrjInfo_after(G_Object @object) { return (GX_PrjInfo)CreateChild("PrjInfo", @object, true); }
+		public GX_PrjInfo create_PrjInfo_befor(G_Object @object) { return (GX_PrjInfo)CreateChild("PrjInfo", @object, false); }
+		public GX_QtyDetermination create_QtyDeterm() { return (GX_QtyDetermination)CreateChild("QtyDeterm", null, true); }
+		public GX_QtyDetermination create_QtyDeterm_after(G_Object @object) { return (GX_QtyDetermination)CreateChild("QtyDeterm", @object, true); }
+		public GX_QtyDetermination create_QtyDeterm_befor(G_Object @object) { return (GX_QtyDetermination)CreateChild("QtyDeterm", @object, false); }
+		public GX_SC_Evaluation create_SC_Evaluation() { return (GX_SC_Evaluation)CreateChild("SC_Evaluation", null, true); }
+		public GX_SC_Evaluation create_SC_Evaluation_after(G_Object @object) { return (GX_SC_Evaluation)CreateChild("SC_Evaluation", @object, true); }
+		public GX_SC_Evaluation create_SC_Evaluation_befor(G_Object @object) { return (GX_SC_Evaluation)CreateChild("SC_Evaluation", @object, false); }
+		public GX_SpatialHierarchy create_SpatialHierarchy() { return (GX_SpatialHierarchy)CreateChild("SpatialHierarchy", null, true); }
+		public GX_SpatialHierarchy create_SpatialHierarchy_after(G_Object @object) { return (GX_SpatialHierarchy)CreateChild("SpatialHierarchy", @object, true); }
+		public GX_SpatialHierarchy create_SpatialHierarchy_befor(G_Object @object) { return (GX_SpatialHierarchy)CreateChild("SpatialHierarchy", @object, false); }
 	};
 
 	/// <summary>
@@ -427,6 +466,21 @@ namespace GaebToolBoxV330
 		internal unsafe GX_GAEBInfo(void* toolbox) : base(0) {
 			this.toolbox = toolbox;
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string Certific { get { return ValueElement("Certific"); } set { SetValueElement("Certific", value); } }
+		public bool Certific_isEmpty() { return ValueElementIsEmpty("Certific"); }
+		public string Date { get { return ValueElement("Date"); } set { SetValueElement("Date", value); } }
+		public bool Date_isEmpty() { return ValueElementIsEmpty("Date"); }
+		public string ProgName { get { return ValueElement("ProgName"); } set { SetValueElement("ProgName", value); } }
+		public bool ProgName_isEmpty() { return ValueElementIsEmpty("ProgName"); }
+		public string ProgSystem { get { return ValueElement("ProgSystem"); } set { SetValueElement("ProgSystem", value); } }
+		public bool ProgSystem_isEmpty() { return ValueElementIsEmpty("ProgSystem"); }
+		public string Time { get { return ValueElement("Time"); } set { SetValueElement("Time", value); } }
+		public bool Time_isEmpty() { return ValueElementIsEmpty("Time"); }
+		public string VersDate { get { return ValueElement("VersDate"); } set { SetValueElement("VersDate", value); } }
+		public bool VersDate_isEmpty() { return ValueElementIsEmpty("VersDate"); }
+		public string Version { get { return ValueElement("Version"); } set { SetValueElement("Version", value); } }
+		public bool Version_isEmpty() { return ValueElementIsEmpty("Version"); }
 	};
 
 	/// <summary>
@@ -493,12 +547,46 @@ namespace GaebToolBoxV330
 			return new GX_CtlgAssign((void*)ptr_GX_CtlgAssign);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string AlterBidPerm { get { return ValueElement("AlterBidPerm"); } set { SetValueElement("AlterBidPerm", value); } }
+		public bool AlterBidPerm_isEmpty() { return ValueElementIsEmpty("AlterBidPerm"); }
+		public string BidCommPerm { get { return ValueElement("BidCommPerm"); } set { SetValueElement("BidCommPerm", value); } }
+		public bool BidCommPerm_isEmpty() { return ValueElementIsEmpty("BidCommPerm"); }
+		public string Cur { get { return ValueElement("Cur"); } set { SetValueElement("Cur", value); } }
+		public string CurLbl { get { return ValueElement("CurLbl"); } set { SetValueElement("CurLbl", value); } }
+		public bool CurLbl_isEmpty() { return ValueElementIsEmpty("CurLbl"); }
+		public bool Cur_isEmpty() { return ValueElementIsEmpty("Cur"); }
+		public string LblPrj { get { return ValueElement("LblPrj"); } set { SetValueElement("LblPrj", value); } }
+		public bool LblPrj_isEmpty() { return ValueElementIsEmpty("LblPrj"); }
+		public string NamePrj { get { return ValueElement("NamePrj"); } set { SetValueElement("NamePrj", value); } }
+		public bool NamePrj_isEmpty() { return ValueElementIsEmpty("NamePrj"); }
+		public string PrjID { get { return ValueElement("PrjID"); } set { SetValueElement("PrjID", value); } }
+		public bool PrjID_isEmpty() { return ValueElementIsEmpty("PrjID"); }
+		public int UPFracDig { get { return IntElement("UPFracDig"); } set { SetIntElement("UPFracDig", value); } }
+		public bool UPFracDig_isEmpty() { return ValueElementIsEmpty("UPFracDig"); }
+		public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+		public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+		public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+		public GX_Communication create_Communication() { return (GX_Communication)CreateChild("Communication", null, true); }
+		public GX_Communication create_Communication_after(G_Object @object) { return (GX_Communication)CreateChild("Communication", @object, true); }
+		public GX_Communication create_Communication_befor(G_Object @object) { return (GX_Communication)CreateChild("Communication", @object, false); }
+		public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+		public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+		public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
+		public GX_FText create_Descrip() { return (GX_FText)CreateChild("Descrip", null, true); }
+		public GX_FText create_Descrip_after(G_Object @object) { return (GX_FText)CreateChild("Descrip", @object, true); }
+		public GX_FText create_Descrip_befor(G_Object @object) { return (GX_FText)CreateChild("Descrip", @object, false); }
 	};
 
 	public class GX_Communication : G_Object {
 		internal unsafe GX_Communication(void* toolbox) : base(0) {
 			this.toolbox = toolbox;
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string Question { get { return ValueElement("Question"); } set { SetValueElement("Question", value); } }
+		public bool Question_isEmpty() { return ValueElementIsEmpty("Question"); }
+		public string Response { get { return ValueElement("Response"); } set { SetValueElement("Response", value); } }
+		public bool Response_isEmpty() { return ValueElementIsEmpty("Response"); }
 	};
 
 	/// <summary>
@@ -646,6 +734,39 @@ namespace GaebToolBoxV330
 			return new GX_WgChange((void*)ptr_GX_WgChange);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string DP { get { return ValueElement("DP"); } set { SetValueElement("DP", value); } }
+		public bool DP_isEmpty() { return ValueElementIsEmpty("DP"); }
+		public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+		public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+		public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+		public GX_AwardInfo create_AwardInfo() { return (GX_AwardInfo)CreateChild("AwardInfo", null, true); }
+		public GX_AwardInfo create_AwardInfo_after(G_Object @object) { return (GX_AwardInfo)CreateChild("AwardInfo", @object, true); }
+		public GX_AwardInfo create_AwardInfo_befor(G_Object @object) { return (GX_AwardInfo)CreateChild("AwardInfo", @object, false); }
+		public GX_BoQ create_BoQ() { return (GX_BoQ)CreateChild("BoQ", null, true); }
+		public GX_BoQ create_BoQ_after(G_Object @object) { return (GX_BoQ)CreateChild("BoQ", @object, true); }
+		public GX_BoQ create_BoQ_befor(G_Object @object) { return (GX_BoQ)CreateChild("BoQ", @object, false); }
+		public GX_CTR create_CTR() { return (GX_CTR)CreateChild("CTR", null, true); }
+		public GX_CTR create_CTR_after(G_Object @object) { return (GX_CTR)CreateChild("CTR", @object, true); }
+		public GX_CTR create_CTR_befor(G_Object @object) { return (GX_CTR)CreateChild("CTR", @object, false); }
+		public GX_CnstSite create_CnstSite() { return (GX_CnstSite)CreateChild("CnstSite", null, true); }
+		public GX_CnstSite create_CnstSite_after(G_Object @object) { return (GX_CnstSite)CreateChild("CnstSite", @object, true); }
+		public GX_CnstSite create_CnstSite_befor(G_Object @object) { return (GX_CnstSite)CreateChild("CnstSite", @object, false); }
+		public GX_IndivAgrInfo create_IndivAgrInfo() { return (GX_IndivAgrInfo)CreateChild("IndivAgrInfo", null, true); }
+		public GX_IndivAgrInfo create_IndivAgrInfo_after(G_Object @object) { return (GX_IndivAgrInfo)CreateChild("IndivAgrInfo", @object, true); }
+		public GX_IndivAgrInfo create_IndivAgrInfo_befor(G_Object @object) { return (GX_IndivAgrInfo)CreateChild("IndivAgrInfo", @object, false); }
+		public GX_NotifSite create_NotifSite() { return (GX_NotifSite)CreateChild("NotifSite", null, true); }
+		public GX_NotifSite create_NotifSite_after(G_Object @object) { return (GX_NotifSite)CreateChild("NotifSite", @object, true); }
+		public GX_NotifSite create_NotifSite_befor(G_Object @object) { return (GX_NotifSite)CreateChild("NotifSite", @object, false); }
+		public GX_OWN create_OWN() { return (GX_OWN)CreateChild("OWN", null, true); }
+		public GX_OWN create_OWN_after(G_Object @object) { return (GX_OWN)CreateChild("OWN", @object, true); }
+		public GX_OWN create_OWN_befor(G_Object @object) { return (GX_OWN)CreateChild("OWN", @object, false); }
+		public GX_Requester create_Requester() { return (GX_Requester)CreateChild("Requester", null, true); }
+		public GX_Requester create_Requester_after(G_Object @object) { return (GX_Requester)CreateChild("Requester", @object, true); }
+		public GX_Requester create_Requester_befor(G_Object @object) { return (GX_Requester)CreateChild("Requester", @object, false); }
+		public GX_WgChange create_WgChange() { return (GX_WgChange)CreateChild("WgChange", null, true); }
+		public GX_WgChange create_WgChange_after(G_Object @object) { return (GX_WgChange)CreateChild("WgChange", @object, true); }
+		public GX_WgChange create_WgChange_befor(G_Object @object) { return (GX_WgChange)CreateChild("WgChange", @object, false); }
 	};
 
 	/// <summary>
@@ -722,6 +843,64 @@ namespace GaebToolBoxV330
 			return new GX_CtlgAssign((void*)ptr_GX_CtlgAssign);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string AcceptDate { get { return ValueElement("AcceptDate"); } set { SetValueElement("AcceptDate", value); } }
+		public bool AcceptDate_isEmpty() { return ValueElementIsEmpty("AcceptDate"); }
+		public string AcceptType { get { return ValueElement("AcceptType"); } set { SetValueElement("AcceptType", value); } }
+		public bool AcceptType_isEmpty() { return ValueElementIsEmpty("AcceptType"); }
+		public string BidDate { get { return ValueElement("BidDate"); } set { SetValueElement("BidDate", value); } }
+		public bool BidDate_isEmpty() { return ValueElementIsEmpty("BidDate"); }
+		public string BoQID { get { return ValueElement("BoQID"); } set { SetValueElement("BoQID", value); } }
+		public bool BoQID_isEmpty() { return ValueElementIsEmpty("BoQID"); }
+		public string Cat { get { return ValueElement("Cat"); } set { SetValueElement("Cat", value); } }
+		public bool Cat_isEmpty() { return ValueElementIsEmpty("Cat"); }
+		public string CnstEnd { get { return ValueElement("CnstEnd"); } set { SetValueElement("CnstEnd", value); } }
+		public bool CnstEnd_isEmpty() { return ValueElementIsEmpty("CnstEnd"); }
+		public string CnstStart { get { return ValueElement("CnstStart"); } set { SetValueElement("CnstStart", value); } }
+		public bool CnstStart_isEmpty() { return ValueElementIsEmpty("CnstStart"); }
+		public string ContrDate { get { return ValueElement("ContrDate"); } set { SetValueElement("ContrDate", value); } }
+		public bool ContrDate_isEmpty() { return ValueElementIsEmpty("ContrDate"); }
+		public string ContrNo { get { return ValueElement("ContrNo"); } set { SetValueElement("ContrNo", value); } }
+		public bool ContrNo_isEmpty() { return ValueElementIsEmpty("ContrNo"); }
+		public string Cur { get { return ValueElement("Cur"); } set { SetValueElement("Cur", value); } }
+		public string CurLbl { get { return ValueElement("CurLbl"); } set { SetValueElement("CurLbl", value); } }
+		public bool CurLbl_isEmpty() { return ValueElementIsEmpty("CurLbl"); }
+		public bool Cur_isEmpty() { return ValueElementIsEmpty("Cur"); }
+		public string EvalEnd { get { return ValueElement("EvalEnd"); } set { SetValueElement("EvalEnd", value); } }
+		public bool EvalEnd_isEmpty() { return ValueElementIsEmpty("EvalEnd"); }
+		public string OpenDate { get { return ValueElement("OpenDate"); } set { SetValueElement("OpenDate", value); } }
+		public bool OpenDate_isEmpty() { return ValueElementIsEmpty("OpenDate"); }
+		public string OpenTime { get { return ValueElement("OpenTime"); } set { SetValueElement("OpenTime", value); } }
+		public bool OpenTime_isEmpty() { return ValueElementIsEmpty("OpenTime"); }
+		public double PerformPcnt { get { return DoubleElement("PerformPcnt"); } set { SetDoubleElement("PerformPcnt", value); } }
+		public bool PerformPcnt_isEmpty() { return ValueElementIsEmpty("PerformPcnt"); }
+		public string SpecialType { get { return ValueElement("SpecialType"); } set { SetValueElement("SpecialType", value); } }
+		public bool SpecialType_isEmpty() { return ValueElementIsEmpty("SpecialType"); }
+		public string SubmLoc { get { return ValueElement("SubmLoc"); } set { SetValueElement("SubmLoc", value); } }
+		public bool SubmLoc_isEmpty() { return ValueElementIsEmpty("SubmLoc"); }
+		public uint WarrDur { get { return UIntElement("WarrDur"); } set { SetUIntElement("WarrDur", value); } }
+		public bool WarrDur_isEmpty() { return ValueElementIsEmpty("WarrDur"); }
+		public string WarrEnd { get { return ValueElement("WarrEnd"); } set { SetValueElement("WarrEnd", value); } }
+		public bool WarrEnd_isEmpty() { return ValueElementIsEmpty("WarrEnd"); }
+		public string WarrUnit { get { return ValueElement("WarrUnit"); } set { SetValueElement("WarrUnit", value); } }
+		public bool WarrUnit_isEmpty() { return ValueElementIsEmpty("WarrUnit"); }
+		public double WarrantPcnt { get { return DoubleElement("WarrantPcnt"); } set { SetDoubleElement("WarrantPcnt", value); } }
+		public bool WarrantPcnt_isEmpty() { return ValueElementIsEmpty("WarrantPcnt"); }
+		public GX_COInfo create_COInfo() { return (GX_COInfo)CreateChild("COInfo", null, true); }
+		public GX_COInfo create_COInfo_after(G_Object @object) { return (GX_COInfo)CreateChild("COInfo", @object, true); }
+		public GX_COInfo create_COInfo_befor(G_Object @object) { return (GX_COInfo)CreateChild("COInfo", @object, false); }
+		public GX_CashDiscount create_CashDiscount() { return (GX_CashDiscount)CreateChild("CashDiscount", null, true); }
+		public GX_CashDiscount create_CashDiscount_after(G_Object @object) { return (GX_CashDiscount)CreateChild("CashDiscount", @object, true); }
+		public GX_CashDiscount create_CashDiscount_befor(G_Object @object) { return (GX_CashDiscount)CreateChild("CashDiscount", @object, false); }
+		public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+		public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+		public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
+		public GX_MaintInfo create_MaintInfo() { return (GX_MaintInfo)CreateChild("MaintInfo", null, true); }
+		public GX_MaintInfo create_MaintInfo_after(G_Object @object) { return (GX_MaintInfo)CreateChild("MaintInfo", @object, true); }
+		public GX_MaintInfo create_MaintInfo_befor(G_Object @object) { return (GX_MaintInfo)CreateChild("MaintInfo", @object, false); }
+		public GX_MastAgrInfo create_MastAgrInfo() { return (GX_MastAgrInfo)CreateChild("MastAgrInfo", null, true); }
+		public GX_MastAgrInfo create_MastAgrInfo_after(G_Object @object) { return (GX_MastAgrInfo)CreateChild("MastAgrInfo", @object, true); }
+		public GX_MastAgrInfo create_MastAgrInfo_befor(G_Object @object) { return (GX_MastAgrInfo)CreateChild("MastAgrInfo", @object, false); }
 	};
 
 	public class GX_COInfo : G_Object {
@@ -741,12 +920,41 @@ namespace GaebToolBoxV330
 				return null; 
 			return new GX_FText((void*)ptr_GX_FText);
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string CODate { get { return ValueElement("CODate"); } set { SetValueElement("CODate", value); } }
+		public bool CODate_isEmpty() { return ValueElementIsEmpty("CODate"); }
+		public string COInit { get { return ValueElement("COInit"); } set { SetValueElement("COInit", value); } }
+		public bool COInit_isEmpty() { return ValueElementIsEmpty("COInit"); }
+		public uint CONo { get { return UIntElement("CONo"); } set { SetUIntElement("CONo", value); } }
+		public bool CONo_isEmpty() { return ValueElementIsEmpty("CONo"); }
+		public string COPhase { get { return ValueElement("COPhase"); } set { SetValueElement("COPhase", value); } }
+		public bool COPhase_isEmpty() { return ValueElementIsEmpty("COPhase"); }
+		public string COStatus { get { return ValueElement("COStatus"); } set { SetValueElement("COStatus", value); } }
+		public bool COStatus_isEmpty() { return ValueElementIsEmpty("COStatus"); }
+		public string RefBoQCOInfo { get { return ValueElement("RefBoQCOInfo"); } set { SetValueElement("RefBoQCOInfo", value); } }
+		public bool RefBoQCOInfo_isEmpty() { return ValueElementIsEmpty("RefBoQCOInfo"); }
+		public GX_FText create_COReas() { return (GX_FText)CreateChild("COReas", null, true); }
+		public GX_FText create_COReas_after(G_Object @object) { return (GX_FText)CreateChild("COReas", @object, true); }
+		public GX_FText create_COReas_befor(G_Object @object) { return (GX_FText)CreateChild("COReas", @object, false); }
 	};
 
 	public class GX_MaintInfo : G_Object {
 		internal unsafe GX_MaintInfo(void* toolbox) : base(0) {
 			this.toolbox = toolbox;
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string ContrLaw { get { return ValueElement("ContrLaw"); } set { SetValueElement("ContrLaw", value); } }
+		public bool ContrLaw_isEmpty() { return ValueElementIsEmpty("ContrLaw"); }
+		public string ContrTransDate { get { return ValueElement("ContrTransDate"); } set { SetValueElement("ContrTransDate", value); } }
+		public bool ContrTransDate_isEmpty() { return ValueElementIsEmpty("ContrTransDate"); }
+		public string ContrTransTime { get { return ValueElement("ContrTransTime"); } set { SetValueElement("ContrTransTime", value); } }
+		public bool ContrTransTime_isEmpty() { return ValueElementIsEmpty("ContrTransTime"); }
+		public string Deadline { get { return ValueElement("Deadline"); } set { SetValueElement("Deadline", value); } }
+		public bool Deadline_isEmpty() { return ValueElementIsEmpty("Deadline"); }
+		public string MaintType { get { return ValueElement("MaintType"); } set { SetValueElement("MaintType", value); } }
+		public bool MaintType_isEmpty() { return ValueElementIsEmpty("MaintType"); }
+		public string ProcessType { get { return ValueElement("ProcessType"); } set { SetValueElement("ProcessType", value); } }
+		public bool ProcessType_isEmpty() { return ValueElementIsEmpty("ProcessType"); }
 	};
 
 	/// <summary>
@@ -827,12 +1035,55 @@ namespace GaebToolBoxV330
 			return new GX_MLText((void*)ptr_GX_MLText);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string BidUpDown { get { return ValueElement("BidUpDown"); } set { SetValueElement("BidUpDown", value); } }
+		public bool BidUpDown_isEmpty() { return ValueElementIsEmpty("BidUpDown"); }
+		public string MastAgrBeg { get { return ValueElement("MastAgrBeg"); } set { SetValueElement("MastAgrBeg", value); } }
+		public bool MastAgrBeg_isEmpty() { return ValueElementIsEmpty("MastAgrBeg"); }
+		public string MastAgrDate { get { return ValueElement("MastAgrDate"); } set { SetValueElement("MastAgrDate", value); } }
+		public bool MastAgrDate_isEmpty() { return ValueElementIsEmpty("MastAgrDate"); }
+		public uint MastAgrDur { get { return UIntElement("MastAgrDur"); } set { SetUIntElement("MastAgrDur", value); } }
+		public bool MastAgrDur_isEmpty() { return ValueElementIsEmpty("MastAgrDur"); }
+		public string MastAgrEnd { get { return ValueElement("MastAgrEnd"); } set { SetValueElement("MastAgrEnd", value); } }
+		public bool MastAgrEnd_isEmpty() { return ValueElementIsEmpty("MastAgrEnd"); }
+		public string MastAgrNo { get { return ValueElement("MastAgrNo"); } set { SetValueElement("MastAgrNo", value); } }
+		public bool MastAgrNo_isEmpty() { return ValueElementIsEmpty("MastAgrNo"); }
+		public string MastAgrVers { get { return ValueElement("MastAgrVers"); } set { SetValueElement("MastAgrVers", value); } }
+		public bool MastAgrVers_isEmpty() { return ValueElementIsEmpty("MastAgrVers"); }
+		public double MaxContrVal { get { return DoubleElement("MaxContrVal"); } set { SetDoubleElement("MaxContrVal", value); } }
+		public bool MaxContrVal_isEmpty() { return ValueElementIsEmpty("MaxContrVal"); }
+		public double MinContrAwd { get { return DoubleElement("MinContrAwd"); } set { SetDoubleElement("MinContrAwd", value); } }
+		public bool MinContrAwd_isEmpty() { return ValueElementIsEmpty("MinContrAwd"); }
+		public double MinContrVal { get { return DoubleElement("MinContrVal"); } set { SetDoubleElement("MinContrVal", value); } }
+		public bool MinContrVal_isEmpty() { return ValueElementIsEmpty("MinContrVal"); }
+		public double TotContrVal { get { return DoubleElement("TotContrVal"); } set { SetDoubleElement("TotContrVal", value); } }
+		public bool TotContrVal_isEmpty() { return ValueElementIsEmpty("TotContrVal"); }
+		public GX_Address create_AwardAgencyAdr() { return (GX_Address)CreateChild("AwardAgencyAdr", null, true); }
+		public GX_Address create_AwardAgencyAdr_after(G_Object @object) { return (GX_Address)CreateChild("AwardAgencyAdr", @object, true); }
+		public GX_Address create_AwardAgencyAdr_befor(G_Object @object) { return (GX_Address)CreateChild("AwardAgencyAdr", @object, false); }
+		public GX_ContrValCode create_ContrValCode() { return (GX_ContrValCode)CreateChild("ContrValCode", null, true); }
+		public GX_ContrValCode create_ContrValCode_after(G_Object @object) { return (GX_ContrValCode)CreateChild("ContrValCode", @object, true); }
+		public GX_ContrValCode create_ContrValCode_befor(G_Object @object) { return (GX_ContrValCode)CreateChild("ContrValCode", @object, false); }
+		public GX_MLText create_CostResponsible() { return (GX_MLText)CreateChild("CostResponsible", null, true); }
+		public GX_MLText create_CostResponsible_after(G_Object @object) { return (GX_MLText)CreateChild("CostResponsible", @object, true); }
+		public GX_MLText create_CostResponsible_befor(G_Object @object) { return (GX_MLText)CreateChild("CostResponsible", @object, false); }
+		public GX_FText create_Descrip() { return (GX_FText)CreateChild("Descrip", null, true); }
+		public GX_FText create_Descrip_after(G_Object @object) { return (GX_FText)CreateChild("Descrip", @object, true); }
+		public GX_FText create_Descrip_befor(G_Object @object) { return (GX_FText)CreateChild("Descrip", @object, false); }
+		public GX_MLText create_MastAgrLbl() { return (GX_MLText)CreateChild("MastAgrLbl", null, true); }
+		public GX_MLText create_MastAgrLbl_after(G_Object @object) { return (GX_MLText)CreateChild("MastAgrLbl", @object, true); }
+		public GX_MLText create_MastAgrLbl_befor(G_Object @object) { return (GX_MLText)CreateChild("MastAgrLbl", @object, false); }
 	};
 
 	public class GX_ContrValCode : G_Object {
 		internal unsafe GX_ContrValCode(void* toolbox) : base(0) {
 			this.toolbox = toolbox;
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public uint Number { get { return UIntElement("Number"); } set { SetUIntElement("Number", value); } }
+		public bool Number_isEmpty() { return ValueElementIsEmpty("Number"); }
+		public double Percent { get { return DoubleElement("Percent"); } set { SetDoubleElement("Percent", value); } }
+		public bool Percent_isEmpty() { return ValueElementIsEmpty("Percent"); }
 	};
 
 	/// <summary>
@@ -961,6 +1212,38 @@ namespace GaebToolBoxV330
 			return new GX_Image((void*)ptr_GX_Image);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public string att_textWidth { get { return Attribut("textWidth"); } set { SetAttributeValue("textWidth", value); } }
+		public GX_Image create_Image() { return (GX_Image)CreateChild("Image", null, true); }
+		public GX_Image create_Image_after(G_Object @object) { return (GX_Image)CreateChild("Image", @object, true); }
+		public GX_Image create_Image_befor(G_Object @object) { return (GX_Image)CreateChild("Image", @object, false); }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_div create_div() { return (GX_div)CreateChild("div", null, true); }
+		public GX_div create_div_after(G_Object @object) { return (GX_div)CreateChild("div", @object, true); }
+		public GX_div create_div_befor(G_Object @object) { return (GX_div)CreateChild("div", @object, false); }
+		public GX_ol create_ol() { return (GX_ol)CreateChild("ol", null, true); }
+		public GX_ol create_ol_after(G_Object @object) { return (GX_ol)CreateChild("ol", @object, true); }
+		public GX_ol create_ol_befor(G_Object @object) { return (GX_ol)CreateChild("ol", @object, false); }
+		public GX_p create_p() { return (GX_p)CreateChild("p", null, true); }
+		public GX_p create_p_after(G_Object @object) { return (GX_p)CreateChild("p", @object, true); }
+		public GX_p create_p_befor(G_Object @object) { return (GX_p)CreateChild("p", @object, false); }
+		public GX_page create_page() { return (GX_page)CreateChild("page", null, true); }
+		public GX_page create_page_after(G_Object @object) { return (GX_page)CreateChild("page", @object, true); }
+		public GX_page create_page_befor(G_Object @object) { return (GX_page)CreateChild("page", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
+		public GX_table create_table() { return (GX_table)CreateChild("table", null, true); }
+		public GX_table create_table_after(G_Object @object) { return (GX_table)CreateChild("table", @object, true); }
+		public GX_table create_table_befor(G_Object @object) { return (GX_table)CreateChild("table", @object, false); }
+		public GX_ul create_ul() { return (GX_ul)CreateChild("ul", null, true); }
+		public GX_ul create_ul_after(G_Object @object) { return (GX_ul)CreateChild("ul", @object, true); }
+		public GX_ul create_ul_befor(G_Object @object) { return (GX_ul)CreateChild("ul", @object, false); }
+		public string gRtf { get { return TextElement(true); } set { SetTextElement(true, value); } }
+		public string gText { get { return TextElement(false); } set { SetTextElement(false, value); } }
 	};
 
 	/// <summary>
@@ -1112,6 +1395,41 @@ namespace GaebToolBoxV330
 			return new GX_TextComplement((void*)ptr_GX_TextComplement);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string att_style { get { return Attribut("style"); } set { SetAttributeValue("style", value); } }
+		public string att_textWidth { get { return Attribut("textWidth"); } set { SetAttributeValue("textWidth", value); } }
+		public GX_Image create_Image() { return (GX_Image)CreateChild("Image", null, true); }
+		public GX_Image create_Image_after(G_Object @object) { return (GX_Image)CreateChild("Image", @object, true); }
+		public GX_Image create_Image_befor(G_Object @object) { return (GX_Image)CreateChild("Image", @object, false); }
+		public GX_TextComplement create_TextComplement() { return (GX_TextComplement)CreateChild("TextComplement", null, true); }
+		public GX_TextComplement create_TextComplement_after(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, true); }
+		public GX_TextComplement create_TextComplement_befor(G_Object @object) { return (GX_TextComplement)CreateChild("TextComplement", @object, false); }
+		public GX_br create_br() { return (GX_br)CreateChild("br", null, true); }
+		public GX_br create_br_after(G_Object @object) { return (GX_br)CreateChild("br", @object, true); }
+		public GX_br create_br_befor(G_Object @object) { return (GX_br)CreateChild("br", @object, false); }
+		public GX_divTC create_div() { return (GX_divTC)CreateChild("div", null, true); }
+		public GX_divTC create_div_after(G_Object @object) { return (GX_divTC)CreateChild("div", @object, true); }
+		public GX_divTC create_div_befor(G_Object @object) { return (GX_divTC)CreateChild("div", @object, false); }
+		public GX_olTC create_ol() { return (GX_olTC)CreateChild("ol", null, true); }
+		public GX_olTC create_ol_after(G_Object @object) { return (GX_olTC)CreateChild("ol", @object, true); }
+		public GX_olTC create_ol_befor(G_Object @object) { return (GX_olTC)CreateChild("ol", @object, false); }
+		public GX_pTC create_p() { return (GX_pTC)CreateChild("p", null, true); }
+		public GX_pTC create_p_after(G_Object @object) { return (GX_pTC)CreateChild("p", @object, true); }
+		public GX_pTC create_p_befor(G_Object @object) { return (GX_pTC)CreateChild("p", @object, false); }
+		public GX_page create_page() { return (GX_page)CreateChild("page", null, true); }
+		public GX_page create_page_after(G_Object @object) { return (GX_page)CreateChild("page", @object, true); }
+		public GX_page create_page_befor(G_Object @object) { return (GX_page)CreateChild("page", @object, false); }
+		public GX_span create_span() { return (GX_span)CreateChild("span", null, true); }
+		public GX_span create_span_after(G_Object @object) { return (GX_span)CreateChild("span", @object, true); }
+		public GX_span create_span_befor(G_Object @object) { return (GX_span)CreateChild("span", @object, false); }
+		public GX_tableTC create_table() { return (GX_tableTC)CreateChild("table", null, true); }
+		public GX_tableTC create_table_after(G_Object @object) { return (GX_tableTC)CreateChild("table", @object, true); }
+		public GX_tableTC create_table_befor(G_Object @object) { return (GX_tableTC)CreateChild("table", @object, false); }
+		public GX_ulTC create_ul() { return (GX_ulTC)CreateChild("ul", null, true); }
+		public GX_ulTC create_ul_after(G_Object @object) { return (GX_ulTC)CreateChild("ul", @object, true); }
+		public GX_ulTC create_ul_befor(G_Object @object) { return (GX_ulTC)CreateChild("ul", @object, false); }
+		public string gRtf { get { return TextElement(true); } set { SetTextElement(true, value); } }
+		public string gText { get { return TextElement(false); } set { SetTextElement(false, value); } }
 	};
 
 	/// <summary>
@@ -1152,6 +1470,19 @@ namespace GaebToolBoxV330
 			return new GX_FText((void*)ptr_GX_FText);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public GX_FText create_DetailAddText() { return (GX_FText)CreateChild("DetailAddText", null, true); }
+		public GX_FText create_DetailAddText_after(G_Object @object) { return (GX_FText)CreateChild("DetailAddText", @object, true); }
+		public GX_FText create_DetailAddText_befor(G_Object @object) { return (GX_FText)CreateChild("DetailAddText", @object, false); }
+		public GX_MLText create_OutlineAddText() { return (GX_MLText)CreateChild("OutlineAddText", null, true); }
+		public GX_MLText create_OutlineAddText_after(G_Object @object) { return (GX_MLText)CreateChild("OutlineAddText", @object, true); }
+		public GX_MLText create_OutlineAddText_befor(G_Object @object) { return (GX_MLText)CreateChild("OutlineAddText", @object, false); }
+		public void gRtfCompleteAndOutlineText(string complete, string outline) { SetTextElement(true, complete, "DetailAddText"); SetTextElement(true, outline, "OutlineAddText"); }
+		public string gRtfCompleteText() { return TextElement(true, "DetailAddText"); }
+		public string gRtfOutlineText() { return TextElement(true, "OutlineAddText"); }
+		public void gTextCompleteAndOutlineText(string complete, string outline) { SetTextElement(false, complete, "DetailAddText"); SetTextElement(false, outline, "OutlineAddText"); }
+		public string gTextCompleteText() { return TextElement(false, "DetailAddText"); }
+		public string gTextOutlineText() { return TextElement(false, "OutlineAddText"); }
 	};
 
 	/// <summary>
@@ -1191,6 +1522,23 @@ namespace GaebToolBoxV330
 			return new GX_AddText((void*)ptr_GX_AddText);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string AcctRecNo { get { return ValueElement("AcctRecNo"); } set { SetValueElement("AcctRecNo", value); } }
+		public bool AcctRecNo_isEmpty() { return ValueElementIsEmpty("AcctRecNo"); }
+		public string AwardNo { get { return ValueElement("AwardNo"); } set { SetValueElement("AwardNo", value); } }
+		public bool AwardNo_isEmpty() { return ValueElementIsEmpty("AwardNo"); }
+		public string CntryName { get { return ValueElement("CntryName"); } set { SetValueElement("CntryName", value); } }
+		public bool CntryName_isEmpty() { return ValueElementIsEmpty("CntryName"); }
+		public string CntryType { get { return ValueElement("CntryType"); } set { SetValueElement("CntryType", value); } }
+		public bool CntryType_isEmpty() { return ValueElementIsEmpty("CntryType"); }
+		public string DPNo { get { return ValueElement("DPNo"); } set { SetValueElement("DPNo", value); } }
+		public bool DPNo_isEmpty() { return ValueElementIsEmpty("DPNo"); }
+		public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+		public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+		public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+		public GX_Address create_Address() { return (GX_Address)CreateChild("Address", null, true); }
+		public GX_Address create_Address_after(G_Object @object) { return (GX_Address)CreateChild("Address", @object, true); }
+		public GX_Address create_Address_befor(G_Object @object) { return (GX_Address)CreateChild("Address", @object, false); }
 	};
 
 	/// <summary>
@@ -1231,12 +1579,58 @@ namespace GaebToolBoxV330
 			return new GX_Bank((void*)ptr_GX_Bank);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string City { get { return ValueElement("City"); } set { SetValueElement("City", value); } }
+		public bool City_isEmpty() { return ValueElementIsEmpty("City"); }
+		public string Contact { get { return ValueElement("Contact"); } set { SetValueElement("Contact", value); } }
+		public bool Contact_isEmpty() { return ValueElementIsEmpty("Contact"); }
+		public string Country { get { return ValueElement("Country"); } set { SetValueElement("Country", value); } }
+		public bool Country_isEmpty() { return ValueElementIsEmpty("Country"); }
+		public string Email { get { return ValueElement("Email"); } set { SetValueElement("Email", value); } }
+		public bool Email_isEmpty() { return ValueElementIsEmpty("Email"); }
+		public string Fax { get { return ValueElement("Fax"); } set { SetValueElement("Fax", value); } }
+		public bool Fax_isEmpty() { return ValueElementIsEmpty("Fax"); }
+		public string ILN { get { return ValueElement("ILN"); } set { SetValueElement("ILN", value); } }
+		public bool ILN_isEmpty() { return ValueElementIsEmpty("ILN"); }
+		public string Name1 { get { return ValueElement("Name1"); } set { SetValueElement("Name1", value); } }
+		public bool Name1_isEmpty() { return ValueElementIsEmpty("Name1"); }
+		public string Name2 { get { return ValueElement("Name2"); } set { SetValueElement("Name2", value); } }
+		public bool Name2_isEmpty() { return ValueElementIsEmpty("Name2"); }
+		public string Name3 { get { return ValueElement("Name3"); } set { SetValueElement("Name3", value); } }
+		public bool Name3_isEmpty() { return ValueElementIsEmpty("Name3"); }
+		public string Name4 { get { return ValueElement("Name4"); } set { SetValueElement("Name4", value); } }
+		public bool Name4_isEmpty() { return ValueElementIsEmpty("Name4"); }
+		public string PCode { get { return ValueElement("PCode"); } set { SetValueElement("PCode", value); } }
+		public bool PCode_isEmpty() { return ValueElementIsEmpty("PCode"); }
+		public string Phone { get { return ValueElement("Phone"); } set { SetValueElement("Phone", value); } }
+		public bool Phone_isEmpty() { return ValueElementIsEmpty("Phone"); }
+		public string Street { get { return ValueElement("Street"); } set { SetValueElement("Street", value); } }
+		public bool Street_isEmpty() { return ValueElementIsEmpty("Street"); }
+		public string VATID { get { return ValueElement("VATID"); } set { SetValueElement("VATID", value); } }
+		public bool VATID_isEmpty() { return ValueElementIsEmpty("VATID"); }
+		public GX_Bank create_Bank() { return (GX_Bank)CreateChild("Bank", null, true); }
+		public GX_Bank create_Bank_after(G_Object @object) { return (GX_Bank)CreateChild("Bank", @object, true); }
+		public GX_Bank create_Bank_befor(G_Object @object) { return (GX_Bank)CreateChild("Bank", @object, false); }
+		public GX_CtlgAssign create_CtlgAssign() { return (GX_CtlgAssign)CreateChild("CtlgAssign", null, true); }
+		public GX_CtlgAssign create_CtlgAssign_after(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, true); }
+		public GX_CtlgAssign create_CtlgAssign_befor(G_Object @object) { return (GX_CtlgAssign)CreateChild("CtlgAssign", @object, false); }
 	};
 
 	public class GX_Bank : G_Object {
 		internal unsafe GX_Bank(void* toolbox) : base(0) {
 			this.toolbox = toolbox;
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string AcctNo { get { return ValueElement("AcctNo"); } set { SetValueElement("AcctNo", value); } }
+		public bool AcctNo_isEmpty() { return ValueElementIsEmpty("AcctNo"); }
+		public string BIC { get { return ValueElement("BIC"); } set { SetValueElement("BIC", value); } }
+		public bool BIC_isEmpty() { return ValueElementIsEmpty("BIC"); }
+		public string BRNo { get { return ValueElement("BRNo"); } set { SetValueElement("BRNo", value); } }
+		public bool BRNo_isEmpty() { return ValueElementIsEmpty("BRNo"); }
+		public string IBAN { get { return ValueElement("IBAN"); } set { SetValueElement("IBAN", value); } }
+		public bool IBAN_isEmpty() { return ValueElementIsEmpty("IBAN"); }
+		public string LblBank { get { return ValueElement("LblBank"); } set { SetValueElement("LblBank", value); } }
+		public bool LblBank_isEmpty() { return ValueElementIsEmpty("LblBank"); }
 	};
 
 	/// <summary>
@@ -1263,12 +1657,22 @@ namespace GaebToolBoxV330
 		{
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string CtlgCode { get { return ValueElement("CtlgCode"); } set { SetValueElement("CtlgCode", value); } }
+		public bool CtlgCode_isEmpty() { return ValueElementIsEmpty("CtlgCode"); }
+		public string CtlgID { get { return ValueElement("CtlgID"); } set { SetValueElement("CtlgID", value); } }
+		public bool CtlgID_isEmpty() { return ValueElementIsEmpty("CtlgID"); }
+		public GX_CtlgAssignQuantity create_Quantity() { return (GX_CtlgAssignQuantity)CreateChild("Quantity", null, true); }
+		public GX_CtlgAssignQuantity create_Quantity_after(G_Object @object) { return (GX_CtlgAssignQuantity)CreateChild("Quantity", @object, true); }
+		public GX_CtlgAssignQuantity create_Quantity_befor(G_Object @object) { return (GX_CtlgAssignQuantity)CreateChild("Quantity", @object, false); }
 	};
 
 	public class GX_CtlgAssignQuantity : G_Object {
 		internal unsafe GX_CtlgAssignQuantity(void* toolbox) : base(0) {
 			this.toolbox = toolbox;
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string att_Type { get { return Attribut("Type"); } set { SetAttributeValue("Type", value); } }
 	};
 
 	public class GX_Requester : G_Object {
@@ -1305,6 +1709,17 @@ namespace GaebToolBoxV330
 			return new GX_AddText((void*)ptr_GX_AddText);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string RequestIDNo { get { return ValueElement("RequestIDNo"); } set { SetValueElement("RequestIDNo", value); } }
+		public bool RequestIDNo_isEmpty() { return ValueElementIsEmpty("RequestIDNo"); }
+		public string RequestName { get { return ValueElement("RequestName"); } set { SetValueElement("RequestName", value); } }
+		public bool RequestName_isEmpty() { return ValueElementIsEmpty("RequestName"); }
+		public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+		public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+		public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+		public GX_Address create_Address() { return (GX_Address)CreateChild("Address", null, true); }
+		public GX_Address create_Address_after(G_Object @object) { return (GX_Address)CreateChild("Address", @object, true); }
+		public GX_Address create_Address_befor(G_Object @object) { return (GX_Address)CreateChild("Address", @object, false); }
 	};
 
 	/// <summary>
@@ -1357,12 +1772,47 @@ namespace GaebToolBoxV330
 			return new GX_AddText((void*)ptr_GX_AddText);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string AcctsPayNo { get { return ValueElement("AcctsPayNo"); } set { SetValueElement("AcctsPayNo", value); } }
+		public bool AcctsPayNo_isEmpty() { return ValueElementIsEmpty("AcctsPayNo"); }
+		public string AwardNo { get { return ValueElement("AwardNo"); } set { SetValueElement("AwardNo", value); } }
+		public bool AwardNo_isEmpty() { return ValueElementIsEmpty("AwardNo"); }
+		public string BidderNo { get { return ValueElement("BidderNo"); } set { SetValueElement("BidderNo", value); } }
+		public bool BidderNo_isEmpty() { return ValueElementIsEmpty("BidderNo"); }
+		public string CntryName { get { return ValueElement("CntryName"); } set { SetValueElement("CntryName", value); } }
+		public bool CntryName_isEmpty() { return ValueElementIsEmpty("CntryName"); }
+		public string CntryType { get { return ValueElement("CntryType"); } set { SetValueElement("CntryType", value); } }
+		public bool CntryType_isEmpty() { return ValueElementIsEmpty("CntryType"); }
+		public string DPNo { get { return ValueElement("DPNo"); } set { SetValueElement("DPNo", value); } }
+		public bool DPNo_isEmpty() { return ValueElementIsEmpty("DPNo"); }
+		public string PrefBidType { get { return ValueElement("PrefBidType"); } set { SetValueElement("PrefBidType", value); } }
+		public bool PrefBidType_isEmpty() { return ValueElementIsEmpty("PrefBidType"); }
+		public string SCType { get { return ValueElement("SCType"); } set { SetValueElement("SCType", value); } }
+		public bool SCType_isEmpty() { return ValueElementIsEmpty("SCType"); }
+		public string SectorType { get { return ValueElement("SectorType"); } set { SetValueElement("SectorType", value); } }
+		public bool SectorType_isEmpty() { return ValueElementIsEmpty("SectorType"); }
+		public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+		public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+		public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+		public GX_Address create_Address() { return (GX_Address)CreateChild("Address", null, true); }
+		public GX_Address create_Address_after(G_Object @object) { return (GX_Address)CreateChild("Address", @object, true); }
+		public GX_Address create_Address_befor(G_Object @object) { return (GX_Address)CreateChild("Address", @object, false); }
+		public GX_InsAs create_InsAs() { return (GX_InsAs)CreateChild("InsAs", null, true); }
+		public GX_InsAs create_InsAs_after(G_Object @object) { return (GX_InsAs)CreateChild("InsAs", @object, true); }
+		public GX_InsAs create_InsAs_befor(G_Object @object) { return (GX_InsAs)CreateChild("InsAs", @object, false); }
 	};
 
 	public class GX_InsAs : G_Object {
 		internal unsafe GX_InsAs(void* toolbox) : base(0) {
 			this.toolbox = toolbox;
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public string InsAsDate { get { return ValueElement("InsAsDate"); } set { SetValueElement("InsAsDate", value); } }
+		public bool InsAsDate_isEmpty() { return ValueElementIsEmpty("InsAsDate"); }
+		public string InsAsName { get { return ValueElement("InsAsName"); } set { SetValueElement("InsAsName", value); } }
+		public bool InsAsName_isEmpty() { return ValueElementIsEmpty("InsAsName"); }
+		public string InsAsNo { get { return ValueElement("InsAsNo"); } set { SetValueElement("InsAsNo", value); } }
+		public bool InsAsNo_isEmpty() { return ValueElementIsEmpty("InsAsNo"); }
 	};
 
 	public class GX_CnstSite : G_Object {
@@ -1399,6 +1849,17 @@ namespace GaebToolBoxV330
 			return new GX_AddText((void*)ptr_GX_AddText);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string CnstSiteIDNo { get { return ValueElement("CnstSiteIDNo"); } set { SetValueElement("CnstSiteIDNo", value); } }
+		public bool CnstSiteIDNo_isEmpty() { return ValueElementIsEmpty("CnstSiteIDNo"); }
+		public string CnstSiteName { get { return ValueElement("CnstSiteName"); } set { SetValueElement("CnstSiteName", value); } }
+		public bool CnstSiteName_isEmpty() { return ValueElementIsEmpty("CnstSiteName"); }
+		public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+		public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+		public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+		public GX_Address create_Address() { return (GX_Address)CreateChild("Address", null, true); }
+		public GX_Address create_Address_after(G_Object @object) { return (GX_Address)CreateChild("Address", @object, true); }
+		public GX_Address create_Address_befor(G_Object @object) { return (GX_Address)CreateChild("Address", @object, false); }
 	};
 
 	public class GX_NotifSite : G_Object {
@@ -1435,6 +1896,17 @@ namespace GaebToolBoxV330
 			return new GX_AddText((void*)ptr_GX_AddText);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public string NotifSiteIDNo { get { return ValueElement("NotifSiteIDNo"); } set { SetValueElement("NotifSiteIDNo", value); } }
+		public bool NotifSiteIDNo_isEmpty() { return ValueElementIsEmpty("NotifSiteIDNo"); }
+		public string NotifSiteName { get { return ValueElement("NotifSiteName"); } set { SetValueElement("NotifSiteName", value); } }
+		public bool NotifSiteName_isEmpty() { return ValueElementIsEmpty("NotifSiteName"); }
+		public GX_AddText create_AddText() { return (GX_AddText)CreateChild("AddText", null, true); }
+		public GX_AddText create_AddText_after(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, true); }
+		public GX_AddText create_AddText_befor(G_Object @object) { return (GX_AddText)CreateChild("AddText", @object, false); }
+		public GX_Address create_Address() { return (GX_Address)CreateChild("Address", null, true); }
+		public GX_Address create_Address_after(G_Object @object) { return (GX_Address)CreateChild("Address", @object, true); }
+		public GX_Address create_Address_befor(G_Object @object) { return (GX_Address)CreateChild("Address", @object, false); }
 	};
 
 	/// <summary>
@@ -1478,17 +1950,61 @@ namespace GaebToolBoxV330
 			return new GX_VATPart((void*)ptr_GX_VATPart);
 		}
 
+		// Values, attributes and new children of the element, on the engine.
+		public double DiscountAmt { get { return DoubleElement("DiscountAmt"); } set { SetDoubleElement("DiscountAmt", value); } }
+		public bool DiscountAmt_isEmpty() { return ValueElementIsEmpty("DiscountAmt"); }
+		public double DiscountPcnt { get { return DoubleElement("DiscountPcnt"); } set { SetDoubleElement("DiscountPcnt", value); } }
+		public bool DiscountPcnt_isEmpty() { return ValueElementIsEmpty("DiscountPcnt"); }
+		public double TotAfterDisc { get { return DoubleElement("TotAfterDisc"); } set { SetDoubleElement("TotAfterDisc", value); } }
+		public bool TotAfterDisc_isEmpty() { return ValueElementIsEmpty("TotAfterDisc"); }
+		public double Total { get { return DoubleElement("Total"); } set { SetDoubleElement("Total", value); } }
+		public double TotalGross { get { return DoubleElement("TotalGross"); } set { SetDoubleElement("TotalGross", value); } }
+		public bool TotalGross_isEmpty() { return ValueElementIsEmpty("TotalGross"); }
+		public double TotalLSUM { get { return DoubleElement("TotalLSUM"); } set { SetDoubleElement("TotalLSUM", value); } }
+		public bool TotalLSUM_isEmpty() { return ValueElementIsEmpty("TotalLSUM"); }
+		public double TotalNet { get { return DoubleElement("TotalNet"); } set { SetDoubleElement("TotalNet", value); } }
+		public bool TotalNet_isEmpty() { return ValueElementIsEmpty("TotalNet"); }
+		public bool Total_isEmpty() { return ValueElementIsEmpty("Total"); }
+		public double VAT { get { return DoubleElement("VAT"); } set { SetDoubleElement("VAT", value); } }
+		public double VATAmount { get { return DoubleElement("VATAmount"); } set { SetDoubleElement("VATAmount", value); } }
+		public bool VATAmount_isEmpty() { return ValueElementIsEmpty("VATAmount"); }
+		public bool VAT_isEmpty() { return ValueElementIsEmpty("VAT"); }
+		public GX_TotalNetUpComp create_TotalNetUpComp() { return (GX_TotalNetUpComp)CreateChild("TotalNetUpComp", null, true); }
+		public GX_TotalNetUpComp create_TotalNetUpComp_after(G_Object @object) { return (GX_TotalNetUpComp)CreateChild("TotalNetUpComp", @object, true); }
+		public GX_TotalNetUpComp create_TotalNetUpComp_befor(G_Object @object) { return (GX_TotalNetUpComp)CreateChild("TotalNetUpComp", @object, false); }
+		public GX_VATPart create_VATPart() { return (GX_VATPart)CreateChild("VATPart", null, true); }
+		public GX_VATPart create_VATPart_after(G_Object @object) { return (GX_VATPart)CreateChild("VATPart", @object, true); }
+		public GX_VATPart create_VATPart_befor(G_Object @object) { return (GX_VATPart)CreateChild("VATPart", @object, false); }
 	};
 
 	public class GX_TotalNetUpComp : G_Object {
 		internal unsafe GX_TotalNetUpComp(void* toolbox) : base(0) {
 			this.toolbox = toolbox;
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public double UpComp1 { get { return DoubleElement("UpComp1"); } set { SetDoubleElement("UpComp1", value); } }
+		public bool UpComp1_isEmpty() { return ValueElementIsEmpty("UpComp1"); }
+		public double UpComp2 { get { return DoubleElement("UpComp2"); } set { SetDoubleElement("UpComp2", value); } }
+		public bool UpComp2_isEmpty() { return ValueElementIsEmpty("UpComp2"); }
+		public double UpComp3 { get { return DoubleElement("UpComp3"); } set { SetDoubleElement("UpComp3", value); } }
+		public bool UpComp3_isEmpty() { return ValueElementIsEmpty("UpComp3"); }
+		public double UpComp4 { get { return DoubleElement("UpComp4"); } set { SetDoubleElement("UpComp4", value); } }
+		public bool UpComp4_isEmpty() { return ValueElementIsEmpty("UpComp4"); }
+		public double UpComp5 { get { return DoubleElement("UpComp5"); } set { SetDoubleElement("UpComp5", value); } }
+		public bool UpComp5_isEmpty() { return ValueElementIsEmpty("UpComp5"); }
+		public double UpComp6 { get { return DoubleElement("UpComp6"); } set { SetDoubleElement("UpComp6", value); } }
+		public bool UpComp6_isEmpty() { return ValueElementIsEmpty("UpComp6"); }
 	};
 
 	public class GX_VATPart : G_Object {
 		internal unsafe GX_VATPart(void* toolbox) : base(0) {
 			this.toolbox = toolbox;
 		}
+		// Values, attributes and new children of the element, on the engine.
+		public double TotalNetPart { get { return DoubleElement("TotalNetPart"); } set { SetDoubleElement("TotalNetPart", value); } }
+		public bool TotalNetPart_isEmpty() { return ValueElementIsEmpty("TotalNetPart"); }
+		public double VATAmount { get { return DoubleElement("VATAmount"); } set { SetDoubleElement("VATAmount", value); } }
+		public bool VATAmount_isEmpty() { return ValueElementIsEmpty("VATAmount"); }
+		public string att_VATPcnt { get { return Attribut("VATPcnt"); } set { SetAttributeValue("VATPcnt", value); } }
 	};
 }
