@@ -1,19 +1,60 @@
 using System;
 using Eldetia.Comp;
+using GXML33_COM_DLL;
 
-// Does the host program's part for each library: `licence [address] [port]`.
+// Does the host program's part for each library: `xml IN OUT`, `licence [address] [port]`.
 static class Program
 {
     static int Main(string[] args)
     {
         switch (args.Length > 0 ? args[0] : "")
         {
+            case "xml" when args.Length == 3:
+                return Xml(args[1], args[2]);
             case "licence":
                 Licence(args.Length > 1 ? args[1] : "127.0.0.1", args.Length > 2 ? int.Parse(args[2]) : 7001);
                 return 0;
             default:
-                Console.Error.WriteLine("usage: licence [address] [port]");
+                Console.Error.WriteLine("usage: xml IN OUT | licence [address] [port]");
                 return 2;
+        }
+    }
+
+    // As a COM client does: read, list the items, change the first quantity, write.
+    static int Xml(string input, string output)
+    {
+        GX_GAEB doc = UnmanagedGAEBExports.New_GX_GAEB();
+        if (!doc.gRead(input))
+            Console.WriteLine($"cannot read {input}");
+        GX_Item first = null;
+        if (doc.Award() != null && doc.Award().BoQ() != null)
+            ListItems(doc.Award().BoQ().BoQBody(), ref first);
+        if (first != null)
+        {
+            first.Qty = first.Qty + 1;
+            Console.WriteLine($"changed {first.gGetFormattedRNo} to {first.Qty}");
+        }
+        Console.WriteLine($"write {output}: {doc.gWrite(output)}");
+        Console.WriteLine($"errors: {doc.gErrorCount}");
+        for (int i = 0; i < doc.gErrorCount; i++)
+            Console.WriteLine($"  {doc.gError(i).gString} (row {doc.gError(i).gRow}, column {doc.gError(i).gColumn})");
+        return doc.gErrorCount == 0 ? 0 : 1;
+    }
+
+    static void ListItems(GX_BoQBody body, ref GX_Item first)
+    {
+        for (int i = 0; body != null && i < body.gNodeCount; i++)
+        {
+            if (body.gNode(i) is GX_BoQCtgy ctgy)
+                ListItems(ctgy.BoQBody(), ref first);
+            else if (body.gNode(i) is GX_Itemlist list)
+                for (int j = 0; j < list.gNodeCount; j++)
+                    if (list.gNode(j) is GX_Item item)
+                    {
+                        first ??= item;
+                        string text = item.Description() == null ? "" : item.Description().gTextOutlineText();
+                        Console.WriteLine($"{item.gGetFormattedRNo,-10} {item.Qty,10} {item.QU,-4} {text}");
+                    }
         }
     }
 

@@ -17,7 +17,7 @@ namespace GXML33_COM_DLL
         /// </summary>
         public static G_Object Tarnsfer(GaebToolBoxV330.G_Object obj)
         {
-            if (obj is GaebToolBoxV330.GX_GAEB) return new GX_GAEB();
+            if (obj is GaebToolBoxV330.GX_GAEB) return new Imp_G_Object(obj);
             // A new node type needs its own line here and a matching Imp_ class. Without one it
             // falls through to the generic wrapper, and COM clients cannot reach its specific
             // members.

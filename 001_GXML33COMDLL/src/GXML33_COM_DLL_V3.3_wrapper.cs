@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using GaebPrjNamespace;
 using GaebToolBoxV330;
 
 namespace GXML33_COM_DLL 

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 
 using GaebToolBoxV330;
-using en = GaebToolBoxV330.Enumerations;
 
 
 namespace GXML33_COM_DLL

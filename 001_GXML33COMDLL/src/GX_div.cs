@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 using GaebToolBoxV330;
 
-using en = GaebToolBoxV330.Enumerations;
-using cc = GaebToolBoxV330.Converting;
 namespace GXML33_COM_DLL
 {
     /// <summary>

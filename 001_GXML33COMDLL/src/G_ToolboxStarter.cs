@@ -81,8 +81,6 @@ namespace GXML33_COM_DLL
         {
             AppDomain currentDomain = AppDomain.CurrentDomain;
 
-            // Evidence is read but not used for the output.
-            Evidence e = currentDomain.Evidence;
             Console.WriteLine(currentDomain.BaseDirectory);
 
             Assembly[] assems = currentDomain.GetAssemblies();

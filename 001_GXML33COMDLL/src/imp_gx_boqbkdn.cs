@@ -8,7 +8,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_BoQBkdn : Imp_G_Object, GX_BoQBkdn
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_BoQBkdn toolbox { get; set; }
+        public GaebToolBoxV330.GX_BoQBkdn toolbox { get; set; }
 
         // constructor
         public Imp_GX_BoQBkdn(GaebToolBoxV330.G_Object obj) : base(obj)

@@ -8,7 +8,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_BoQInfo : Imp_G_Object, GX_BoQInfo
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_BoQInfo toolbox { get; set; }
+        public GaebToolBoxV330.GX_BoQInfo toolbox { get; set; }
 
         // constructor
         public Imp_GX_BoQInfo(GaebToolBoxV330.G_Object obj) : base(obj)

@@ -8,7 +8,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_CostType : Imp_G_Object, GX_CostType
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_CostType toolbox { get; set; }
+        public GaebToolBoxV330.GX_CostType toolbox { get; set; }
 
         // constructor
         public Imp_GX_CostType(GaebToolBoxV330.G_Object obj) : base(obj)

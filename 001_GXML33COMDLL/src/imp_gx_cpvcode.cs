@@ -7,7 +7,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_CPVCode : Imp_G_Object, GX_CPVCode
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_CPVCode toolbox { get; set; }
+        public GaebToolBoxV330.GX_CPVCode toolbox { get; set; }
 
         // constructor
         public Imp_GX_CPVCode(GaebToolBoxV330.G_Object obj) : base(obj)

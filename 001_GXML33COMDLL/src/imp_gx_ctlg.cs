@@ -8,7 +8,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_Ctlg : Imp_G_Object, GX_Ctlg
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_Ctlg toolbox { get; set; }
+        public GaebToolBoxV330.GX_Ctlg toolbox { get; set; }
 
         // constructor
         public Imp_GX_Ctlg(GaebToolBoxV330.G_Object obj) : base(obj)

@@ -7,7 +7,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_LblUpComp : Imp_G_Object, GX_LblUpComp
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_LblUpComp toolbox { get; set; }
+        public GaebToolBoxV330.GX_LblUpComp toolbox { get; set; }
 
         // constructor
         public Imp_GX_LblUpComp(GaebToolBoxV330.G_Object obj) : base(obj)

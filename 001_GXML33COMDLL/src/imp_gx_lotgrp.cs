@@ -8,7 +8,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_LotGrp : Imp_G_Object, GX_LotGrp
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_LotGrp toolbox { get; set; }
+        public GaebToolBoxV330.GX_LotGrp toolbox { get; set; }
 
         // constructor
         public Imp_GX_LotGrp(GaebToolBoxV330.G_Object obj) : base(obj)

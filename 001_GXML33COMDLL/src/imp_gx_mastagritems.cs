@@ -8,7 +8,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_MastAgrItems : Imp_G_Object, GX_MastAgrItems
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_MastAgrItems toolbox { get; set; }
+        public GaebToolBoxV330.GX_MastAgrItems toolbox { get; set; }
 
         // constructor
         public Imp_GX_MastAgrItems(GaebToolBoxV330.G_Object obj) : base(obj)

@@ -8,7 +8,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_pMLText : Imp_G_Object, GX_pMLText
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_pMLText toolbox { get; set; }
+        public GaebToolBoxV330.GX_pMLText toolbox { get; set; }
 
         // constructor
         public Imp_GX_pMLText(GaebToolBoxV330.G_Object obj) : base(obj)

@@ -8,7 +8,7 @@ namespace GXML33_COM_DLL
     internal class Imp_GX_QtyDetermInfo : Imp_G_Object, GX_QtyDetermInfo
     {
         // internal definitions
-        internal new GaebToolBoxV330.GX_QtyDetermInfo toolbox { get; set; }
+        public GaebToolBoxV330.GX_QtyDetermInfo toolbox { get; set; }
 
         // constructor
         public Imp_GX_QtyDetermInfo(GaebToolBoxV330.G_Object obj) : base(obj)
