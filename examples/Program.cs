@@ -1,8 +1,9 @@
 using System;
 using Eldetia.Comp;
+using Gaeb2000ToolBoxV320;
 using GXML33_COM_DLL;
 
-// Does the host program's part for each library: `xml IN OUT`, `licence [address] [port]`.
+// Does the host program's part for each library: `xml IN OUT`, `g2k`, `licence [address] [port]`.
 static class Program
 {
     static int Main(string[] args)
@@ -11,11 +12,14 @@ static class Program
         {
             case "xml" when args.Length == 3:
                 return Xml(args[1], args[2]);
+            case "g2k":
+                G2k();
+                return 0;
             case "licence":
                 Licence(args.Length > 1 ? args[1] : "127.0.0.1", args.Length > 2 ? int.Parse(args[2]) : 7001);
                 return 0;
             default:
-                Console.Error.WriteLine("usage: xml IN OUT | licence [address] [port]");
+                Console.Error.WriteLine("usage: xml IN OUT | g2k | licence [address] [port]");
                 return 2;
         }
     }
@@ -56,6 +60,30 @@ static class Program
                         Console.WriteLine($"{item.gGetFormattedRNo,-10} {item.Qty,10} {item.QU,-4} {text}");
                     }
         }
+    }
+
+    // Builds a GAEB 2000 award, walks its positions with the cursor and provokes an error.
+    static void G2k()
+    {
+        G2K_GAEB gaeb = new G2K_GAEB();
+        G2K_LV lv = gaeb.create_Vergabe().create_LV();
+        G2K_LVBereich first = lv.create_LVBereich(), second = lv.create_LVBereich();
+        first.create_Position();
+        first.create_Position().create_Mengensplit();
+        second.create_Position();
+        foreach (G2K_LVBereich bereich in new[] { first, second })
+        {
+            G2K_Position cursor = bereich.Position();
+            Console.WriteLine($"LVBereich {bereich.gGetObjectKey():X}: {cursor.gCount()} Position(s)");
+            cursor.gSeekFirst();
+            do
+                Console.WriteLine($"  Position {cursor.gGetObjectKey():X}{(cursor.Mengensplit() != null ? " with Mengensplit" : "")}");
+            while (cursor.gSeekNext());
+        }
+        Console.WriteLine($"Position under Vergabe: {(gaeb.Vergabe().create_Position().gGetObjectKey() == 0 ? "no node" : "created")}");
+        G_GAEBError error = gaeb.gGetError();
+        Console.WriteLine($"error: type {error.gErrorType()}, code {error.gErrorCode()}, message {error.gMessageErrorCode()}");
+        Console.WriteLine(gaeb.gVersion());
     }
 
     static void Licence(string address, int port)

@@ -45,6 +45,7 @@ internal struct GAEB_GAEBError
 	[FieldOffset(20)] public int column;
 	[FieldOffset(24)] public uint errorObject;
 	[FieldOffset(24)] public uint gaebObject;
+	[FieldOffset(24)] public uint Object_;
 	[FieldOffset(28)] public int text;
 }
 
@@ -198,14 +199,14 @@ internal static unsafe class GaebEngine
 		return name == null ? null : typeof(GaebEngine).Assembly.GetType(name);
 	}
 
-	/// <summary>The raw class id of a wrapper type: GX_X -> G_Object.ClassID_X, 0 where none is declared.</summary>
+	/// <summary>The raw class id of a wrapper type: GX_X -> G_Object.ClassID_X, G2K_X -> ClassID_G2K_X, 0 where none is declared.</summary>
 	internal static int ClassIdOf(Type wrapper)
 	{
 		if (wrapper == null)
 			return 0;
 		FieldInfo f = wrapper.Name.StartsWith("GX_")
 			? typeof(GaebToolBoxV330.G_Object).GetField("ClassID_" + wrapper.Name.Substring(3), BindingFlags.Public | BindingFlags.Static)
-			: null;
+			: typeof(Gaeb2000ToolBoxV320.G_Object).GetField("ClassID_" + wrapper.Name, BindingFlags.Public | BindingFlags.Static);
 		return f == null ? 0 : (int)f.GetValue(null);
 	}
 
@@ -476,5 +477,22 @@ internal static unsafe class GaebEngine
 			if (f.Name.StartsWith(prefix) && (int)f.GetValue(null) == value)
 				name = f.Name;
 		return name;
+	}
+}
+
+/// <summary>The root of a GAEB 2000 document, as the error functions see it: the node header.</summary>
+[StructLayout(LayoutKind.Explicit, Size = 20)]
+internal struct GAEB_GAEB_Root
+{
+	[FieldOffset(0)] public GAEB_ObjectBase header;
+}
+
+namespace Gaeb2000ToolBoxV320
+{
+	/// <summary>A node of the GAEB 2000 tree as the wrappers pass it: the node header.</summary>
+	[StructLayout(LayoutKind.Explicit, Size = 20)]
+	internal struct GAEB_Object
+	{
+		[FieldOffset(0)] public GAEB_ObjectBase header;
 	}
 }

@@ -14,6 +14,11 @@ namespace Gaeb2000ToolBoxV320
     public class G2K_GAEB : G_Object
     {
         /// <summary>
+        /// The progress callback of the document; nothing reports progress in this toolbox.
+        /// </summary>
+        private int m_ProgressCallback;
+
+        /// <summary>
         /// Passes 0 to the base, then sets the native pointer once allocation succeeds. If anything
         /// throws, the finally block disposes the base, so a half-built instance keeps no managed
         /// state.

@@ -3,6 +3,7 @@
 namespace Gaeb2000ToolBoxV320
 {
     using System;
+    using static Module1;
 
     public class G2K_Katalog : G_Object
     {

@@ -4,13 +4,22 @@ namespace Gaeb2000ToolBoxV320
 	/// Cursor over a chain of problem records. The getters read the current record, and gSeekNext
 	/// moves to the next one.
 	/// </summary>
-	public class G_GAEBError: G_ToolboxObject
+	public class G_GAEBError: GaebToolBoxV330.G_ToolboxObject
 	{
 		/// <summary>
 		/// Points to the current problem record, which is read as GAEB_GAEBError. A null value
 		/// means there is no current record, and every getter checks for that except gSeekNext.
 		/// </summary>
 		internal unsafe void* error;
+
+		/// <summary>
+		/// A cursor on the error records of the node's document, on the first one (null when there is none).
+		/// </summary>
+		internal unsafe G_GAEBError(GAEB_Object* node)
+		{
+			var errors = GaebEngine.DocumentOf((uint)node).Errors;
+			this.error = errors.Count == 0 ? null : (void*)errors[0];
+		}
 		/// <summary>
 		/// Severity values returned by gType. gErrorType maps exactly these four values and nothing
 		/// else.

@@ -10,15 +10,23 @@ namespace Gaeb2000ToolBoxV320;
 /// treats null as "no node" and returns 0, false or null without calling Module1, except
 /// gGetObjectKey and gGetObjectList, which pass it on as is.
 /// </summary>
-public class G_Object : G_ToolboxObject, IDisposable
+public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
 {
+    /// <summary>
+    /// Hands the node's address on; 0 leaves the wrapper unattached.
+    /// </summary>
+    internal unsafe G_Object(uint toolbox)
+    {
+        this.toolbox = (void*)toolbox;
+    }
+
     /// <summary>
     /// The key is the held handle itself, so it changes after any call that moves the cursor. Two
     /// instances on the same node return equal keys.
     /// </summary>
     public unsafe int gGetObjectKey()
     {
-        return toolbox;
+        return (int)toolbox;
     }
 
     public unsafe int gCount()
