@@ -398,7 +398,7 @@ internal static unsafe class GaebEngine
 		return child;
 	}
 
-	/// <summary>Adds an error record to the document of node; it is about node unless node is the root.</summary>
+	/// <summary>Adds an error record about node to the document of node.</summary>
 	internal static uint AddError(uint node, int type, int code, int messageCode, int row, int column, string detail)
 	{
 		GaebDocument doc = DocumentOf(node);
@@ -408,7 +408,7 @@ internal static unsafe class GaebEngine
 		e->messageCode = messageCode;
 		e->row = row;
 		e->column = column;
-		e->errorObject = node == DocumentRoot(node) ? 0 : node;
+		e->errorObject = node;
 		string text = MessageText(doc, messageCode);
 		if (!string.IsNullOrEmpty(detail))
 			text = string.IsNullOrEmpty(text) ? detail : text + ": " + detail;
