@@ -69,11 +69,14 @@ internal static unsafe partial class Module1
 		return GaebEngine.Alloc((int)size);
 	}
 
-	/// <summary>Frees a block from @new; a document root is freed with its tree.</summary>
+	/// <summary>Frees a block from @new; a document root is freed with its tree and its errors.</summary>
 	internal static void delete(void* memory)
 	{
 		if (memory != null && ((GAEB_ObjectBase*)memory)->record != 0)
+		{
+			GaebEngine.FlushErrors((uint)memory);
 			GaebEngine.FreeTree((uint)memory);
+		}
 		else
 			GaebEngine.Free(memory);
 	}

@@ -176,12 +176,6 @@ namespace GaebToolBoxV330
 			return null;
 		}
 
-		/// <summary>The attribute's value, null when it is absent (the att_ properties).</summary>
-		internal string AttributeValue(string name)
-		{
-			return NodeAddress == 0 ? null : AttributeValue(NodeRecord, name);
-		}
-
 		/// <summary>Sets the attribute, or removes it for null (the att_ properties).</summary>
 		internal void SetAttributeValue(string name, string value)
 		{
@@ -386,7 +380,7 @@ namespace GaebToolBoxV330
 		/// <summary>The attribute's value, "" when it is absent (the att_ properties).</summary>
 		internal string Attribut(string name)
 		{
-			return AttributeValue(name) ?? "";
+			return (NodeAddress == 0 ? null : AttributeValue(NodeRecord, name)) ?? "";
 		}
 
 		/// <summary>The node reached from this one through the child elements named in path; created on the way when create is set.</summary>

@@ -125,7 +125,7 @@ namespace GaebToolBoxV330
 		private object m_ProgressCallback;
 
 		public string att_space {
-			get { return AttributeValue("xml:space"); }
+			get { return Attribut("xml:space"); }
 			set { SetAttributeValue("xml:space", value); }
 		}
 
@@ -133,7 +133,7 @@ namespace GaebToolBoxV330
 		/// The namespace the document is written in; as read unless set.
 		/// </summary>
 		public string att_xmlns {
-			get { return AttributeValue("xmlns"); }
+			get { return Attribut("xmlns"); }
 			set { SetAttributeValue("xmlns", value); }
 		}
 
