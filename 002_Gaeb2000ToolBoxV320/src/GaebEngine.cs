@@ -337,12 +337,8 @@ internal static unsafe class GaebEngine
 	/// <summary>Places child after (or before) anchor among the parent's children; a null anchor means last (first).</summary>
 	internal static void InsertBeside(uint parent, uint child, uint anchor, bool after)
 	{
-		int index = anchor == 0 ? -1 : Node(parent).Children.IndexOf(anchor);
-		if (anchor == 0)
-			index = after ? -1 : 0;
-		else if (index < 0)
-			index = -1;
-		else if (after)
+		int index = anchor == 0 ? (after ? -1 : 0) : Node(parent).Children.IndexOf(anchor);
+		if (anchor != 0 && index >= 0 && after)
 			index++;
 		Insert(parent, child, index);
 	}
