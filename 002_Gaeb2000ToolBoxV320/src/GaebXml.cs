@@ -243,6 +243,12 @@ internal static unsafe class GaebXml
 		return sb.ToString();
 	}
 
+	/// <summary>An exception of opening, reading or writing a file by its name.</summary>
+	internal static bool IsFileError(Exception ex)
+	{
+		return ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException;
+	}
+
 	/// <summary>The kind of a file's data: GAEB XML with its exchange phase and version, GAEB 2000, GAEB 90 or unknown.</summary>
 	internal static string FileType(byte[] data)
 	{

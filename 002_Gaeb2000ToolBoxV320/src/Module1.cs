@@ -12,7 +12,7 @@ internal static unsafe partial class Module1
 	{
 		int count = 0;
 		foreach (uint c in GaebEngine.Node(node).Children)
-			if (((GAEB_ObjectBase*)c)->classId != 0 || GaebEngine.Node(c).Wrapper != null)
+			if (GaebEngine.Node(c).Wrapper != null)
 				count++;
 		return count;
 	}

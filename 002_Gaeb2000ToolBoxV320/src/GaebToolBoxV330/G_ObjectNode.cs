@@ -240,14 +240,10 @@ namespace GaebToolBoxV330
 		/// <summary>Removes the first child element of that name.</summary>
 		public bool gRemoveElement(string name)
 		{
-			if (NodeAddress != 0)
-				foreach (uint c in NodeRecord.Children)
-					if (GaebEngine.Node(c).Name == name)
-					{
-						GaebEngine.Remove(c);
-						return true;
-					}
-			return false;
+			GaebNode child = ChildRecord(name);
+			if (child != null)
+				GaebEngine.Remove(child.Address);
+			return child != null;
 		}
 
 		/// <summary>Removes the given child of this node.</summary>

@@ -149,7 +149,7 @@ namespace GaebToolBoxV330
 				using (System.IO.FileStream stream = System.IO.File.OpenRead(filename))
 					return GaebXml.Read(NodeAddress, stream, null, false, m_ProgressCallback as G_Progress);
 			}
-			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException) {
+			catch (Exception ex) when (GaebXml.IsFileError(ex)) {
 				GaebEngine.AddError(NodeAddress, G_Error.Typ_Error, G_Error.Err_OpenFile, G_Error.MESS_G2K_FAILDTOOPENFILE, 0, 0, filename);
 				return false;
 			}
@@ -181,7 +181,7 @@ namespace GaebToolBoxV330
 					GaebXml.Write(NodeAddress, writer, false);
 				return true;
 			}
-			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException) {
+			catch (Exception ex) when (GaebXml.IsFileError(ex)) {
 				GaebEngine.AddError(NodeAddress, G_Error.Typ_Error, G_Error.Err_WriteFile, G_Error.MESS_G2K_FAILDTOWRITEFILE, 0, 0, filename);
 				return false;
 			}
@@ -227,7 +227,7 @@ namespace GaebToolBoxV330
 			try {
 				return GaebXml.FileType(System.IO.File.ReadAllBytes(filename));
 			}
-			catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException) {
+			catch (Exception ex) when (GaebXml.IsFileError(ex)) {
 				return "unknown";
 			}
 		}
