@@ -305,14 +305,16 @@ internal static unsafe class GaebEngine
 		int offset = ChildKind(p.Wrapper, name).Item2;
 		if (offset < 0)
 			return;
-		uint first = 0;
-		foreach (uint c in p.Children)
+		*(uint*)(parent + (uint)offset) = FirstChild(parent, name);
+	}
+
+	/// <summary>The address of the first child named name under parent, 0 if none.</summary>
+	internal static uint FirstChild(uint parent, string name)
+	{
+		foreach (uint c in Node(parent).Children)
 			if (Node(c).Name == name)
-			{
-				first = c;
-				break;
-			}
-		*(uint*)(parent + (uint)offset) = first;
+				return c;
+		return 0;
 	}
 
 	/// <summary>Places child under parent at index (-1: last), and keeps the parent's slot right.</summary>

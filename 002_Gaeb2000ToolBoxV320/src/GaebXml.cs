@@ -164,10 +164,7 @@ internal static unsafe class GaebXml
 	/// <summary>The namespace of a node: its xmlns attribute (the root's as read or set), else the one inherited.</summary>
 	static string NamespaceOf(GaebNode node, string inherited)
 	{
-		foreach (GaebAttribute a in node.Attributes)
-			if (a.Name == "xmlns")
-				return a.Value;
-		return inherited;
+		return G_Object.AttributeValue(node, "xmlns") ?? inherited;
 	}
 
 	internal static XmlWriterSettings Settings(GaebDocument doc, bool fragment)

@@ -310,11 +310,7 @@ namespace GaebToolBoxV330
 
 		GaebNode ChildRecord(string name)
 		{
-			if (NodeAddress != 0)
-				foreach (uint c in NodeRecord.Children)
-					if (GaebEngine.Node(c).Name == name)
-						return GaebEngine.Node(c);
-			return null;
+			return NodeAddress == 0 ? null : GaebEngine.Node(GaebEngine.FirstChild(NodeAddress, name));
 		}
 
 		/// <summary>Sets the value element of that name, adding it last when it is absent; null removes it.</summary>
