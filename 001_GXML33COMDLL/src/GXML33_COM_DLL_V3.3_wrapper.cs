@@ -597,12 +597,20 @@ namespace GXML33_COM_DLL
         }
 
         /// <summary>
-        /// Always returns a new plain Imp_G_Object, never a typed wrapper and never null. A client
-        /// therefore cannot test for Nothing to detect the root.
+        /// Returns a new plain Imp_G_Object, never a typed wrapper, or null for the root. A client
+        /// can therefore test for Nothing to detect the root.
         /// </summary>
         public G_Object gParentObject
         {
-            get{return new Imp_G_Object(_ToolBoxRef.gParentObject()); }
+            get
+            {
+                GaebToolBoxV330.G_Object parent = _ToolBoxRef.gParentObject();
+                if (parent == null)
+                {
+                    return null;
+                }
+                return new Imp_G_Object(parent);
+            }
         }
 
         /// <summary>
