@@ -94,6 +94,7 @@ namespace Gaeb2000ToolBoxV320
             // Frees the whole native root. Section wrappers handed out earlier still hold pointers
             // into it and become dangling after this.
             Module1.delete(this.toolbox);
+            this.toolbox = null;
         }
 
         /// <summary>
