@@ -43,7 +43,7 @@ namespace GaebToolBoxV330
             if (uiIndex == 0)
                 return null;
 
-            return new GX_pMLText(uiIndex);
+            return new GX_pMLText((void*)uiIndex);
         }
         // Values, attributes and new children of the element, on the engine.
         public string CostTypeUnit { get { return ValueElement("CostTypeUnit"); } set { SetValueElement("CostTypeUnit", value); } }
