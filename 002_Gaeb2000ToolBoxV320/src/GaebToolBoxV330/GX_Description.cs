@@ -108,7 +108,7 @@ namespace GaebToolBoxV330
             if (uiIndex == 0)
                 return null;
 
-            return new GX_OutlineText(uiIndex);
+            return new GX_OutlineText((void*)uiIndex);
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace GaebToolBoxV330
             if (uiIndex == 0)
                 return null;
 
-            return new GX_MLText(uiIndex);
+            return new GX_MLText((void*)uiIndex);
         }
         // Values, attributes and new children of the element, on the engine.
         public string WICNo { get { return ValueElement("WICNo"); } set { SetValueElement("WICNo", value); } }
