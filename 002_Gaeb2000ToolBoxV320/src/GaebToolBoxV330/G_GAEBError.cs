@@ -505,6 +505,10 @@ namespace GaebToolBoxV330
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool gSeekNext()
 		{
+			if (this.error == null)
+			{
+				return false;
+			}
 			// The int is cast straight back to a pointer, which only holds while native addresses
 			// fit in 32 bits.
 			int num;
