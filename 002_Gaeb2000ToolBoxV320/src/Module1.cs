@@ -103,7 +103,7 @@ internal static unsafe class gaebToolBoxV330NET
 
 	internal static void delete(void* memory)
 	{
-		GaebEngine.Free(memory);
+		Module1.delete(memory);
 	}
 
 	/// <summary>Sets up the memory as the root node (GAEB) of a new, empty document.</summary>

@@ -83,13 +83,15 @@ namespace GaebToolBoxV330
 		}
 
 	 /// <summary>
-	 /// This is kept separate from ReleaseToolbox so the explicit-dispose path has its own hook.
-	 /// Right now it does the same work.
+	 /// This is kept separate from ReleaseToolbox so the explicit-dispose path has its own hook:
+	 /// it also deletes the native document.
 	 /// </summary>
-	 private void
+	 private unsafe void
 	 DestroyToolbox()
 	 {
+		void* o = toolbox;
 		ReleaseToolbox();
+		gaebToolBoxV330NET.delete(o);
 	 }
 
 	 /// <summary>
