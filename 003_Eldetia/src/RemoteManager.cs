@@ -133,8 +133,8 @@ namespace Eldetia
         private static evResultProcUpd ResultHandlers;
         /// <summary>
         /// Static so the delegate handed to the native library stays reachable. If it were garbage
-        /// collected, the library's callback pointer would dangle. A new instance replaces it and
-        /// the earlier instance's callback target is dropped.
+        /// collected, the library's callback pointer would dangle. The first instance creates it
+        /// and later instances reuse it.
         /// </summary>
         private static cbResultProcUpd s_cbResultProc;
         /// <summary>
@@ -145,9 +145,10 @@ namespace Eldetia
         private void OnResultProcUpd(UInt16 nType, UInt16 nMode, string strParameter)
         {
             // Native code calls this through s_cbResultProc, so all registered handlers get each
-            // result. If no handler is registered yet, ResultHandlers is null and this call
-            // throws.
-            ResultHandlers(nType, nMode, strParameter);
+            // result. If no handler is registered yet, the result is dropped.
+            evResultProcUpd handlers = ResultHandlers;
+            if (handlers != null)
+                handlers(nType, nMode, strParameter);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         private static void AddResultHandler(evResultProcUpd handler)
@@ -186,9 +187,10 @@ namespace Eldetia
             InitProp();
             InitResProp();
             m_evCurrentHandler = null;
-            // Binds the shared callback to this instance's OnResultProcUpd. The last instance
-            // built wins, and every native result goes through it.
-            s_cbResultProc = new cbResultProcUpd(OnResultProcUpd);
+            // Binds the shared callback to OnResultProcUpd once. The first instance built
+            // provides it, and every native result goes through it.
+            if (s_cbResultProc == null)
+                s_cbResultProc = new cbResultProcUpd(OnResultProcUpd);
         }
 
         public bool OpenSrv()
