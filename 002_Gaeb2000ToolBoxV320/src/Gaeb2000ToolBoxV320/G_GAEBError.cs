@@ -265,14 +265,15 @@ namespace Gaeb2000ToolBoxV320
 		public const int MESS_GXML_ELEMENTNOTALLOWED = 167;
 
 		/// <summary>
-		/// Moves the cursor to the following problem record. Calling it while error is already null
-		/// dereferences a null pointer.
+		/// Moves the cursor to the following problem record. While error is null it reports false.
 		/// </summary>
 		public bool gSeekNext()
 		{
 			unsafe
 			{
 				int retval;
+				if (this.error == null)
+					return false;
 				// The first int at the current record's address is read as the address of the next
 				// record. gSeekNext therefore assumes the record begins with that link field. The
 				// value is an int, so an address is only carried whole when it fits in 32 bits.
