@@ -51,6 +51,7 @@ public class ComWrapperTests
         Assert.IsAssignableFrom<GX_Item>(FirstItemlist(doc).gNode(1));
         Assert.Equal((int)G_ClassID.Item, item.gGetClassID);
         Assert.Equal("Itemlist", item.gParentObject.gName);
+        Assert.Null(doc.gParentObject);
     }
 
     [Fact]

@@ -36,6 +36,9 @@ public class G2kToolboxTests
         Assert.NotNull(gaeb.Katalog().create_KatKgr().create_KgrGruppe().create_Kgr());
         Assert.NotNull(gaeb.Katalog().KatKgr().KgrGruppe().Kgr());
         Assert.Equal(0, gaeb.gGetError().gType());
+        gaeb.Dispose();
+        gaeb.Dispose();
+        Assert.Null(gaeb.Vergabe());
     }
 
     static int[] Keys(G_Object cursor) => cursor.gGetObjectList().Select(o => o.gGetObjectKey()).ToArray();
@@ -103,6 +106,7 @@ public class G2kToolboxTests
         Assert.Equal(gaeb.gGetObjectKey(), error.gObject().gGetObjectKey());
         Assert.False(error.gSeekNext());
         Assert.Equal(0, error.gCode());
+        Assert.False(error.gSeekNext());
         Assert.True(gaeb.gFlushError());
         Assert.Null(gaeb.gGetError().gObject());
         Assert.Equal(0, gaeb.gGetError().gType());
