@@ -15,7 +15,7 @@ internal struct GAEB_String
 	[SpecialName]
 	public static unsafe void Copy(GAEB_String* A_0, GAEB_String* A_1)
 	{
-		Module1.kki(A_0, A_1);
+		Module1.CopyString(A_0, A_1);
 	}
 
 	/// <summary>
@@ -25,6 +25,6 @@ internal struct GAEB_String
 	[SpecialName]
 	public static unsafe void Destroy(GAEB_String* A_0)
 	{
-		Module1.kkj(A_0);
+		Module1.ClearString(A_0);
 	}
 }

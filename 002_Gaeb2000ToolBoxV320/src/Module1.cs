@@ -8,7 +8,7 @@ using GaebToolBoxV330;
 internal static unsafe partial class Module1
 {
 	/// <summary>The number of the node's children that are objects (typed elements).</summary>
-	internal static int lvm(GAEB_ObjectBase* node)
+	internal static int ObjectCount(GAEB_ObjectBase* node)
 	{
 		int count = 0;
 		foreach (uint c in GaebEngine.Node(node).Children)
@@ -18,19 +18,19 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>The typed wrapper of the node at that address.</summary>
-	internal static G_Object kjc(int address)
+	internal static G_Object ObjectAt(int address)
 	{
 		return (G_Object)GaebEngine.Wrap((uint)address, typeof(G_Object));
 	}
 
 	/// <summary>The number of the node's attributes.</summary>
-	internal static int lwl(GAEB_ObjectBase* node)
+	internal static int AttributeCount(GAEB_ObjectBase* node)
 	{
 		return GaebEngine.Node(node).Attributes.Count;
 	}
 
 	/// <summary>Removes the attribute at that index; false when there is none.</summary>
-	internal static bool lwi(GAEB_ObjectBase* node, uint index)
+	internal static bool RemoveAttribute(GAEB_ObjectBase* node, uint index)
 	{
 		GaebNode n = GaebEngine.Node(node);
 		if (index >= (uint)n.Attributes.Count)
@@ -40,12 +40,12 @@ internal static unsafe partial class Module1
 	}
 
 	/// <summary>The node's tag slot.</summary>
-	internal static void* lvz(GAEB_ObjectBase* node)
+	internal static void* Tag(GAEB_ObjectBase* node)
 	{
 		return (void*)GaebEngine.Node(node).Tag;
 	}
 
-	internal static void lwa(GAEB_ObjectBase* node, void* tag)
+	internal static void SetTag(GAEB_ObjectBase* node, void* tag)
 	{
 		GaebEngine.Node(node).Tag = (IntPtr)tag;
 	}
@@ -69,21 +69,6 @@ internal static unsafe partial class Module1
 	internal static G_MessageCode ToMessageCode(int code)
 	{
 		return ByName<G_MessageCode>(code, "MESS_");
-	}
-
-	internal static G_ErrorType kjs(int type)
-	{
-		return ToErrorType(type);
-	}
-
-	internal static G_ErrorCode kjt(int code)
-	{
-		return ToErrorCode(code);
-	}
-
-	internal static G_MessageCode kju(int code)
-	{
-		return ToMessageCode(code);
 	}
 
 	static T ByName<T>(int value, string prefix) where T : struct

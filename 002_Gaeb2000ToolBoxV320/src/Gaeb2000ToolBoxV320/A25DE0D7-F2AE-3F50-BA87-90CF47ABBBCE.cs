@@ -65,7 +65,7 @@ namespace Gaeb2000ToolBoxV320 {
                 return null;
             }
             // A null result from the native call is passed on as null instead of being wrapped.
-            result = Module1.mjn(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestInfo_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -82,7 +82,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjn(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestInfo_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -95,7 +95,7 @@ namespace Gaeb2000ToolBoxV320 {
             // The new info block is created first and only then handed over together with the
             // neighbour. If creation returned null, this call is never reached and the method
             // returns null.
-            Module1.lvj(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_nach(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestInfo(((void*)(result)));
         }
         
@@ -105,7 +105,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjn(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestInfo_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -113,10 +113,10 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            // This matches create_BestInfo_after in every step except that lvi is called instead
-            // of lvj. Swapping the two calls changes which side of the neighbour the new block is
+            // This matches create_BestInfo_after in every step except that GAEB_Object_einhaengen_vor is called instead
+            // of GAEB_Object_einhaengen_nach. Swapping the two calls changes which side of the neighbour the new block is
             // placed on.
-            Module1.lvi(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_vor(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestInfo(((void*)(result)));
         }
         
@@ -137,7 +137,7 @@ namespace Gaeb2000ToolBoxV320 {
         }
         
         /// <summary>
-        /// mjp creates the supplier. Each child kind has its own native creation function, and they
+        /// GAEB_BestLieferant_new creates the supplier. Each child kind has its own native creation function, and they
         /// must not be mixed up.
         /// </summary>
         public G2K_BestLieferant create_BestLieferant() {
@@ -146,7 +146,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjp(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestLieferant_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -154,7 +154,7 @@ namespace Gaeb2000ToolBoxV320 {
         }
         
         /// <summary>
-        /// The supplier is created first and then passed with the neighbour to lvj, in the same
+        /// The supplier is created first and then passed with the neighbour to GAEB_Object_einhaengen_nach, in the same
         /// order as for the info block.
         /// </summary>
         public G2K_BestLieferant create_BestLieferant_after(G_Object @object) {
@@ -163,7 +163,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjp(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestLieferant_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -171,7 +171,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvj(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_nach(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestLieferant(((void*)(result)));
         }
         
@@ -181,7 +181,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjp(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestLieferant_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -189,7 +189,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvi(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_vor(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestLieferant(((void*)(result)));
         }
         
@@ -210,8 +210,7 @@ namespace Gaeb2000ToolBoxV320 {
         }
         
         /// <summary>
-        /// mjo creates the customer. Note that it is mjo for the customer and mjp for the supplier,
-        /// not in alphabetical order of the names.
+        /// GAEB_BestKunde_new creates the customer.
         /// </summary>
         public G2K_BestKunde create_BestKunde() {
             GAEB_BestKunde* result;
@@ -219,7 +218,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjo(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestKunde_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -232,7 +231,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjo(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestKunde_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -240,7 +239,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvj(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_nach(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestKunde(((void*)(result)));
         }
         
@@ -250,7 +249,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjo(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestKunde_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -258,7 +257,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvi(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_vor(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestKunde(((void*)(result)));
         }
         
@@ -279,7 +278,7 @@ namespace Gaeb2000ToolBoxV320 {
         }
         
         /// <summary>
-        /// mjq creates the delivery location.
+        /// GAEB_BestLieferort_new creates the delivery location.
         /// </summary>
         public G2K_BestLieferort create_BestLieferort() {
             GAEB_BestLieferort* result;
@@ -287,7 +286,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjq(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestLieferort_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -300,7 +299,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjq(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestLieferort_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -308,7 +307,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvj(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_nach(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestLieferort(((void*)(result)));
         }
         
@@ -318,7 +317,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjq(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestLieferort_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -326,7 +325,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvi(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_vor(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestLieferort(((void*)(result)));
         }
         
@@ -348,7 +347,7 @@ namespace Gaeb2000ToolBoxV320 {
         }
         
         /// <summary>
-        /// mjr creates a line item.
+        /// GAEB_BestPosition_new creates a line item.
         /// </summary>
         public G2K_BestPosition create_BestPosition() {
             GAEB_BestPosition* result;
@@ -356,7 +355,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjr(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestPosition_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -369,7 +368,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjr(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestPosition_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -377,7 +376,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvj(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_nach(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestPosition(((void*)(result)));
         }
         
@@ -387,7 +386,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.mjr(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_BestPosition_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -395,7 +394,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvi(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_vor(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_BestPosition(((void*)(result)));
         }
     }
@@ -455,7 +454,7 @@ namespace Gaeb2000ToolBoxV320 {
         }
         
         /// <summary>
-        /// miv creates the address for every owner type. Which owner it belongs to is decided only
+        /// GAEB_Adresse_new creates the address for every owner type. Which owner it belongs to is decided only
         /// by the pointer passed in.
         /// </summary>
         public G2K_Adresse create_Adresse() {
@@ -464,7 +463,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -472,7 +471,7 @@ namespace Gaeb2000ToolBoxV320 {
         }
         
         /// <summary>
-        /// The address is created first and then passed with the neighbour to lvj, following the
+        /// The address is created first and then passed with the neighbour to GAEB_Object_einhaengen_nach, following the
         /// same order as the order-level methods.
         /// </summary>
         public G2K_Adresse create_Adresse_after(G_Object @object) {
@@ -481,7 +480,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -489,7 +488,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvj(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_nach(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_Adresse(((void*)(result)));
         }
         
@@ -499,7 +498,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -507,7 +506,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvi(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_vor(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_Adresse(((void*)(result)));
         }
     }
@@ -551,7 +550,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -564,7 +563,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -572,7 +571,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvj(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_nach(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_Adresse(((void*)(result)));
         }
         
@@ -582,7 +581,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -590,7 +589,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvi(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_vor(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_Adresse(((void*)(result)));
         }
     }
@@ -634,7 +633,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -647,7 +646,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -655,7 +654,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvj(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_nach(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_Adresse(((void*)(result)));
         }
         
@@ -665,7 +664,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -673,7 +672,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvi(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_vor(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_Adresse(((void*)(result)));
         }
     }
@@ -714,7 +713,7 @@ namespace Gaeb2000ToolBoxV320 {
         }
         
         /// <summary>
-        /// The address of a line item is also created with miv, the same function the other owners
+        /// The address of a line item is also created with GAEB_Adresse_new, the same function the other owners
         /// use.
         /// </summary>
         public G2K_Adresse create_Adresse() {
@@ -723,7 +722,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -736,7 +735,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -744,7 +743,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvj(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_nach(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_Adresse(((void*)(result)));
         }
         
@@ -754,7 +753,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((tlbx == null)) {
                 return null;
             }
-            result = Module1.miv(((GAEB_Object*)(tlbx)));
+            result = Module1.GAEB_Adresse_new(((GAEB_Object*)(tlbx)));
             if ((result == null)) {
                 return null;
             }
@@ -762,7 +761,7 @@ namespace Gaeb2000ToolBoxV320 {
             if ((@object != null)) {
                 objectsToolbox = ((GAEB_Object*)(@object.toolbox));
             }
-            Module1.lvi(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
+            Module1.GAEB_Object_einhaengen_vor(((GAEB_ObjectBase*)(tlbx)), ((GAEB_ObjectBase*)(result)), ((GAEB_ObjectBase*)(objectsToolbox)));
             return new G2K_Adresse(((void*)(result)));
         }
     }

@@ -47,7 +47,7 @@ namespace Gaeb2000ToolBoxV320
 				return null;
 			}
 			// Null from the native create becomes null here, with no exception raised.
-			GAEB_BibGlied* _bibglied = Module1.mjv((GAEB_Object*)toolbox);
+			GAEB_BibGlied* _bibglied = Module1.GAEB_BibGlied_new((GAEB_Object*)toolbox);
 			if (_bibglied == null)
 			{
 				return null;
@@ -66,7 +66,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_BibGlied* _bibglied = Module1.mjv((GAEB_Object*)toolbox);
+			GAEB_BibGlied* _bibglied = Module1.GAEB_BibGlied_new((GAEB_Object*)toolbox);
 			if (_bibglied == null)
 			{
 				return null;
@@ -76,7 +76,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibglied, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibglied, (GAEB_ObjectBase*)reference);
 			return new G2K_BibGlied(_bibglied);
 		}
 
@@ -91,7 +91,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_BibGlied* _bibglied = Module1.mjv((GAEB_Object*)toolbox);
+			GAEB_BibGlied* _bibglied = Module1.GAEB_BibGlied_new((GAEB_Object*)toolbox);
 			if (_bibglied == null)
 			{
 				return null;
@@ -101,7 +101,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibglied, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibglied, (GAEB_ObjectBase*)reference);
 			return new G2K_BibGlied(_bibglied);
 		}
 
@@ -131,7 +131,7 @@ namespace Gaeb2000ToolBoxV320
 				return null;
 			}
 			// The same native create function also builds nested groups inside a group.
-			GAEB_BibGruppe* _bibgruppe = Module1.mjx((GAEB_Object*)toolbox);
+			GAEB_BibGruppe* _bibgruppe = Module1.GAEB_BibGruppe_new((GAEB_Object*)toolbox);
 			if (_bibgruppe == null)
 			{
 				return null;
@@ -146,7 +146,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_BibGruppe* _bibgruppe = Module1.mjx((GAEB_Object*)toolbox);
+			GAEB_BibGruppe* _bibgruppe = Module1.GAEB_BibGruppe_new((GAEB_Object*)toolbox);
 			if (_bibgruppe == null)
 			{
 				return null;
@@ -156,7 +156,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgruppe, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgruppe, (GAEB_ObjectBase*)reference);
 			return new G2K_BibGruppe(_bibgruppe);
 		}
 
@@ -167,7 +167,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_BibGruppe* _bibgruppe = Module1.mjx((GAEB_Object*)toolbox);
+			GAEB_BibGruppe* _bibgruppe = Module1.GAEB_BibGruppe_new((GAEB_Object*)toolbox);
 			if (_bibgruppe == null)
 			{
 				return null;
@@ -177,7 +177,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgruppe, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgruppe, (GAEB_ObjectBase*)reference);
 			return new G2K_BibGruppe(_bibgruppe);
 		}
 	}

@@ -65,7 +65,7 @@ namespace Gaeb2000ToolBoxV320 {
       if(__toolbox_ablaufplanung!=null) {
         // The new node is created from this parent, and its position is left to the native call
         // itself.
-        new_object=Module1.mmv((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_PlanInfo_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           return new G2K_PlanInfo((void *) new_object);
         }
@@ -82,17 +82,17 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mmv((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_PlanInfo_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
-          // object1 may be null. A null reference node is passed through as-is, and lvj decides
+          // object1 may be null. A null reference node is passed through as-is, and GAEB_Object_einhaengen_nach decides
           // what a missing anchor means.
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          // Argument order is parent, new node, reference node. The _befor variants call lvi with
-          // the same order, so swapping lvj and lvi reverses the placement.
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          // Argument order is parent, new node, reference node. The _befor variants call GAEB_Object_einhaengen_vor with
+          // the same order, so swapping GAEB_Object_einhaengen_nach and GAEB_Object_einhaengen_vor reverses the placement.
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_PlanInfo((void *) new_object);
         }
@@ -110,7 +110,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung *)toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mmv((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_PlanInfo_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
@@ -118,7 +118,7 @@ namespace Gaeb2000ToolBoxV320 {
           // object1 is checked here.
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_PlanInfo((void *) new_object);
         }
@@ -153,7 +153,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mkx((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_Kalendarium_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           return new G2K_Kalendarium((void *) new_object);
         }
@@ -170,13 +170,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mkx((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_Kalendarium_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Kalendarium((void *) new_object);
         }
@@ -194,13 +194,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung *)toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mkx((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_Kalendarium_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Kalendarium((void *) new_object);
         }
@@ -235,7 +235,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mjz((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_Bibliothek_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           return new G2K_Bibliothek((void *) new_object);
         }
@@ -252,13 +252,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mjz((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_Bibliothek_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Bibliothek((void *) new_object);
         }
@@ -276,13 +276,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung *)toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mjz((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_Bibliothek_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Bibliothek((void *) new_object);
         }
@@ -317,7 +317,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mkp((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_ExtDatZuord_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           return new G2K_ExtDatZuord((void *) new_object);
         }
@@ -334,13 +334,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mkp((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_ExtDatZuord_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ExtDatZuord((void *) new_object);
         }
@@ -358,13 +358,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung *)toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mkp((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_ExtDatZuord_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ExtDatZuord((void *) new_object);
         }
@@ -399,7 +399,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mof((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_Vorgang_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           return new G2K_Vorgang((void *) new_object);
         }
@@ -416,13 +416,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mof((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_Vorgang_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Vorgang((void *) new_object);
         }
@@ -440,13 +440,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung *)toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mof((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_Vorgang_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Vorgang((void *) new_object);
         }
@@ -481,7 +481,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           return new G2K_ZusText((void *) new_object);
         }
@@ -498,13 +498,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung * )toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ZusText((void *) new_object);
         }
@@ -522,13 +522,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_ablaufplanung = (GAEB_AblaufPlanung *)toolbox;
 
       if(__toolbox_ablaufplanung!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_ablaufplanung);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_ablaufplanung);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_ablaufplanung, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ZusText((void *) new_object);
         }

@@ -4,7 +4,7 @@ namespace Gaeb2000ToolBoxV320
 {
 	/// <summary>
 	/// Wrapper over a native GAEB_Artikel. It only reaches and creates extra texts, through the
-	/// same mor, lvj and lvi calls as G2K_Produkt.
+	/// same GAEB_ZusText_new, GAEB_Object_einhaengen_nach and GAEB_Object_einhaengen_vor calls as G2K_Produkt.
 	/// </summary>
 	public class G2K_Artikel : G_Object
 	{
@@ -49,7 +49,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// mor receives this article as a GAEB_Object*. A null from it gives null.
+		/// GAEB_ZusText_new receives this article as a GAEB_Object*. A null from it gives null.
 		/// </summary>
 		public unsafe G2K_ZusText create_ZusText()
 		{
@@ -59,7 +59,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Artikel *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mor ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_ZusText_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -68,7 +68,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mor, then placed with lvj. A null sibling becomes a null pointer.
+		/// Created by GAEB_ZusText_new, then placed with GAEB_Object_einhaengen_nach. A null sibling becomes a null pointer.
 		/// </summary>
 		public unsafe G2K_ZusText create_ZusText_after ( G_Object @object )
 		{
@@ -79,7 +79,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Artikel *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mor ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_ZusText_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -90,7 +90,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_ZusText ( (void*)p_child_toolbox );
 			
@@ -98,7 +98,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mor, then placed with lvi. A failed creation returns before placement.
+		/// Created by GAEB_ZusText_new, then placed with GAEB_Object_einhaengen_vor. A failed creation returns before placement.
 		/// </summary>
 		public unsafe G2K_ZusText create_ZusText_befor ( G_Object @object )
 		{
@@ -109,7 +109,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Artikel *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mor ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_ZusText_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -120,7 +120,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_ZusText ( (void*)p_child_toolbox );				
 		}

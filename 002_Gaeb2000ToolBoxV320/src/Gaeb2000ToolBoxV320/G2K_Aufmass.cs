@@ -49,7 +49,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// mll receives this measurement as a GAEB_Object*. A null from it gives null.
+		/// GAEB_KatZuord_new receives this measurement as a GAEB_Object*. A null from it gives null.
 		/// </summary>
 		public unsafe G2K_KatZuord create_KatZuord()
 		{
@@ -59,7 +59,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Aufmass *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mll ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_KatZuord_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -68,7 +68,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mll, then placed with lvj. A null sibling becomes a null pointer.
+		/// Created by GAEB_KatZuord_new, then placed with GAEB_Object_einhaengen_nach. A null sibling becomes a null pointer.
 		/// </summary>
 		public unsafe G2K_KatZuord create_KatZuord_after ( G_Object @object )
 		{
@@ -79,7 +79,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Aufmass *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mll ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_KatZuord_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -90,7 +90,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_KatZuord ( (void*)p_child_toolbox );
 			
@@ -98,7 +98,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mll, then placed with lvi. A failed creation returns before placement.
+		/// Created by GAEB_KatZuord_new, then placed with GAEB_Object_einhaengen_vor. A failed creation returns before placement.
 		/// </summary>
 		public unsafe G2K_KatZuord create_KatZuord_befor ( G_Object @object )
 		{
@@ -109,7 +109,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Aufmass *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mll ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_KatZuord_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -120,7 +120,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_KatZuord ( (void*)p_child_toolbox );				
 		}

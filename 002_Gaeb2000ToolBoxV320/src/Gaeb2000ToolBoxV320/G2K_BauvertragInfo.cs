@@ -45,27 +45,27 @@ namespace Gaeb2000ToolBoxV320
             return new G2K_EFB_Preis1a((void*) a);
         }
         /// <summary>
-        /// Returns null when there is no native object or the native factory mke yields nothing.
+        /// Returns null when there is no native object or the native factory GAEB_EFB_Preis1a_new yields nothing.
         /// </summary>
         public unsafe G2K_EFB_Preis1a create_EFB_Preis1a()
         {
             GAEB_EFB_Preis1a* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mke((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
             return new G2K_EFB_Preis1a((void*) item);
         }
         /// <summary>
-        /// Creates the child first, then lvj places it relative to the sibling; a null or unwrapped
-        /// sibling passes a null pointer, and the lvj result is not checked.
+        /// Creates the child first, then GAEB_Object_einhaengen_nach places it relative to the sibling; a null or unwrapped
+        /// sibling passes a null pointer, and the GAEB_Object_einhaengen_nach result is not checked.
         /// </summary>
         public unsafe G2K_EFB_Preis1a create_EFB_Preis1a_after(G_Object @object)
         {
             GAEB_EFB_Preis1a* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mke((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -74,18 +74,18 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis1a((void*) item);
         }
         /// <summary>
-        /// Like the _after variant, but places through lvi; the item is created even if placement
+        /// Like the _after variant, but places through GAEB_Object_einhaengen_vor; the item is created even if placement
         /// has no effect.
         /// </summary>
         public unsafe G2K_EFB_Preis1a create_EFB_Preis1a_befor(G_Object @object)
         {
             GAEB_EFB_Preis1a* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mke((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -94,7 +94,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis1a((void*) item);
         }
 
@@ -118,9 +118,9 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_EFB_Preis1b* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            // mkf is the factory for this kind; the create, _after and _befor variants must all
+            // GAEB_EFB_Preis1b_new is the factory for this kind; the create, _after and _befor variants must all
             // use the same one.
-            if ((toolbox == null) || ((item = Module1.mkf((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1b_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -130,7 +130,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_EFB_Preis1b* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkf((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1b_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -139,14 +139,14 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis1b((void*) item);
         }
         public unsafe G2K_EFB_Preis1b create_EFB_Preis1b_befor(G_Object @object)
         {
             GAEB_EFB_Preis1b* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkf((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1b_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -155,7 +155,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis1b((void*) item);
         }
 
@@ -179,7 +179,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_EFB_Preis1c* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkg((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1c_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -189,7 +189,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_EFB_Preis1c* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkg((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1c_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -198,14 +198,14 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis1c((void*) item);
         }
         public unsafe G2K_EFB_Preis1c create_EFB_Preis1c_befor(G_Object @object)
         {
             GAEB_EFB_Preis1c* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkg((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1c_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -214,7 +214,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis1c((void*) item);
         }
 
@@ -238,7 +238,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_EFB_Preis1d* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkh((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1d_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -248,7 +248,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_EFB_Preis1d* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkh((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1d_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -257,14 +257,14 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis1d((void*) item);
         }
         public unsafe G2K_EFB_Preis1d create_EFB_Preis1d_befor(G_Object @object)
         {
             GAEB_EFB_Preis1d* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkh((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis1d_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -273,7 +273,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis1d((void*) item);
         }
 
@@ -285,8 +285,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 return null;
             }
-            // Offset 0x24 (36) is the last slot in the sequence; its factory mox does not follow
-            // the mke..mkh naming, so it must not be replaced by a guessed neighbour.
+            // Offset 0x24 (36) is the last slot in the sequence; its factory is GAEB_EFB_Preis2_new.
             preis = (GAEB_EFB_Preis2*) *(uint*)(((byte*) toolbox) + 0x24);
             if (preis == null)
             {
@@ -298,8 +297,8 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_EFB_Preis2* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            // Returns null when there is no native object or mox yields nothing.
-            if ((toolbox == null) || ((item = Module1.mox((GAEB_Object*) toolbox)) == null))
+            // Returns null when there is no native object or GAEB_EFB_Preis2_new yields nothing.
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis2_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -309,7 +308,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_EFB_Preis2* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mox((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis2_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -319,14 +318,14 @@ namespace Gaeb2000ToolBoxV320
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
             // Placement follows the same order as the other kinds: parent, new item, sibling.
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis2((void*) item);
         }
         public unsafe G2K_EFB_Preis2 create_EFB_Preis2_befor(G_Object @object)
         {
             GAEB_EFB_Preis2* item;
             GAEB_BauvertragInfo* toolbox = (GAEB_BauvertragInfo*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mox((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_EFB_Preis2_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -335,7 +334,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_EFB_Preis2((void*) item);
         }
     }

@@ -29,13 +29,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates an STLBBau child through mnm; returns null on failure.
+		/// Creates an STLBBau child through GAEB_STLBBau_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_STLBBau create_STLBBau()
 		{
 			GAEB_STLBBau *p;
 			GAEB_Beschreibung *tb = (GAEB_Beschreibung *) toolbox;
-            if (tb != null) p = Module1.mnm((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_STLBBau_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_STLBBau(p);
@@ -43,36 +43,36 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates an STLBBau child, then lvj places it after object1; a null object1 sends a null
+		/// Creates an STLBBau child, then GAEB_Object_einhaengen_nach places it after object1; a null object1 sends a null
 		/// sibling.
 		/// </summary>
 		public unsafe G2K_STLBBau create_STLBBau_after(G_Object object1)
 		{
 			GAEB_STLBBau *p;
 			GAEB_Beschreibung *tb = (GAEB_Beschreibung *) toolbox;
-            if (tb != null) p = Module1.mnm((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_STLBBau_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_STLBBau(p);
 		}
 
 
 		/// <summary>
-		/// Creates an STLBBau child, then lvi places it before object1.
+		/// Creates an STLBBau child, then GAEB_Object_einhaengen_vor places it before object1.
 		/// </summary>
 		public unsafe G2K_STLBBau create_STLBBau_befor(G_Object object1)
 		{
 			GAEB_STLBBau *p;
 			GAEB_Beschreibung *tb = (GAEB_Beschreibung *) toolbox;
-            if (tb != null) p = Module1.mnm((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_STLBBau_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_STLBBau(p);
 		}
 
@@ -92,13 +92,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates an ExtDat child through mko; returns null on failure.
+		/// Creates an ExtDat child through GAEB_ExtDat_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_ExtDat create_ExtDat()
 		{
 			GAEB_ExtDat *p;
 			GAEB_Beschreibung *tb = (GAEB_Beschreibung *) toolbox;
-            if (tb != null) p = Module1.mko((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_ExtDat_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_ExtDat(p);
@@ -112,12 +112,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_ExtDat *p;
 			GAEB_Beschreibung *tb = (GAEB_Beschreibung *) toolbox;
-            if (tb != null) p = Module1.mko((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_ExtDat_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_ExtDat(p);
 		}
 
@@ -129,12 +129,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_ExtDat *p;
 			GAEB_Beschreibung *tb = (GAEB_Beschreibung *) toolbox;
-            if (tb != null) p = Module1.mko((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_ExtDat_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_ExtDat(p);
 		}
 

@@ -46,7 +46,7 @@ namespace Gaeb2000ToolBoxV320
 				return null;
 			}
 			// Returns null when the native create call fails, so callers must check the result.
-			GAEB_Bibgr* _bibgr = Module1.mjw((GAEB_Object*)toolbox);
+			GAEB_Bibgr* _bibgr = Module1.GAEB_Bibgr_new((GAEB_Object*)toolbox);
 			if (_bibgr == null)
 			{
 				return null;
@@ -64,7 +64,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_Bibgr* _bibgr = Module1.mjw((GAEB_Object*)toolbox);
+			GAEB_Bibgr* _bibgr = Module1.GAEB_Bibgr_new((GAEB_Object*)toolbox);
 			if (_bibgr == null)
 			{
 				return null;
@@ -74,7 +74,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgr, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgr, (GAEB_ObjectBase*)reference);
 			return new G2K_Bibgr(_bibgr);
 		}
 
@@ -85,7 +85,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_Bibgr* _bibgr = Module1.mjw((GAEB_Object*)toolbox);
+			GAEB_Bibgr* _bibgr = Module1.GAEB_Bibgr_new((GAEB_Object*)toolbox);
 			if (_bibgr == null)
 			{
 				return null;
@@ -95,7 +95,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgr, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgr, (GAEB_ObjectBase*)reference);
 			return new G2K_Bibgr(_bibgr);
 		}
 
@@ -127,7 +127,7 @@ namespace Gaeb2000ToolBoxV320
 			}
 			// The same native create function as the library's group creation, here with this
 			// group as the parent.
-			GAEB_BibGruppe* _bibgruppe = Module1.mjx((GAEB_Object*)toolbox);
+			GAEB_BibGruppe* _bibgruppe = Module1.GAEB_BibGruppe_new((GAEB_Object*)toolbox);
 			if (_bibgruppe == null)
 			{
 				return null;
@@ -146,7 +146,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_BibGruppe* _bibgruppe = Module1.mjx((GAEB_Object*)toolbox);
+			GAEB_BibGruppe* _bibgruppe = Module1.GAEB_BibGruppe_new((GAEB_Object*)toolbox);
 			if (_bibgruppe == null)
 			{
 				return null;
@@ -156,7 +156,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgruppe, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgruppe, (GAEB_ObjectBase*)reference);
 			return new G2K_BibGruppe(_bibgruppe);
 		}
 
@@ -167,7 +167,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_BibGruppe* _bibgruppe = Module1.mjx((GAEB_Object*)toolbox);
+			GAEB_BibGruppe* _bibgruppe = Module1.GAEB_BibGruppe_new((GAEB_Object*)toolbox);
 			if (_bibgruppe == null)
 			{
 				return null;
@@ -177,7 +177,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgruppe, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_bibgruppe, (GAEB_ObjectBase*)reference);
 			return new G2K_BibGruppe(_bibgruppe);
 		}
 	}

@@ -46,14 +46,14 @@ namespace Gaeb2000ToolBoxV320
             return new G2K_KalkLohn1a((void*) a);
         }
         /// <summary>
-        /// Returns null when there is no native object or mkz yields nothing; any existing child is
+        /// Returns null when there is no native object or GAEB_KalkLohn1a_new yields nothing; any existing child is
         /// left unchecked.
         /// </summary>
         public unsafe G2K_KalkLohn1a create_KalkLohn1a()
         {
             GAEB_KalkLohn1a* item;
             GAEB_EFB_Preis1a* toolbox = (GAEB_EFB_Preis1a*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkz((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_KalkLohn1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -63,7 +63,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_KalkLohn1a* item;
             GAEB_EFB_Preis1a* toolbox = (GAEB_EFB_Preis1a*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkz((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_KalkLohn1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -72,16 +72,16 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            // The lvj result is ignored, so the new item is returned whether or not the sibling
+            // The GAEB_Object_einhaengen_nach result is ignored, so the new item is returned whether or not the sibling
             // was found.
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_KalkLohn1a((void*) item);
         }
         public unsafe G2K_KalkLohn1a create_KalkLohn1a_befor(G_Object @object)
         {
             GAEB_KalkLohn1a* item;
             GAEB_EFB_Preis1a* toolbox = (GAEB_EFB_Preis1a*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mkz((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_KalkLohn1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -90,7 +90,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_KalkLohn1a((void*) item);
         }
 
@@ -114,8 +114,8 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Zuschlag1a* item;
             GAEB_EFB_Preis1a* toolbox = (GAEB_EFB_Preis1a*) this.toolbox;
-            // mon is this kind's factory and must stay the same across the create variants.
-            if ((toolbox == null) || ((item = Module1.mon((GAEB_Object*) toolbox)) == null))
+            // GAEB_Zuschlag1a_new is this kind's factory and must stay the same across the create variants.
+            if ((toolbox == null) || ((item = Module1.GAEB_Zuschlag1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -125,7 +125,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Zuschlag1a* item;
             GAEB_EFB_Preis1a* toolbox = (GAEB_EFB_Preis1a*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mon((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_Zuschlag1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -134,14 +134,14 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_Zuschlag1a((void*) item);
         }
         public unsafe G2K_Zuschlag1a create_Zuschlag1a_befor(G_Object @object)
         {
             GAEB_Zuschlag1a* item;
             GAEB_EFB_Preis1a* toolbox = (GAEB_EFB_Preis1a*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mon((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_Zuschlag1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -150,7 +150,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_Zuschlag1a((void*) item);
         }
 
@@ -174,7 +174,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Angebot1a* item;
             GAEB_EFB_Preis1a* toolbox = (GAEB_EFB_Preis1a*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mjb((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_Angebot1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -184,7 +184,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Angebot1a* item;
             GAEB_EFB_Preis1a* toolbox = (GAEB_EFB_Preis1a*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mjb((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_Angebot1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -195,14 +195,14 @@ namespace Gaeb2000ToolBoxV320
             }
             // The new item already exists before placement; a null sibling is passed on as a null
             // pointer.
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_Angebot1a((void*) item);
         }
         public unsafe G2K_Angebot1a create_Angebot1a_befor(G_Object @object)
         {
             GAEB_Angebot1a* item;
             GAEB_EFB_Preis1a* toolbox = (GAEB_EFB_Preis1a*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mjb((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_Angebot1a_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -211,8 +211,8 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            // Uses lvi, as every _befor variant does.
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            // Uses GAEB_Object_einhaengen_vor, as every _befor variant does.
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_Angebot1a((void*) item);
         }
     }

@@ -36,7 +36,7 @@ if(structDesc == 0) return null;
 return new G2K_VLohn1c((void*)structDesc);
 }
 /// <summary>
-/// Creates a VLohn record under this record via mod and wraps it. It returns null if this wrapper
+/// Creates a VLohn record under this record via GAEB_VLohn1c_new and wraps it. It returns null if this wrapper
 /// is empty or the native call yields no object.
 /// </summary>
 public unsafe G2K_VLohn1c create_VLohn1c()
@@ -44,12 +44,12 @@ public unsafe G2K_VLohn1c create_VLohn1c()
 GAEB_VLohn1c* new_object = null;
 GAEB_EFB_Preis1c* me = (GAEB_EFB_Preis1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mod((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
+new_object = Module1.GAEB_VLohn1c_new((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
 if(new_object == null) return null;
 return new G2K_VLohn1c(new_object);
 }
 /// <summary>
-/// Creates the record first, then links it through lvj next to the given sibling. A null argument
+/// Creates the record first, then links it through GAEB_Object_einhaengen_nach next to the given sibling. A null argument
 /// passes a null sibling, and a failed creation returns before any linking.
 /// </summary>
 public unsafe G2K_VLohn1c create_VLohn1c_after(G_Object @object)
@@ -57,26 +57,26 @@ public unsafe G2K_VLohn1c create_VLohn1c_after(G_Object @object)
 GAEB_VLohn1c* new_object = null;
 GAEB_EFB_Preis1c* me = (GAEB_EFB_Preis1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mod((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
+new_object = Module1.GAEB_VLohn1c_new((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_VLohn1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_VLohn1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_VLohn1c(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant except that lvi does the linking.
+/// This is the same as the _after variant except that GAEB_Object_einhaengen_vor does the linking.
 /// </summary>
 public unsafe G2K_VLohn1c create_VLohn1c_befor(G_Object @object)
 {
 GAEB_VLohn1c* new_object = null;
 GAEB_EFB_Preis1c* me = (GAEB_EFB_Preis1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mod((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
+new_object = Module1.GAEB_VLohn1c_new((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_VLohn1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_VLohn1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_VLohn1c(new_object);
 }
 /// <summary>
@@ -93,7 +93,7 @@ if(structDesc == 0) return null;
 return new G2K_Zuschlag1c((void*)structDesc);
 }
 /// <summary>
-/// Creates a Zuschlag record under this record via moo. It returns null on an empty wrapper or
+/// Creates a Zuschlag record under this record via GAEB_Zuschlag1c_new. It returns null on an empty wrapper or
 /// failed creation.
 /// </summary>
 public unsafe G2K_Zuschlag1c create_Zuschlag1c()
@@ -101,12 +101,12 @@ public unsafe G2K_Zuschlag1c create_Zuschlag1c()
 GAEB_Zuschlag1c* new_object = null;
 GAEB_EFB_Preis1c* me = (GAEB_EFB_Preis1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.moo((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
+new_object = Module1.GAEB_Zuschlag1c_new((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
 if(new_object == null) return null;
 return new G2K_Zuschlag1c(new_object);
 }
 /// <summary>
-/// Creates the record, then links it through lvj relative to the sibling; only the sibling's
+/// Creates the record, then links it through GAEB_Object_einhaengen_nach relative to the sibling; only the sibling's
 /// wrapped native pointer is used.
 /// </summary>
 public unsafe G2K_Zuschlag1c create_Zuschlag1c_after(G_Object @object)
@@ -114,26 +114,26 @@ public unsafe G2K_Zuschlag1c create_Zuschlag1c_after(G_Object @object)
 GAEB_Zuschlag1c* new_object = null;
 GAEB_EFB_Preis1c* me = (GAEB_EFB_Preis1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.moo((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
+new_object = Module1.GAEB_Zuschlag1c_new((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Zuschlag1c(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant but links through lvi.
+/// This is the same as the _after variant but links through GAEB_Object_einhaengen_vor.
 /// </summary>
 public unsafe G2K_Zuschlag1c create_Zuschlag1c_befor(G_Object @object)
 {
 GAEB_Zuschlag1c* new_object = null;
 GAEB_EFB_Preis1c* me = (GAEB_EFB_Preis1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.moo((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
+new_object = Module1.GAEB_Zuschlag1c_new((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Zuschlag1c(new_object);
 }
 /// <summary>
@@ -150,7 +150,7 @@ if(structDesc == 0) return null;
 return new G2K_Angebot1c((void*)structDesc);
 }
 /// <summary>
-/// Creates an Angebot record under this record via mjd. It returns null on an empty wrapper or
+/// Creates an Angebot record under this record via GAEB_Angebot1c_new. It returns null on an empty wrapper or
 /// failed creation.
 /// </summary>
 public unsafe G2K_Angebot1c create_Angebot1c()
@@ -158,12 +158,12 @@ public unsafe G2K_Angebot1c create_Angebot1c()
 GAEB_Angebot1c* new_object = null;
 GAEB_EFB_Preis1c* me = (GAEB_EFB_Preis1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mjd((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
+new_object = Module1.GAEB_Angebot1c_new((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
 if(new_object == null) return null;
 return new G2K_Angebot1c(new_object);
 }
 /// <summary>
-/// Creates the record, then links it through lvj relative to the sibling; this step is skipped if
+/// Creates the record, then links it through GAEB_Object_einhaengen_nach relative to the sibling; this step is skipped if
 /// creation returns null.
 /// </summary>
 public unsafe G2K_Angebot1c create_Angebot1c_after(G_Object @object)
@@ -171,26 +171,26 @@ public unsafe G2K_Angebot1c create_Angebot1c_after(G_Object @object)
 GAEB_Angebot1c* new_object = null;
 GAEB_EFB_Preis1c* me = (GAEB_EFB_Preis1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mjd((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
+new_object = Module1.GAEB_Angebot1c_new((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_Angebot1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_Angebot1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Angebot1c(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant but links through lvi.
+/// This is the same as the _after variant but links through GAEB_Object_einhaengen_vor.
 /// </summary>
 public unsafe G2K_Angebot1c create_Angebot1c_befor(G_Object @object)
 {
 GAEB_Angebot1c* new_object = null;
 GAEB_EFB_Preis1c* me = (GAEB_EFB_Preis1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mjd((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
+new_object = Module1.GAEB_Angebot1c_new((GAEB_Object*)(((GAEB_EFB_Preis1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_Angebot1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_EFB_Preis1c*)me)),(GAEB_ObjectBase*)(((GAEB_Angebot1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Angebot1c(new_object);
 }
 	}

@@ -46,7 +46,7 @@ namespace Gaeb2000ToolBoxV320
 				return null;
 			}
 			// Null from the native create is returned as null, and nothing is attached.
-			GAEB_ExtDat* _extdat = Module1.mko((GAEB_Object*)toolbox);
+			GAEB_ExtDat* _extdat = Module1.GAEB_ExtDat_new((GAEB_Object*)toolbox);
 			if (_extdat == null)
 			{
 				return null;
@@ -65,7 +65,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_ExtDat* _extdat = Module1.mko((GAEB_Object*)toolbox);
+			GAEB_ExtDat* _extdat = Module1.GAEB_ExtDat_new((GAEB_Object*)toolbox);
 			if (_extdat == null)
 			{
 				return null;
@@ -75,7 +75,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_extdat, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_extdat, (GAEB_ObjectBase*)reference);
 			return new G2K_ExtDat(_extdat);
 		}
 
@@ -89,7 +89,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_ExtDat* _extdat = Module1.mko((GAEB_Object*)toolbox);
+			GAEB_ExtDat* _extdat = Module1.GAEB_ExtDat_new((GAEB_Object*)toolbox);
 			if (_extdat == null)
 			{
 				return null;
@@ -99,7 +99,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_extdat, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_extdat, (GAEB_ObjectBase*)reference);
 			return new G2K_ExtDat(_extdat);
 		}
 
@@ -130,7 +130,7 @@ namespace Gaeb2000ToolBoxV320
 			}
 			// The shared create function for additional text attaches the new text to this
 			// assignment.
-			GAEB_ZusText* _zustext = Module1.mor((GAEB_Object*)toolbox);
+			GAEB_ZusText* _zustext = Module1.GAEB_ZusText_new((GAEB_Object*)toolbox);
 			if (_zustext == null)
 			{
 				return null;
@@ -145,7 +145,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_ZusText* _zustext = Module1.mor((GAEB_Object*)toolbox);
+			GAEB_ZusText* _zustext = Module1.GAEB_ZusText_new((GAEB_Object*)toolbox);
 			if (_zustext == null)
 			{
 				return null;
@@ -155,7 +155,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
 			return new G2K_ZusText(_zustext);
 		}
 
@@ -166,7 +166,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_ZusText* _zustext = Module1.mor((GAEB_Object*)toolbox);
+			GAEB_ZusText* _zustext = Module1.GAEB_ZusText_new((GAEB_Object*)toolbox);
 			if (_zustext == null)
 			{
 				return null;
@@ -176,7 +176,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
 			return new G2K_ZusText(_zustext);
 		}
 	}

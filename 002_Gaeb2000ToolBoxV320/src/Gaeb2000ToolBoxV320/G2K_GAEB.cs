@@ -43,7 +43,7 @@ namespace Gaeb2000ToolBoxV320
                         // Runs the native initialiser on the raw block. If the allocation returned
                         // null, the pointer stays null, and every accessor then returns null
                         // instead of throwing.
-                        gaebGaebPtr2 = Module1.mpe(gaebGaebPtr1);
+                        gaebGaebPtr2 = Module1.InitRoot(gaebGaebPtr1);
                     }
                     initialized = true;
                 }
@@ -107,7 +107,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             if ((IntPtr) toolbox == IntPtr.Zero)
                 return false;
-            Module1.mhl((GAEB_GAEB_Root*) toolbox);
+            Module1.FlushErrors((GAEB_GAEB_Root*) toolbox);
             return true;
         }
 
@@ -153,7 +153,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_GAEBInfo* gaebGaebInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebGaebInfoPtr = Module1.mkq((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebGaebInfoPtr = Module1.GAEB_GAEBInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_GAEBInfo) null;
             return new G2K_GAEBInfo((void*) gaebGaebInfoPtr);
         }
@@ -166,13 +166,13 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_GAEBInfo* gaebGaebInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebGaebInfoPtr = Module1.mkq((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebGaebInfoPtr = Module1.GAEB_GAEBInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_GAEBInfo) null;
             // A null argument turns into a zero native pointer instead of throwing.
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebGaebInfoPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebGaebInfoPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_GAEBInfo((void*) gaebGaebInfoPtr);
         }
 
@@ -183,12 +183,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_GAEBInfo* gaebGaebInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebGaebInfoPtr = Module1.mkq((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebGaebInfoPtr = Module1.GAEB_GAEBInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_GAEBInfo) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebGaebInfoPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebGaebInfoPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_GAEBInfo((void*) gaebGaebInfoPtr);
         }
 
@@ -215,7 +215,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_PrjInfo* gaebPrjInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebPrjInfoPtr = Module1.mmx((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebPrjInfoPtr = Module1.GAEB_PrjInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_PrjInfo) null;
             return new G2K_PrjInfo((void*) gaebPrjInfoPtr);
         }
@@ -227,12 +227,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_PrjInfo* gaebPrjInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebPrjInfoPtr = Module1.mmx((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebPrjInfoPtr = Module1.GAEB_PrjInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_PrjInfo) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebPrjInfoPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebPrjInfoPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_PrjInfo((void*) gaebPrjInfoPtr);
         }
 
@@ -243,12 +243,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_PrjInfo* gaebPrjInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebPrjInfoPtr = Module1.mmx((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebPrjInfoPtr = Module1.GAEB_PrjInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_PrjInfo) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebPrjInfoPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebPrjInfoPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_PrjInfo((void*) gaebPrjInfoPtr);
         }
 
@@ -268,7 +268,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Vergabe* gaebVergabePtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebVergabePtr = Module1.mob((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebVergabePtr = Module1.GAEB_Vergabe_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Vergabe) null;
             return new G2K_Vergabe((void*) gaebVergabePtr);
         }
@@ -277,12 +277,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Vergabe* gaebVergabePtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebVergabePtr = Module1.mob((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebVergabePtr = Module1.GAEB_Vergabe_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Vergabe) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebVergabePtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebVergabePtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Vergabe((void*) gaebVergabePtr);
         }
 
@@ -290,12 +290,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Vergabe* gaebVergabePtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebVergabePtr = Module1.mob((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebVergabePtr = Module1.GAEB_Vergabe_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Vergabe) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebVergabePtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebVergabePtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Vergabe((void*) gaebVergabePtr);
         }
 
@@ -315,7 +315,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Rechnung* gaebRechnungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRechnungPtr = Module1.mnd((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRechnungPtr = Module1.GAEB_Rechnung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Rechnung) null;
             return new G2K_Rechnung((void*) gaebRechnungPtr);
         }
@@ -324,12 +324,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Rechnung* gaebRechnungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRechnungPtr = Module1.mnd((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRechnungPtr = Module1.GAEB_Rechnung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Rechnung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebRechnungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebRechnungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Rechnung((void*) gaebRechnungPtr);
         }
 
@@ -337,12 +337,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Rechnung* gaebRechnungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRechnungPtr = Module1.mnd((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRechnungPtr = Module1.GAEB_Rechnung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Rechnung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebRechnungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebRechnungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Rechnung((void*) gaebRechnungPtr);
         }
 
@@ -362,7 +362,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_LVKatalog* gaebLvKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebLvKatalogPtr = Module1.mmj((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebLvKatalogPtr = Module1.GAEB_LVKatalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_LVKatalog) null;
             return new G2K_LVKatalog((void*) gaebLvKatalogPtr);
         }
@@ -371,12 +371,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_LVKatalog* gaebLvKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebLvKatalogPtr = Module1.mmj((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebLvKatalogPtr = Module1.GAEB_LVKatalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_LVKatalog) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebLvKatalogPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebLvKatalogPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_LVKatalog((void*) gaebLvKatalogPtr);
         }
 
@@ -384,12 +384,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_LVKatalog* gaebLvKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebLvKatalogPtr = Module1.mmj((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebLvKatalogPtr = Module1.GAEB_LVKatalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_LVKatalog) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebLvKatalogPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebLvKatalogPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_LVKatalog((void*) gaebLvKatalogPtr);
         }
 
@@ -409,7 +409,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Katalog* gaebKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKatalogPtr = Module1.mlc((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKatalogPtr = Module1.GAEB_Katalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Katalog) null;
             return new G2K_Katalog((void*) gaebKatalogPtr);
         }
@@ -418,12 +418,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Katalog* gaebKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKatalogPtr = Module1.mlc((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKatalogPtr = Module1.GAEB_Katalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Katalog) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebKatalogPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebKatalogPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Katalog((void*) gaebKatalogPtr);
         }
 
@@ -431,12 +431,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Katalog* gaebKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKatalogPtr = Module1.mlc((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKatalogPtr = Module1.GAEB_Katalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Katalog) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebKatalogPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebKatalogPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Katalog((void*) gaebKatalogPtr);
         }
 
@@ -456,7 +456,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_KostErm* gaebKostErmPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKostErmPtr = Module1.mlt((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKostErmPtr = Module1.GAEB_KostErm_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_KostErm) null;
             return new G2K_KostErm((void*) gaebKostErmPtr);
         }
@@ -465,12 +465,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_KostErm* gaebKostErmPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKostErmPtr = Module1.mlt((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKostErmPtr = Module1.GAEB_KostErm_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_KostErm) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebKostErmPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebKostErmPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_KostErm((void*) gaebKostErmPtr);
         }
 
@@ -478,12 +478,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_KostErm* gaebKostErmPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKostErmPtr = Module1.mlt((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKostErmPtr = Module1.GAEB_KostErm_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_KostErm) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebKostErmPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebKostErmPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_KostErm((void*) gaebKostErmPtr);
         }
 
@@ -503,7 +503,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Raumbuch* gaebRaumbuchPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRaumbuchPtr = Module1.mmz((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRaumbuchPtr = Module1.GAEB_Raumbuch_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Raumbuch) null;
             return new G2K_Raumbuch((void*) gaebRaumbuchPtr);
         }
@@ -512,12 +512,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Raumbuch* gaebRaumbuchPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRaumbuchPtr = Module1.mmz((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRaumbuchPtr = Module1.GAEB_Raumbuch_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Raumbuch) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebRaumbuchPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebRaumbuchPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Raumbuch((void*) gaebRaumbuchPtr);
         }
 
@@ -525,12 +525,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Raumbuch* gaebRaumbuchPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRaumbuchPtr = Module1.mmz((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRaumbuchPtr = Module1.GAEB_Raumbuch_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Raumbuch) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebRaumbuchPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebRaumbuchPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Raumbuch((void*) gaebRaumbuchPtr);
         }
 
@@ -550,7 +550,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_AblaufPlanung* gaebAblaufPlanungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebAblaufPlanungPtr = Module1.miu((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebAblaufPlanungPtr = Module1.GAEB_AblaufPlanung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_AblaufPlanung) null;
             return new G2K_AblaufPlanung((void*) gaebAblaufPlanungPtr);
         }
@@ -559,12 +559,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_AblaufPlanung* gaebAblaufPlanungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebAblaufPlanungPtr = Module1.miu((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebAblaufPlanungPtr = Module1.GAEB_AblaufPlanung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_AblaufPlanung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebAblaufPlanungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebAblaufPlanungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_AblaufPlanung((void*) gaebAblaufPlanungPtr);
         }
 
@@ -572,12 +572,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_AblaufPlanung* gaebAblaufPlanungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebAblaufPlanungPtr = Module1.miu((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebAblaufPlanungPtr = Module1.GAEB_AblaufPlanung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_AblaufPlanung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebAblaufPlanungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebAblaufPlanungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_AblaufPlanung((void*) gaebAblaufPlanungPtr);
         }
 
@@ -597,7 +597,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Bestellung* gaebBestellungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebBestellungPtr = Module1.mjm((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebBestellungPtr = Module1.GAEB_Bestellung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Bestellung) null;
             return new G2K_Bestellung((void*) gaebBestellungPtr);
         }
@@ -606,12 +606,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Bestellung* gaebBestellungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebBestellungPtr = Module1.mjm((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebBestellungPtr = Module1.GAEB_Bestellung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Bestellung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebBestellungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebBestellungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Bestellung((void*) gaebBestellungPtr);
         }
 
@@ -619,12 +619,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Bestellung* gaebBestellungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebBestellungPtr = Module1.mjm((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebBestellungPtr = Module1.GAEB_Bestellung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Bestellung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebBestellungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebBestellungPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Bestellung((void*) gaebBestellungPtr);
         }
 
@@ -649,7 +649,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.mor((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_ZusText) null;
             return new G2K_ZusText((void*) gaebZusTextPtr);
         }
@@ -658,12 +658,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.mor((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_ZusText) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebZusTextPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebZusTextPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_ZusText((void*) gaebZusTextPtr);
         }
 
@@ -671,12 +671,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.mor((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_ZusText) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebZusTextPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebZusTextPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_ZusText((void*) gaebZusTextPtr);
         }
     }

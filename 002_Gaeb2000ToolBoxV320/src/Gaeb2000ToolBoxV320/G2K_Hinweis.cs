@@ -29,13 +29,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates a Beschreibung child through mjl; returns null on failure.
+		/// Creates a Beschreibung child through GAEB_Beschreibung_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_Beschreibung create_Beschreibung()
 		{
 			GAEB_Beschreibung *p;
 			GAEB_Hinweis *tb = (GAEB_Hinweis *) toolbox;
-            if (tb != null) p = Module1.mjl((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_Beschreibung_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_Beschreibung(p);
@@ -50,29 +50,29 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_Beschreibung *p;
 			GAEB_Hinweis *tb = (GAEB_Hinweis *) toolbox;
-            if (tb != null) p = Module1.mjl((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_Beschreibung_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_Beschreibung(p);
 		}
 
 
 		/// <summary>
-		/// Creates a Beschreibung child and places it before object1 through lvi.
+		/// Creates a Beschreibung child and places it before object1 through GAEB_Object_einhaengen_vor.
 		/// </summary>
 		public unsafe G2K_Beschreibung create_Beschreibung_befor(G_Object object1)
 		{
 			GAEB_Beschreibung *p;
 			GAEB_Hinweis *tb = (GAEB_Hinweis *) toolbox;
-            if (tb != null) p = Module1.mjl((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_Beschreibung_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_Beschreibung(p);
 		}
 

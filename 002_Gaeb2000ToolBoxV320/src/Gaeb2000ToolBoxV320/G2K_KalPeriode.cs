@@ -45,7 +45,7 @@ namespace Gaeb2000ToolBoxV320
 				return null;
 			}
 			// Returns null when the native create call fails; nothing is attached in that case.
-			GAEB_Tagesmodell* _tagesmodell = Module1.mnu((GAEB_Object*)toolbox);
+			GAEB_Tagesmodell* _tagesmodell = Module1.GAEB_Tagesmodell_new((GAEB_Object*)toolbox);
 			if (_tagesmodell == null)
 			{
 				return null;
@@ -64,7 +64,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_Tagesmodell* _tagesmodell = Module1.mnu((GAEB_Object*)toolbox);
+			GAEB_Tagesmodell* _tagesmodell = Module1.GAEB_Tagesmodell_new((GAEB_Object*)toolbox);
 			if (_tagesmodell == null)
 			{
 				return null;
@@ -74,7 +74,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_tagesmodell, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_tagesmodell, (GAEB_ObjectBase*)reference);
 			return new G2K_Tagesmodell(_tagesmodell);
 		}
 
@@ -85,7 +85,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_Tagesmodell* _tagesmodell = Module1.mnu((GAEB_Object*)toolbox);
+			GAEB_Tagesmodell* _tagesmodell = Module1.GAEB_Tagesmodell_new((GAEB_Object*)toolbox);
 			if (_tagesmodell == null)
 			{
 				return null;
@@ -97,7 +97,7 @@ namespace Gaeb2000ToolBoxV320
 			}
 			// The before variant differs from the after variant only in calling the native
 			// insert-before function.
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_tagesmodell, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_tagesmodell, (GAEB_ObjectBase*)reference);
 			return new G2K_Tagesmodell(_tagesmodell);
 		}
 
@@ -125,7 +125,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_ZusText* _zustext = Module1.mor((GAEB_Object*)toolbox);
+			GAEB_ZusText* _zustext = Module1.GAEB_ZusText_new((GAEB_Object*)toolbox);
 			if (_zustext == null)
 			{
 				return null;
@@ -140,7 +140,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_ZusText* _zustext = Module1.mor((GAEB_Object*)toolbox);
+			GAEB_ZusText* _zustext = Module1.GAEB_ZusText_new((GAEB_Object*)toolbox);
 			if (_zustext == null)
 			{
 				return null;
@@ -150,7 +150,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
 			return new G2K_ZusText(_zustext);
 		}
 
@@ -161,7 +161,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_ZusText* _zustext = Module1.mor((GAEB_Object*)toolbox);
+			GAEB_ZusText* _zustext = Module1.GAEB_ZusText_new((GAEB_Object*)toolbox);
 			if (_zustext == null)
 			{
 				return null;
@@ -171,7 +171,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
 			return new G2K_ZusText(_zustext);
 		}
 	}

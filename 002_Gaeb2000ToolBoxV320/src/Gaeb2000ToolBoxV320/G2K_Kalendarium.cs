@@ -54,7 +54,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_kalendarium = (GAEB_Kalendarium * )toolbox;
 
       if(__toolbox_kalendarium!=null) {
-        new_object=Module1.mnv((GAEB_Object *)__toolbox_kalendarium);
+        new_object=Module1.GAEB_Tagestyp_new((GAEB_Object *)__toolbox_kalendarium);
         if(new_object != null) {
           return new G2K_Tagestyp((void *) new_object);
         }
@@ -71,13 +71,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_kalendarium = (GAEB_Kalendarium * )toolbox;
 
       if(__toolbox_kalendarium!=null) {
-        new_object=Module1.mnv((GAEB_Object *)__toolbox_kalendarium);
+        new_object=Module1.GAEB_Tagestyp_new((GAEB_Object *)__toolbox_kalendarium);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Tagestyp((void *) new_object);
         }
@@ -95,13 +95,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_kalendarium = (GAEB_Kalendarium *)toolbox;
 
       if(__toolbox_kalendarium!=null) {
-        new_object=Module1.mnv((GAEB_Object *)__toolbox_kalendarium);
+        new_object=Module1.GAEB_Tagestyp_new((GAEB_Object *)__toolbox_kalendarium);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Tagestyp((void *) new_object);
         }
@@ -136,7 +136,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_kalendarium = (GAEB_Kalendarium * )toolbox;
 
       if(__toolbox_kalendarium!=null) {
-        new_object=Module1.mky((GAEB_Object *)__toolbox_kalendarium);
+        new_object=Module1.GAEB_Kalender_new((GAEB_Object *)__toolbox_kalendarium);
         if(new_object != null) {
           return new G2K_Kalender((void *) new_object);
         }
@@ -153,13 +153,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_kalendarium = (GAEB_Kalendarium * )toolbox;
 
       if(__toolbox_kalendarium!=null) {
-        new_object=Module1.mky((GAEB_Object *)__toolbox_kalendarium);
+        new_object=Module1.GAEB_Kalender_new((GAEB_Object *)__toolbox_kalendarium);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Kalender((void *) new_object);
         }
@@ -177,13 +177,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_kalendarium = (GAEB_Kalendarium *)toolbox;
 
       if(__toolbox_kalendarium!=null) {
-        new_object=Module1.mky((GAEB_Object *)__toolbox_kalendarium);
+        new_object=Module1.GAEB_Kalender_new((GAEB_Object *)__toolbox_kalendarium);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Kalender((void *) new_object);
         }
@@ -218,7 +218,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_kalendarium = (GAEB_Kalendarium * )toolbox;
 
       if(__toolbox_kalendarium!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_kalendarium);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_kalendarium);
         if(new_object != null) {
           return new G2K_ZusText((void *) new_object);
         }
@@ -235,13 +235,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_kalendarium = (GAEB_Kalendarium * )toolbox;
 
       if(__toolbox_kalendarium!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_kalendarium);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_kalendarium);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ZusText((void *) new_object);
         }
@@ -259,13 +259,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_kalendarium = (GAEB_Kalendarium *)toolbox;
 
       if(__toolbox_kalendarium!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_kalendarium);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_kalendarium);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_kalendarium, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ZusText((void *) new_object);
         }

@@ -56,7 +56,7 @@ namespace Gaeb2000ToolBoxV320
 			}
 			// Null from the native create is passed on as null, so callers must check the result
 			// before using it.
-			GAEB_KalPeriode* _kalperiode = Module1.mlb((GAEB_Object*)toolbox);
+			GAEB_KalPeriode* _kalperiode = Module1.GAEB_KalPeriode_new((GAEB_Object*)toolbox);
 			if (_kalperiode == null)
 			{
 				return null;
@@ -75,7 +75,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_KalPeriode* _kalperiode = Module1.mlb((GAEB_Object*)toolbox);
+			GAEB_KalPeriode* _kalperiode = Module1.GAEB_KalPeriode_new((GAEB_Object*)toolbox);
 			if (_kalperiode == null)
 			{
 				return null;
@@ -87,7 +87,7 @@ namespace Gaeb2000ToolBoxV320
 			}
 			// Insertion happens after creation, so the new child already belongs to this calendar
 			// when it is moved next to the sibling.
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_kalperiode, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_kalperiode, (GAEB_ObjectBase*)reference);
 			return new G2K_KalPeriode(_kalperiode);
 		}
 
@@ -102,7 +102,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_KalPeriode* _kalperiode = Module1.mlb((GAEB_Object*)toolbox);
+			GAEB_KalPeriode* _kalperiode = Module1.GAEB_KalPeriode_new((GAEB_Object*)toolbox);
 			if (_kalperiode == null)
 			{
 				return null;
@@ -112,7 +112,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_kalperiode, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_kalperiode, (GAEB_ObjectBase*)reference);
 			return new G2K_KalPeriode(_kalperiode);
 		}
 
@@ -143,7 +143,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_Ausnahmen* _ausnahmen = Module1.mji((GAEB_Object*)toolbox);
+			GAEB_Ausnahmen* _ausnahmen = Module1.GAEB_Ausnahmen_new((GAEB_Object*)toolbox);
 			if (_ausnahmen == null)
 			{
 				return null;
@@ -158,7 +158,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_Ausnahmen* _ausnahmen = Module1.mji((GAEB_Object*)toolbox);
+			GAEB_Ausnahmen* _ausnahmen = Module1.GAEB_Ausnahmen_new((GAEB_Object*)toolbox);
 			if (_ausnahmen == null)
 			{
 				return null;
@@ -168,7 +168,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_ausnahmen, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_ausnahmen, (GAEB_ObjectBase*)reference);
 			return new G2K_Ausnahmen(_ausnahmen);
 		}
 
@@ -179,7 +179,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_Ausnahmen* _ausnahmen = Module1.mji((GAEB_Object*)toolbox);
+			GAEB_Ausnahmen* _ausnahmen = Module1.GAEB_Ausnahmen_new((GAEB_Object*)toolbox);
 			if (_ausnahmen == null)
 			{
 				return null;
@@ -189,7 +189,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_ausnahmen, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_ausnahmen, (GAEB_ObjectBase*)reference);
 			return new G2K_Ausnahmen(_ausnahmen);
 		}
 
@@ -220,7 +220,7 @@ namespace Gaeb2000ToolBoxV320
 			}
 			// The same native create function serves every owner that holds additional text, so
 			// the parent pointer alone decides where the text is attached.
-			GAEB_ZusText* _zustext = Module1.mor((GAEB_Object*)toolbox);
+			GAEB_ZusText* _zustext = Module1.GAEB_ZusText_new((GAEB_Object*)toolbox);
 			if (_zustext == null)
 			{
 				return null;
@@ -235,7 +235,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_ZusText* _zustext = Module1.mor((GAEB_Object*)toolbox);
+			GAEB_ZusText* _zustext = Module1.GAEB_ZusText_new((GAEB_Object*)toolbox);
 			if (_zustext == null)
 			{
 				return null;
@@ -245,7 +245,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvj((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
 			return new G2K_ZusText(_zustext);
 		}
 
@@ -256,7 +256,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				return null;
 			}
-			GAEB_ZusText* _zustext = Module1.mor((GAEB_Object*)toolbox);
+			GAEB_ZusText* _zustext = Module1.GAEB_ZusText_new((GAEB_Object*)toolbox);
 			if (_zustext == null)
 			{
 				return null;
@@ -266,7 +266,7 @@ namespace Gaeb2000ToolBoxV320
 			{
 				reference = ((GAEB_Object*)@object.toolbox);
 			}
-			Module1.lvi((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
+			Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)toolbox, (GAEB_ObjectBase*)_zustext, (GAEB_ObjectBase*)reference);
 			return new G2K_ZusText(_zustext);
 		}
 	}

@@ -49,31 +49,31 @@ GAEB_Mittellohn1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
 // Passing this record as the argument is what ties the new child to this parent.
-new_object = Module1.mmo((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_Mittellohn1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 return new G2K_Mittellohn1b(new_object);
 }
 /// <summary>
-/// Creates a Mittellohn record like create_Mittellohn1b, then hands it to lvj together with this
+/// Creates a Mittellohn record like create_Mittellohn1b, then hands it to GAEB_Object_einhaengen_nach together with this
 /// parent and the given sibling. Creation must succeed before linking, because a null new object
-/// returns early and lvj is never called with it.
+/// returns early and GAEB_Object_einhaengen_nach is never called with it.
 /// </summary>
 public unsafe G2K_Mittellohn1b create_Mittellohn1b_after(G_Object @object)
 {
 GAEB_Mittellohn1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mmo((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_Mittellohn1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 // A null argument leaves the sibling pointer null and passes it on as it is; only the wrapped
 // native pointer of the sibling is used.
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Mittellohn1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Mittellohn1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Mittellohn1b(new_object);
 }
 /// <summary>
-/// This mirrors create_Mittellohn1b_after but links through lvi instead of lvj. The null checks and
+/// This mirrors create_Mittellohn1b_after but links through GAEB_Object_einhaengen_vor instead of GAEB_Object_einhaengen_nach. The null checks and
 /// the create-then-link order are the same.
 /// </summary>
 public unsafe G2K_Mittellohn1b create_Mittellohn1b_befor(G_Object @object)
@@ -81,11 +81,11 @@ public unsafe G2K_Mittellohn1b create_Mittellohn1b_befor(G_Object @object)
 GAEB_Mittellohn1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mmo((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_Mittellohn1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Mittellohn1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Mittellohn1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Mittellohn1b(new_object);
 }
 /// <summary>
@@ -102,7 +102,7 @@ if(structDesc == 0) return null;
 return new G2K_Sozialkosten1b((void*)structDesc);
 }
 /// <summary>
-/// Creates a Sozialkosten record under this record via mnl. It returns null if this wrapper is
+/// Creates a Sozialkosten record under this record via GAEB_Sozialkosten1b_new. It returns null if this wrapper is
 /// empty or creation fails.
 /// </summary>
 public unsafe G2K_Sozialkosten1b create_Sozialkosten1b()
@@ -110,12 +110,12 @@ public unsafe G2K_Sozialkosten1b create_Sozialkosten1b()
 GAEB_Sozialkosten1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnl((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_Sozialkosten1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 return new G2K_Sozialkosten1b(new_object);
 }
 /// <summary>
-/// Creates the record first, then links it through lvj next to the given sibling; a null argument
+/// Creates the record first, then links it through GAEB_Object_einhaengen_nach next to the given sibling; a null argument
 /// passes a null sibling.
 /// </summary>
 public unsafe G2K_Sozialkosten1b create_Sozialkosten1b_after(G_Object @object)
@@ -123,26 +123,26 @@ public unsafe G2K_Sozialkosten1b create_Sozialkosten1b_after(G_Object @object)
 GAEB_Sozialkosten1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnl((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_Sozialkosten1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Sozialkosten1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Sozialkosten1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Sozialkosten1b(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant except that lvi does the linking.
+/// This is the same as the _after variant except that GAEB_Object_einhaengen_vor does the linking.
 /// </summary>
 public unsafe G2K_Sozialkosten1b create_Sozialkosten1b_befor(G_Object @object)
 {
 GAEB_Sozialkosten1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnl((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_Sozialkosten1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Sozialkosten1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Sozialkosten1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Sozialkosten1b(new_object);
 }
 /// <summary>
@@ -159,7 +159,7 @@ if(structDesc == 0) return null;
 return new G2K_LohnNebenK1b((void*)structDesc);
 }
 /// <summary>
-/// Creates a LohnNebenK record under this record via mmc. It returns null on an empty wrapper or
+/// Creates a LohnNebenK record under this record via GAEB_LohnNebenK1b_new. It returns null on an empty wrapper or
 /// failed creation.
 /// </summary>
 public unsafe G2K_LohnNebenK1b create_LohnNebenK1b()
@@ -167,12 +167,12 @@ public unsafe G2K_LohnNebenK1b create_LohnNebenK1b()
 GAEB_LohnNebenK1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mmc((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_LohnNebenK1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 return new G2K_LohnNebenK1b(new_object);
 }
 /// <summary>
-/// Creates the record, then links it through lvj relative to the sibling; this step is skipped when
+/// Creates the record, then links it through GAEB_Object_einhaengen_nach relative to the sibling; this step is skipped when
 /// creation returns null.
 /// </summary>
 public unsafe G2K_LohnNebenK1b create_LohnNebenK1b_after(G_Object @object)
@@ -180,26 +180,26 @@ public unsafe G2K_LohnNebenK1b create_LohnNebenK1b_after(G_Object @object)
 GAEB_LohnNebenK1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mmc((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_LohnNebenK1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_LohnNebenK1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_LohnNebenK1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_LohnNebenK1b(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant but links through lvi.
+/// This is the same as the _after variant but links through GAEB_Object_einhaengen_vor.
 /// </summary>
 public unsafe G2K_LohnNebenK1b create_LohnNebenK1b_befor(G_Object @object)
 {
 GAEB_LohnNebenK1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mmc((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_LohnNebenK1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_LohnNebenK1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_LohnNebenK1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_LohnNebenK1b(new_object);
 }
 /// <summary>
@@ -216,7 +216,7 @@ if(structDesc == 0) return null;
 return new G2K_Sonstiges1b((void*)structDesc);
 }
 /// <summary>
-/// Creates a Sonstiges record under this record via mnj. It returns null on an empty wrapper or
+/// Creates a Sonstiges record under this record via GAEB_Sonstiges1b_new. It returns null on an empty wrapper or
 /// failed creation.
 /// </summary>
 public unsafe G2K_Sonstiges1b create_Sonstiges1b()
@@ -224,12 +224,12 @@ public unsafe G2K_Sonstiges1b create_Sonstiges1b()
 GAEB_Sonstiges1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnj((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_Sonstiges1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 return new G2K_Sonstiges1b(new_object);
 }
 /// <summary>
-/// Creates the record, then links it through lvj relative to the sibling, or a null sibling when
+/// Creates the record, then links it through GAEB_Object_einhaengen_nach relative to the sibling, or a null sibling when
 /// the argument is null.
 /// </summary>
 public unsafe G2K_Sonstiges1b create_Sonstiges1b_after(G_Object @object)
@@ -237,26 +237,26 @@ public unsafe G2K_Sonstiges1b create_Sonstiges1b_after(G_Object @object)
 GAEB_Sonstiges1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnj((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_Sonstiges1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Sonstiges1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Sonstiges1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Sonstiges1b(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant but links through lvi.
+/// This is the same as the _after variant but links through GAEB_Object_einhaengen_vor.
 /// </summary>
 public unsafe G2K_Sonstiges1b create_Sonstiges1b_befor(G_Object @object)
 {
 GAEB_Sonstiges1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnj((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_Sonstiges1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Sonstiges1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_Sonstiges1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Sonstiges1b(new_object);
 }
 /// <summary>
@@ -273,7 +273,7 @@ if(structDesc == 0) return null;
 return new G2K_SumKalLohn1b((void*)structDesc);
 }
 /// <summary>
-/// Creates a SumKalLohn record under this record via mnt. It returns null on an empty wrapper or
+/// Creates a SumKalLohn record under this record via GAEB_SumKalLohn1b_new. It returns null on an empty wrapper or
 /// failed creation.
 /// </summary>
 public unsafe G2K_SumKalLohn1b create_SumKalLohn1b()
@@ -281,12 +281,12 @@ public unsafe G2K_SumKalLohn1b create_SumKalLohn1b()
 GAEB_SumKalLohn1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnt((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_SumKalLohn1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 return new G2K_SumKalLohn1b(new_object);
 }
 /// <summary>
-/// Creates the record, then links it through lvj relative to the sibling; this step is skipped if
+/// Creates the record, then links it through GAEB_Object_einhaengen_nach relative to the sibling; this step is skipped if
 /// creation fails.
 /// </summary>
 public unsafe G2K_SumKalLohn1b create_SumKalLohn1b_after(G_Object @object)
@@ -294,26 +294,26 @@ public unsafe G2K_SumKalLohn1b create_SumKalLohn1b_after(G_Object @object)
 GAEB_SumKalLohn1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnt((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_SumKalLohn1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_SumKalLohn1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_SumKalLohn1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_SumKalLohn1b(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant but links through lvi.
+/// This is the same as the _after variant but links through GAEB_Object_einhaengen_vor.
 /// </summary>
 public unsafe G2K_SumKalLohn1b create_SumKalLohn1b_befor(G_Object @object)
 {
 GAEB_SumKalLohn1b* new_object = null;
 GAEB_KalkLohn1b* me = (GAEB_KalkLohn1b*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnt((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
+new_object = Module1.GAEB_SumKalLohn1b_new((GAEB_Object*)(((GAEB_KalkLohn1b*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_SumKalLohn1b*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_KalkLohn1b*)me)),(GAEB_ObjectBase*)(((GAEB_SumKalLohn1b*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_SumKalLohn1b(new_object);
 }
 	}

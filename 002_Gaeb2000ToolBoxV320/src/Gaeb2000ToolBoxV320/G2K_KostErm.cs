@@ -64,9 +64,9 @@ namespace Gaeb2000ToolBoxV320
             // With no native node there is nothing to attach a child to, so nothing is created and
             // null is returned.
             if (object3 == null) return null;
-            // mlp gets the parent node and returns the new child. A null result means creation
+            // GAEB_KEInfo_new gets the parent node and returns the new child. A null result means creation
             // failed, and the caller then gets null instead of a wrapper.
-            object1 = Module1.mlp((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEInfo_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_KEInfo(object1);
         }
@@ -77,7 +77,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEInfo* object1;
             GAEB_KostErm* object3 = (GAEB_KostErm*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mlp((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEInfo_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             // The sibling pointer starts as zero so that a missing sibling is passed on as a null
             // pointer, never as an uninitialised value.
@@ -86,11 +86,11 @@ namespace Gaeb2000ToolBoxV320
             // rather than the method throwing. A non-null obj only has its toolbox field read, and
             // no check is made that this pointer is non-zero.
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            // The new node comes from mlp, and the wrapper's own node and the sibling's node are
-            // passed to lvj. The sibling pointer is zero when obj is null. The result is returned
-            // whatever lvj does, so a caller cannot tell from the return value whether the
+            // The new node comes from GAEB_KEInfo_new, and the wrapper's own node and the sibling's node are
+            // passed to GAEB_Object_einhaengen_nach. The sibling pointer is zero when obj is null. The result is returned
+            // whatever GAEB_Object_einhaengen_nach does, so a caller cannot tell from the return value whether the
             // placement took effect.
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEInfo(object1);
         }
@@ -101,13 +101,13 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEInfo* object1;
             GAEB_KostErm* object3 = (GAEB_KostErm*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mlp((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEInfo_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            // This matches create_KEInfo_after except that lvi is called instead of lvj. The
+            // This matches create_KEInfo_after except that GAEB_Object_einhaengen_vor is called instead of GAEB_Object_einhaengen_nach. The
             // argument order is the same: this node, the new node, then the sibling or zero.
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEInfo(object1);
         }
@@ -131,9 +131,9 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEBereich* object1;
             GAEB_KostErm* object3 = (GAEB_KostErm*)this.toolbox;
             if (object3 == null) return null;
-            // mlm creates the section child. Placement in the _after and _befor variants below
-            // follows the same lvj and lvi pattern as the information block.
-            object1 = Module1.mlm((GAEB_Object*)object3);
+            // GAEB_KEBereich_new creates the section child. Placement in the _after and _befor variants below
+            // follows the same GAEB_Object_einhaengen_nach and GAEB_Object_einhaengen_vor pattern as the information block.
+            object1 = Module1.GAEB_KEBereich_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_KEBereich(object1);
         }
@@ -144,11 +144,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEBereich* object1;
             GAEB_KostErm* object3 = (GAEB_KostErm*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mlm((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEBereich_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEBereich(object1);
         }
@@ -159,11 +159,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEBereich* object1;
             GAEB_KostErm* object3 = (GAEB_KostErm*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mlm((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEBereich_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEBereich(object1);
         }
@@ -187,9 +187,9 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEElement* object1;
             GAEB_KostErm* object3 = (GAEB_KostErm*)this.toolbox;
             if (object3 == null) return null;
-            // mln creates the element child. KEBereich and KEElement wrappers use the same mln
+            // GAEB_KEElement_new creates the element child. KEBereich and KEElement wrappers use the same GAEB_KEElement_new
             // call for their own element children.
-            object1 = Module1.mln((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEElement_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_KEElement(object1);
         }
@@ -200,11 +200,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEElement* object1;
             GAEB_KostErm* object3 = (GAEB_KostErm*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mln((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEElement_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEElement(object1);
         }
@@ -215,11 +215,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEElement* object1;
             GAEB_KostErm* object3 = (GAEB_KostErm*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mln((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEElement_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEElement(object1);
         }
@@ -268,8 +268,8 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEGlied* object1;
             GAEB_KEInfo* object3 = (GAEB_KEInfo*)this.toolbox;
             if (object3 == null) return null;
-            // mlo creates the KEGlied child. A null result is passed on to the caller as null.
-            object1 = Module1.mlo((GAEB_Object*)object3);
+            // GAEB_KEGlied_new creates the KEGlied child. A null result is passed on to the caller as null.
+            object1 = Module1.GAEB_KEGlied_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_KEGlied(object1);
         }
@@ -280,11 +280,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEGlied* object1;
             GAEB_KEInfo* object3 = (GAEB_KEInfo*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mlo((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEGlied_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEGlied(object1);
         }
@@ -295,11 +295,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEGlied* object1;
             GAEB_KEInfo* object3 = (GAEB_KEInfo*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mlo((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEGlied_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEGlied(object1);
         }
@@ -365,9 +365,9 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEBereich* object1;
             GAEB_KEBereich* object3 = (GAEB_KEBereich*)this.toolbox;
             if (object3 == null) return null;
-            // This is the same mlm call used on G2K_KostErm. The parent is passed as a plain
+            // This is the same GAEB_KEBereich_new call used on G2K_KostErm. The parent is passed as a plain
             // GAEB_Object, so one creator serves both parent types.
-            object1 = Module1.mlm((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEBereich_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_KEBereich(object1);
         }
@@ -378,11 +378,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEBereich* object1;
             GAEB_KEBereich* object3 = (GAEB_KEBereich*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mlm((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEBereich_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEBereich(object1);
         }
@@ -393,11 +393,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEBereich* object1;
             GAEB_KEBereich* object3 = (GAEB_KEBereich*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mlm((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEBereich_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEBereich(object1);
         }
@@ -421,7 +421,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEElement* object1;
             GAEB_KEBereich* object3 = (GAEB_KEBereich*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mln((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEElement_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_KEElement(object1);
         }
@@ -432,11 +432,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEElement* object1;
             GAEB_KEBereich* object3 = (GAEB_KEBereich*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mln((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEElement_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEElement(object1);
         }
@@ -447,11 +447,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEElement* object1;
             GAEB_KEBereich* object3 = (GAEB_KEBereich*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mln((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEElement_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEElement(object1);
         }
@@ -476,9 +476,9 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Variable* object1;
             GAEB_KEBereich* object3 = (GAEB_KEBereich*)this.toolbox;
             if (object3 == null) return null;
-            // mnz creates the variable child. The KEElement wrapper uses the same call for its own
+            // GAEB_Variable_new creates the variable child. The KEElement wrapper uses the same call for its own
             // variables.
-            object1 = Module1.mnz((GAEB_Object*)object3);
+            object1 = Module1.GAEB_Variable_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_Variable(object1);
         }
@@ -489,11 +489,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Variable* object1;
             GAEB_KEBereich* object3 = (GAEB_KEBereich*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mnz((GAEB_Object*)object3);
+            object1 = Module1.GAEB_Variable_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_Variable(object1);
         }
@@ -504,11 +504,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Variable* object1;
             GAEB_KEBereich* object3 = (GAEB_KEBereich*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mnz((GAEB_Object*)object3);
+            object1 = Module1.GAEB_Variable_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_Variable(object1);
         }
@@ -573,8 +573,8 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KatZuord* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            // mll creates the catalogue-assignment child. G2K_TeilLstRef uses the same call.
-            object1 = Module1.mll((GAEB_Object*)object3);
+            // GAEB_KatZuord_new creates the catalogue-assignment child. G2K_TeilLstRef uses the same call.
+            object1 = Module1.GAEB_KatZuord_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_KatZuord(object1);
         }
@@ -585,11 +585,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KatZuord* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mll((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KatZuord_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KatZuord(object1);
         }
@@ -600,11 +600,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KatZuord* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mll((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KatZuord_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KatZuord(object1);
         }
@@ -628,8 +628,8 @@ namespace Gaeb2000ToolBoxV320
             GAEB_STLBBau* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            // mnm creates the standard-text child.
-            object1 = Module1.mnm((GAEB_Object*)object3);
+            // GAEB_STLBBau_new creates the standard-text child.
+            object1 = Module1.GAEB_STLBBau_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_STLBBau(object1);
         }
@@ -640,11 +640,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_STLBBau* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mnm((GAEB_Object*)object3);
+            object1 = Module1.GAEB_STLBBau_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_STLBBau(object1);
         }
@@ -655,11 +655,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_STLBBau* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mnm((GAEB_Object*)object3);
+            object1 = Module1.GAEB_STLBBau_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_STLBBau(object1);
         }
@@ -683,7 +683,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Variable* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mnz((GAEB_Object*)object3);
+            object1 = Module1.GAEB_Variable_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_Variable(object1);
         }
@@ -694,11 +694,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Variable* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mnz((GAEB_Object*)object3);
+            object1 = Module1.GAEB_Variable_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_Variable(object1);
         }
@@ -709,11 +709,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Variable* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mnz((GAEB_Object*)object3);
+            object1 = Module1.GAEB_Variable_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_Variable(object1);
         }
@@ -737,8 +737,8 @@ namespace Gaeb2000ToolBoxV320
             GAEB_TeilLstRef* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            // mnw creates the sub-list-reference child.
-            object1 = Module1.mnw((GAEB_Object*)object3);
+            // GAEB_TeilLstRef_new creates the sub-list-reference child.
+            object1 = Module1.GAEB_TeilLstRef_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_TeilLstRef(object1);
         }
@@ -749,11 +749,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_TeilLstRef* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mnw((GAEB_Object*)object3);
+            object1 = Module1.GAEB_TeilLstRef_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_TeilLstRef(object1);
         }
@@ -764,11 +764,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_TeilLstRef* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mnw((GAEB_Object*)object3);
+            object1 = Module1.GAEB_TeilLstRef_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_TeilLstRef(object1);
         }
@@ -792,9 +792,9 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEElement* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            // An element can create another element as its child through mln, the same as a
+            // An element can create another element as its child through GAEB_KEElement_new, the same as a
             // section or the root can.
-            object1 = Module1.mln((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEElement_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_KEElement(object1);
         }
@@ -805,11 +805,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEElement* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mln((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEElement_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEElement(object1);
         }
@@ -820,11 +820,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KEElement* object1;
             GAEB_KEElement* object3 = (GAEB_KEElement*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mln((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KEElement_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KEElement(object1);
         }
@@ -870,8 +870,8 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KatZuord* object1;
             GAEB_TeilLstRef* object3 = (GAEB_TeilLstRef*)this.toolbox;
             if (object3 == null) return null;
-            // If creation fails, mll returns null, and the caller also gets null.
-            object1 = Module1.mll((GAEB_Object*)object3);
+            // If creation fails, GAEB_KatZuord_new returns null, and the caller also gets null.
+            object1 = Module1.GAEB_KatZuord_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             return new G2K_KatZuord(object1);
         }
@@ -882,11 +882,11 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KatZuord* object1;
             GAEB_TeilLstRef* object3 = (GAEB_TeilLstRef*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mll((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KatZuord_new((GAEB_Object*)object3);
             if (object1 == null) return null;
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KatZuord(object1);
         }
@@ -897,12 +897,12 @@ namespace Gaeb2000ToolBoxV320
             GAEB_KatZuord* object1;
             GAEB_TeilLstRef* object3 = (GAEB_TeilLstRef*)this.toolbox;
             if (object3 == null) return null;
-            object1 = Module1.mll((GAEB_Object*)object3);
+            object1 = Module1.GAEB_KatZuord_new((GAEB_Object*)object3);
             if (object1 == null) return null;
-            // A null obj again becomes a zero sibling pointer for lvi.
+            // A null obj again becomes a zero sibling pointer for GAEB_Object_einhaengen_vor.
             GAEB_Object* obj2 = (GAEB_Object*)0;
             if (!(obj == null)) obj2 = (GAEB_Object*)obj.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)object3, (GAEB_ObjectBase*)object1,
                 (GAEB_ObjectBase*)obj2);
             return new G2K_KatZuord(object1);
         }

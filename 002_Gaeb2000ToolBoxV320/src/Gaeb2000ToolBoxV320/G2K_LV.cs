@@ -44,7 +44,7 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_LVInfo *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mmi((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LVInfo_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_LVInfo(p);
@@ -60,9 +60,9 @@ namespace Gaeb2000ToolBoxV320
 			GAEB_LVInfo *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
             // Creation must come first, because the placement call needs the new node's pointer.
-            if (tb != null) p = Module1.mmi((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LVInfo_new((GAEB_Object *) tb);
 			else return null;
-			// On a failed creation nothing is placed, so no null pointer reaches lvj.
+			// On a failed creation nothing is placed, so no null pointer reaches GAEB_Object_einhaengen_nach.
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			// Only the sibling's native pointer is passed; object1 is expected to be a child of
@@ -70,24 +70,24 @@ namespace Gaeb2000ToolBoxV320
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
             // The result of the placement is not checked, so the wrapper is returned even if the
             // sibling could not be found.
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_LVInfo(p);
 		}
 
 
 		/// <summary>
-		/// Same as create_LVInfo_after, but lvi places the new node before object1.
+		/// Same as create_LVInfo_after, but GAEB_Object_einhaengen_vor places the new node before object1.
 		/// </summary>
 		public unsafe G2K_LVInfo create_LVInfo_befor(G_Object object1)
 		{
 			GAEB_LVInfo *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-			if (tb!=null) p = Module1.mmi((GAEB_Object *) tb);
+			if (tb!=null) p = Module1.GAEB_LVInfo_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_LVInfo(p);
 		}
 
@@ -107,14 +107,14 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates a Hinweis child through mkv; returns null on a missing native node or failed
+		/// Creates a Hinweis child through GAEB_Hinweis_new; returns null on a missing native node or failed
 		/// creation.
 		/// </summary>
 		public unsafe G2K_Hinweis create_Hinweis()
 		{
 			GAEB_Hinweis *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mkv((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_Hinweis_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_Hinweis(p);
@@ -122,35 +122,35 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates a Hinweis child and places it after object1 through lvj.
+		/// Creates a Hinweis child and places it after object1 through GAEB_Object_einhaengen_nach.
 		/// </summary>
 		public unsafe G2K_Hinweis create_Hinweis_after(G_Object object1)
 		{
 			GAEB_Hinweis *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-			if (tb!=null) p = Module1.mkv((GAEB_Object *) tb);
+			if (tb!=null) p = Module1.GAEB_Hinweis_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_Hinweis(p);
 		}
 
 
 		/// <summary>
-		/// Creates a Hinweis child and places it before object1 through lvi.
+		/// Creates a Hinweis child and places it before object1 through GAEB_Object_einhaengen_vor.
 		/// </summary>
 		public unsafe G2K_Hinweis create_Hinweis_befor(G_Object object1)
 		{
 			GAEB_Hinweis *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-			if (tb!=null) p = Module1.mkv((GAEB_Object *) tb);
+			if (tb!=null) p = Module1.GAEB_Hinweis_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_Hinweis(p);
 		}
 
@@ -170,13 +170,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates an AusfBeschr child through mjh; returns null on failure.
+		/// Creates an AusfBeschr child through GAEB_AusfBeschr_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_AusfBeschr create_AusfBeschr()
 		{
 			GAEB_AusfBeschr *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-			if (tb!=null) p = Module1.mjh((GAEB_Object *) tb);
+			if (tb!=null) p = Module1.GAEB_AusfBeschr_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_AusfBeschr(p);
@@ -190,12 +190,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_AusfBeschr *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mjh((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_AusfBeschr_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_AusfBeschr(p);
 		}
 
@@ -207,12 +207,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_AusfBeschr *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mjh((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_AusfBeschr_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_AusfBeschr(p);
 		}
 
@@ -232,13 +232,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates an LVBereich child through mmg; returns null on failure.
+		/// Creates an LVBereich child through GAEB_LVBereich_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_LVBereich create_LVBereich()
 		{
 			GAEB_LVBereich *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mmg((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LVBereich_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_LVBereich(p);
@@ -252,12 +252,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_LVBereich *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mmg((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LVBereich_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_LVBereich(p);
 		}
 
@@ -269,12 +269,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_LVBereich *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mmg((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LVBereich_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_LVBereich(p);
 		}
 
@@ -294,13 +294,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates a Position child through mmw; returns null on failure.
+		/// Creates a Position child through GAEB_Position_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_Position create_Position()
 		{
 			GAEB_Position *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-			if (tb!=null) p = Module1.mmw((GAEB_Object *) tb);
+			if (tb!=null) p = Module1.GAEB_Position_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_Position(p);
@@ -314,12 +314,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_Position *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mmw((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_Position_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_Position(p);
 		}
 
@@ -331,12 +331,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_Position *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mmw((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_Position_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_Position(p);
 		}
 
@@ -356,13 +356,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates a ZuschlPosition child through mop; returns null on failure.
+		/// Creates a ZuschlPosition child through GAEB_ZuschlPosition_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_ZuschlPosition create_ZuschlPosition()
 		{
 			GAEB_ZuschlPosition *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mop((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_ZuschlPosition_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_ZuschlPosition(p);
@@ -377,12 +377,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_ZuschlPosition *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mop((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_ZuschlPosition_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_ZuschlPosition(p);
 		}
 
@@ -395,12 +395,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_ZuschlPosition *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mop((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_ZuschlPosition_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_ZuschlPosition(p);
 		}
 
@@ -420,13 +420,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates a LosGr child through mme; returns null on failure.
+		/// Creates a LosGr child through GAEB_LosGr_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_LosGr create_LosGr()
 		{
 			GAEB_LosGr *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mme((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LosGr_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_LosGr(p);
@@ -440,12 +440,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_LosGr *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mme((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LosGr_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_LosGr(p);
 		}
 
@@ -457,12 +457,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_LosGr *p;
 			GAEB_LV *tb = (GAEB_LV *) toolbox;
-            if (tb != null) p = Module1.mme((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LosGr_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_LosGr(p);
 		}
 

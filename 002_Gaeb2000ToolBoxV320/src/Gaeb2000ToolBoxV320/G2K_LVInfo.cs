@@ -31,13 +31,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates a CPVSchl child through mkb; returns null on failure.
+		/// Creates a CPVSchl child through GAEB_CPVSchl_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_CPVSchl create_CPVSchl()
 		{
 			GAEB_CPVSchl *p;
 			GAEB_LVInfo *tb = (GAEB_LVInfo *) toolbox;
-            if (tb != null) p = Module1.mkb((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_CPVSchl_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_CPVSchl(p);
@@ -45,36 +45,36 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates a CPVSchl child, then lvj places it after object1; a null object1 sends a null
+		/// Creates a CPVSchl child, then GAEB_Object_einhaengen_nach places it after object1; a null object1 sends a null
 		/// sibling.
 		/// </summary>
 		public unsafe G2K_CPVSchl create_CPVSchl_after(G_Object object1)
 		{
 			GAEB_CPVSchl *p;
 			GAEB_LVInfo *tb = (GAEB_LVInfo *) toolbox;
-            if (tb != null) p = Module1.mkb((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_CPVSchl_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_CPVSchl(p);
 		}
 
 
 		/// <summary>
-		/// Creates a CPVSchl child, then lvi places it before object1.
+		/// Creates a CPVSchl child, then GAEB_Object_einhaengen_vor places it before object1.
 		/// </summary>
 		public unsafe G2K_CPVSchl create_CPVSchl_befor(G_Object object1)
 		{
 			GAEB_CPVSchl *p;
 			GAEB_LVInfo *tb = (GAEB_LVInfo *) toolbox;
-            if (tb != null) p = Module1.mkb((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_CPVSchl_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_CPVSchl(p);
 		}
 
@@ -94,13 +94,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates an LVGlied child through mmh; returns null on failure.
+		/// Creates an LVGlied child through GAEB_LVGlied_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_LVGlied create_LVGlied()
 		{
 			GAEB_LVGlied *p;
 			GAEB_LVInfo *tb = (GAEB_LVInfo *) toolbox;
-			if (tb!=null) p = Module1.mmh((GAEB_Object *) tb);
+			if (tb!=null) p = Module1.GAEB_LVGlied_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_LVGlied(p);
@@ -114,12 +114,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_LVGlied *p;
 			GAEB_LVInfo *tb = (GAEB_LVInfo *) toolbox;
-            if (tb != null) p = Module1.mmh((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LVGlied_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_LVGlied(p);
 		}
 
@@ -131,12 +131,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_LVGlied *p;
 			GAEB_LVInfo *tb = (GAEB_LVInfo *) toolbox;
-            if (tb != null) p = Module1.mmh((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_LVGlied_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_LVGlied(p);
 		}
 
@@ -156,13 +156,13 @@ namespace Gaeb2000ToolBoxV320
 
 
 		/// <summary>
-		/// Creates a KatZuord child through mll; returns null on failure.
+		/// Creates a KatZuord child through GAEB_KatZuord_new; returns null on failure.
 		/// </summary>
 		public unsafe G2K_KatZuord create_KatZuord()
 		{
 			GAEB_KatZuord *p;
 			GAEB_LVInfo *tb = (GAEB_LVInfo *) toolbox;
-            if (tb != null) p = Module1.mll((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_KatZuord_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			return new G2K_KatZuord(p);
@@ -176,12 +176,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_KatZuord *p;
 			GAEB_LVInfo *tb = (GAEB_LVInfo *) toolbox;
-            if (tb != null) p = Module1.mll((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_KatZuord_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvj((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_KatZuord(p);
 		}
 
@@ -193,12 +193,12 @@ namespace Gaeb2000ToolBoxV320
 		{
 			GAEB_KatZuord *p;
 			GAEB_LVInfo *tb = (GAEB_LVInfo *) toolbox;
-            if (tb != null) p = Module1.mll((GAEB_Object *) tb);
+            if (tb != null) p = Module1.GAEB_KatZuord_new((GAEB_Object *) tb);
 			else return null;
 			if (p==null) return null;
 			GAEB_Object *gao = null;
 			if (object1!=null) gao = (GAEB_Object *) object1.toolbox;
-            Module1.lvi((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *) tb, (GAEB_ObjectBase *) p, (GAEB_ObjectBase *) gao);
 			return new G2K_KatZuord(p);
 		}
 

@@ -48,7 +48,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_LVKatalog* _toolbox = (GAEB_LVKatalog*)toolbox;
             if (_toolbox == null) return null;
             // Creates the catalogue info child natively; null on failure is passed on as null.
-            GAEB_LVKatInfo* _obj = Module1.mmk((GAEB_Object*)_toolbox);
+            GAEB_LVKatInfo* _obj = Module1.GAEB_LVKatInfo_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_LVKatInfo(_obj);
         }
@@ -60,14 +60,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LVKatalog* _toolbox = (GAEB_LVKatalog*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LVKatInfo* _obj = Module1.mmk((GAEB_Object*)_toolbox);
+            GAEB_LVKatInfo* _obj = Module1.GAEB_LVKatInfo_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
             // Places the new child after the sibling, whose native pointer is taken from its
             // wrapper.
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_LVKatInfo(_obj);
         }
         
@@ -78,12 +78,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LVKatalog* _toolbox = (GAEB_LVKatalog*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LVKatInfo* _obj = Module1.mmk((GAEB_Object*)_toolbox);
+            GAEB_LVKatInfo* _obj = Module1.GAEB_LVKatInfo_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_LVKatInfo(_obj);
         }
         
@@ -109,7 +109,7 @@ namespace Gaeb2000ToolBoxV320
             if (_toolbox == null) return null;
             // Uses the same creator as the invoice, so the native call decides from the parent
             // where the child is attached.
-            GAEB_ZusText* _obj = Module1.mor((GAEB_Object*)_toolbox);
+            GAEB_ZusText* _obj = Module1.GAEB_ZusText_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_ZusText(_obj);
         }
@@ -121,12 +121,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LVKatalog* _toolbox = (GAEB_LVKatalog*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_ZusText* _obj = Module1.mor((GAEB_Object*)_toolbox);
+            GAEB_ZusText* _obj = Module1.GAEB_ZusText_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_ZusText(_obj);
         }
         
@@ -137,12 +137,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LVKatalog* _toolbox = (GAEB_LVKatalog*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_ZusText* _obj = Module1.mor((GAEB_Object*)_toolbox);
+            GAEB_ZusText* _obj = Module1.GAEB_ZusText_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_ZusText(_obj);
         }
         
@@ -166,7 +166,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LVKatalog* _toolbox = (GAEB_LVKatalog*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LV* _obj = Module1.mmf((GAEB_Object*)_toolbox);
+            GAEB_LV* _obj = Module1.GAEB_LV_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_LV(_obj);
         }
@@ -178,13 +178,13 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LVKatalog* _toolbox = (GAEB_LVKatalog*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LV* _obj = Module1.mmf((GAEB_Object*)_toolbox);
+            GAEB_LV* _obj = Module1.GAEB_LV_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
             // Places the new LV after the sibling; the child already exists when this runs.
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_LV(_obj);
         }
         
@@ -195,13 +195,13 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LVKatalog* _toolbox = (GAEB_LVKatalog*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LV* _obj = Module1.mmf((GAEB_Object*)_toolbox);
+            GAEB_LV* _obj = Module1.GAEB_LV_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
             // Places the new LV before the sibling, in the same argument order as after.
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_LV(_obj);
         }
     }

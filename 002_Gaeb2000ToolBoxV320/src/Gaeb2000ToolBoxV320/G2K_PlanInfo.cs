@@ -54,7 +54,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_planinfo = (GAEB_PlanInfo * )toolbox;
 
       if(__toolbox_planinfo!=null) {
-        new_object=Module1.mmu((GAEB_Object *)__toolbox_planinfo);
+        new_object=Module1.GAEB_PIdxFeld_new((GAEB_Object *)__toolbox_planinfo);
         if(new_object != null) {
           return new G2K_PIdxFeld((void *) new_object);
         }
@@ -71,13 +71,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_planinfo = (GAEB_PlanInfo * )toolbox;
 
       if(__toolbox_planinfo!=null) {
-        new_object=Module1.mmu((GAEB_Object *)__toolbox_planinfo);
+        new_object=Module1.GAEB_PIdxFeld_new((GAEB_Object *)__toolbox_planinfo);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_planinfo, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_planinfo, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_PIdxFeld((void *) new_object);
         }
@@ -95,13 +95,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_planinfo = (GAEB_PlanInfo *)toolbox;
 
       if(__toolbox_planinfo!=null) {
-        new_object=Module1.mmu((GAEB_Object *)__toolbox_planinfo);
+        new_object=Module1.GAEB_PIdxFeld_new((GAEB_Object *)__toolbox_planinfo);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_planinfo, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_planinfo, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_PIdxFeld((void *) new_object);
         }
@@ -136,7 +136,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_planinfo = (GAEB_PlanInfo * )toolbox;
 
       if(__toolbox_planinfo!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_planinfo);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_planinfo);
         if(new_object != null) {
           return new G2K_ZusText((void *) new_object);
         }
@@ -153,13 +153,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_planinfo = (GAEB_PlanInfo * )toolbox;
 
       if(__toolbox_planinfo!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_planinfo);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_planinfo);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_planinfo, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_planinfo, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ZusText((void *) new_object);
         }
@@ -177,13 +177,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_planinfo = (GAEB_PlanInfo *)toolbox;
 
       if(__toolbox_planinfo!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_planinfo);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_planinfo);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_planinfo, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_planinfo, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ZusText((void *) new_object);
         }

@@ -58,8 +58,8 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Creates a split through Module1.mmn and makes no placement call. Where the split ends up
-		/// among existing children is left to mmn.
+		/// Creates a split through Module1.GAEB_Mengensplit_new and makes no placement call. Where the split ends up
+		/// among existing children is left to GAEB_Mengensplit_new.
 		/// </summary>
 		public unsafe G2K_Mengensplit create_Mengensplit()
 		{
@@ -71,9 +71,9 @@ namespace Gaeb2000ToolBoxV320
 
 				// The parent is passed as GAEB_Object*, which is why the same creation call can
 				// serve parents of other types.
-				p_child_toolbox = Module1.mmn ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Mengensplit_new ( (GAEB_Object *)p_toolbox );
 
-				// A null from mmn becomes a null result, and no wrapper is built.
+				// A null from GAEB_Mengensplit_new becomes a null result, and no wrapper is built.
 				if ( p_child_toolbox == null ) return null;
 
 					return new G2K_Mengensplit ( (void*)p_child_toolbox );
@@ -81,7 +81,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Same creation as create_Mengensplit, then lvj is called with the parent, the new child
+		/// Same creation as create_Mengensplit, then GAEB_Object_einhaengen_nach is called with the parent, the new child
 		/// and the sibling.
 		/// </summary>
 		public unsafe G2K_Mengensplit create_Mengensplit_after ( G_Object @object )
@@ -93,13 +93,13 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				// The child must exist before lvj can place it, so it is created first. A failed
-				// creation returns before lvj is reached.
-				p_child_toolbox = Module1.mmn ( (GAEB_Object *)p_toolbox );
+				// The child must exist before GAEB_Object_einhaengen_nach can place it, so it is created first. A failed
+				// creation returns before GAEB_Object_einhaengen_nach is reached.
+				p_child_toolbox = Module1.GAEB_Mengensplit_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
-				// With no sibling given, lvj receives a null pointer as its third argument.
+				// With no sibling given, GAEB_Object_einhaengen_nach receives a null pointer as its third argument.
 				p_object = null;
 
 				if ( @object != null )
@@ -109,8 +109,8 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				// The wrapper below is built whatever lvj does with the sibling.
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				// The wrapper below is built whatever GAEB_Object_einhaengen_nach does with the sibling.
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Mengensplit ( (void*)p_child_toolbox );
 			
@@ -118,8 +118,8 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Mirror of create_Mengensplit_after. The only difference is the final placement call, lvi
-		/// instead of lvj.
+		/// Mirror of create_Mengensplit_after. The only difference is the final placement call, GAEB_Object_einhaengen_vor
+		/// instead of GAEB_Object_einhaengen_nach.
 		/// </summary>
 		public unsafe G2K_Mengensplit create_Mengensplit_befor ( G_Object @object )
 		{
@@ -130,7 +130,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mmn ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Mengensplit_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -142,7 +142,7 @@ namespace Gaeb2000ToolBoxV320
 				}
 
 				// This call is the only line that differs from the _after variant.
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Mengensplit ( (void*)p_child_toolbox );				
 		}
@@ -168,7 +168,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Creates the measurement through Module1.mjg with no placement call. A null from mjg
+		/// Creates the measurement through Module1.GAEB_Aufmass_new with no placement call. A null from GAEB_Aufmass_new
 		/// gives null.
 		/// </summary>
 		public unsafe G2K_Aufmass create_Aufmass()
@@ -179,7 +179,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjg ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Aufmass_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -188,7 +188,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mjg, then placed with lvj. A null sibling is passed through as a null
+		/// Created by GAEB_Aufmass_new, then placed with GAEB_Object_einhaengen_nach. A null sibling is passed through as a null
 		/// pointer.
 		/// </summary>
 		public unsafe G2K_Aufmass create_Aufmass_after ( G_Object @object )
@@ -200,7 +200,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjg ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Aufmass_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -211,7 +211,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Aufmass ( (void*)p_child_toolbox );
 			
@@ -219,7 +219,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mjg, then placed with lvi. The sibling's pointer is not checked against this
+		/// Created by GAEB_Aufmass_new, then placed with GAEB_Object_einhaengen_vor. The sibling's pointer is not checked against this
 		/// position.
 		/// </summary>
 		public unsafe G2K_Aufmass create_Aufmass_befor ( G_Object @object )
@@ -231,7 +231,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjg ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Aufmass_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -242,7 +242,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Aufmass ( (void*)p_child_toolbox );				
 		}
@@ -267,7 +267,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Module1.mll is the same call G2K_Mengensplit and G2K_Aufmass use, since it takes its
+		/// Module1.GAEB_KatZuord_new is the same call G2K_Mengensplit and G2K_Aufmass use, since it takes its
 		/// parent only as GAEB_Object*.
 		/// </summary>
 		public unsafe G2K_KatZuord create_KatZuord()
@@ -278,7 +278,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mll ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_KatZuord_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -287,7 +287,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mll, then placed with lvj relative to the given sibling, or with a null
+		/// Created by GAEB_KatZuord_new, then placed with GAEB_Object_einhaengen_nach relative to the given sibling, or with a null
 		/// pointer if none is given.
 		/// </summary>
 		public unsafe G2K_KatZuord create_KatZuord_after ( G_Object @object )
@@ -299,7 +299,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mll ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_KatZuord_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -310,7 +310,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_KatZuord ( (void*)p_child_toolbox );
 			
@@ -318,7 +318,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mll, then placed with lvi. A creation failure returns null before any
+		/// Created by GAEB_KatZuord_new, then placed with GAEB_Object_einhaengen_vor. A creation failure returns null before any
 		/// placement.
 		/// </summary>
 		public unsafe G2K_KatZuord create_KatZuord_befor ( G_Object @object )
@@ -330,7 +330,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mll ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_KatZuord_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -341,7 +341,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_KatZuord ( (void*)p_child_toolbox );				
 		}
@@ -366,7 +366,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Module1.mjl is also the call G2K_UnterBeschr uses to create its description.
+		/// Module1.GAEB_Beschreibung_new is also the call G2K_UnterBeschr uses to create its description.
 		/// </summary>
 		public unsafe G2K_Beschreibung create_Beschreibung()
 		{
@@ -376,7 +376,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjl ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Beschreibung_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -385,7 +385,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mjl, then placed with lvj. A null sibling goes through as a null pointer.
+		/// Created by GAEB_Beschreibung_new, then placed with GAEB_Object_einhaengen_nach. A null sibling goes through as a null pointer.
 		/// </summary>
 		public unsafe G2K_Beschreibung create_Beschreibung_after ( G_Object @object )
 		{
@@ -396,7 +396,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjl ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Beschreibung_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -407,7 +407,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Beschreibung ( (void*)p_child_toolbox );
 			
@@ -415,7 +415,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mjl, then placed with lvi. A null from mjl returns before placement.
+		/// Created by GAEB_Beschreibung_new, then placed with GAEB_Object_einhaengen_vor. A null from GAEB_Beschreibung_new returns before placement.
 		/// </summary>
 		public unsafe G2K_Beschreibung create_Beschreibung_befor ( G_Object @object )
 		{
@@ -426,7 +426,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjl ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Beschreibung_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -437,7 +437,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Beschreibung ( (void*)p_child_toolbox );				
 		}
@@ -462,7 +462,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Creates the sub-description through Module1.mny with no placement call.
+		/// Creates the sub-description through Module1.GAEB_UnterBeschr_new with no placement call.
 		/// </summary>
 		public unsafe G2K_UnterBeschr create_UnterBeschr()
 		{
@@ -472,7 +472,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mny ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_UnterBeschr_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -481,7 +481,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mny, then placed with lvj relative to the sibling.
+		/// Created by GAEB_UnterBeschr_new, then placed with GAEB_Object_einhaengen_nach relative to the sibling.
 		/// </summary>
 		public unsafe G2K_UnterBeschr create_UnterBeschr_after ( G_Object @object )
 		{
@@ -492,7 +492,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mny ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_UnterBeschr_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -503,7 +503,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_UnterBeschr ( (void*)p_child_toolbox );
 			
@@ -511,7 +511,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mny, then placed with lvi relative to the sibling.
+		/// Created by GAEB_UnterBeschr_new, then placed with GAEB_Object_einhaengen_vor relative to the sibling.
 		/// </summary>
 		public unsafe G2K_UnterBeschr create_UnterBeschr_befor ( G_Object @object )
 		{
@@ -522,7 +522,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mny ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_UnterBeschr_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -533,7 +533,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_UnterBeschr ( (void*)p_child_toolbox );				
 		}
@@ -558,7 +558,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Creates the product through Module1.mmy with no placement call. A null from mmy gives
+		/// Creates the product through Module1.GAEB_Produkt_new with no placement call. A null from GAEB_Produkt_new gives
 		/// null.
 		/// </summary>
 		public unsafe G2K_Produkt create_Produkt()
@@ -569,7 +569,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mmy ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Produkt_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -578,7 +578,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mmy, then placed with lvj. A null sibling is passed as a null pointer.
+		/// Created by GAEB_Produkt_new, then placed with GAEB_Object_einhaengen_nach. A null sibling is passed as a null pointer.
 		/// </summary>
 		public unsafe G2K_Produkt create_Produkt_after ( G_Object @object )
 		{
@@ -589,7 +589,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mmy ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Produkt_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -600,7 +600,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Produkt ( (void*)p_child_toolbox );
 			
@@ -608,7 +608,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mmy, then placed with lvi. A failed creation skips placement.
+		/// Created by GAEB_Produkt_new, then placed with GAEB_Object_einhaengen_vor. A failed creation skips placement.
 		/// </summary>
 		public unsafe G2K_Produkt create_Produkt_befor ( G_Object @object )
 		{
@@ -619,7 +619,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Position *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mmy ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Produkt_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -630,7 +630,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Produkt ( (void*)p_child_toolbox );				
 		}

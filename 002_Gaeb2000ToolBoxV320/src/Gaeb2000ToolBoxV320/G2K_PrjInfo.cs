@@ -50,7 +50,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_Kommunikation* kommunikationPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (kommunikationPtr = Module1.mls((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (kommunikationPtr = Module1.GAEB_Kommunikation_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Kommunikation) null;
             return new G2K_Kommunikation((void*) kommunikationPtr);
         }
@@ -63,12 +63,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_Kommunikation* kommunikationPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (kommunikationPtr = Module1.mls((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (kommunikationPtr = Module1.GAEB_Kommunikation_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Kommunikation) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) kommunikationPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) kommunikationPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Kommunikation((void*) kommunikationPtr);
         }
 
@@ -80,12 +80,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_Kommunikation* kommunikationPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (kommunikationPtr = Module1.mls((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (kommunikationPtr = Module1.GAEB_Kommunikation_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_Kommunikation) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) kommunikationPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) kommunikationPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_Kommunikation((void*) kommunikationPtr);
         }
 
@@ -111,7 +111,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.mor((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_ZusText) null;
             return new G2K_ZusText((void*) gaebZusTextPtr);
         }
@@ -120,12 +120,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.mor((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_ZusText) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebZusTextPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebZusTextPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_ZusText((void*) gaebZusTextPtr);
         }
 
@@ -133,12 +133,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.mor((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_ZusText) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebZusTextPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebZusTextPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_ZusText((void*) gaebZusTextPtr);
         }
     }

@@ -54,7 +54,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Creates the address through Module1.miv with no placement call. A null from miv gives
+		/// Creates the address through Module1.GAEB_Adresse_new with no placement call. A null from GAEB_Adresse_new gives
 		/// null.
 		/// </summary>
 		public unsafe G2K_Adresse create_Adresse()
@@ -65,7 +65,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Produkt *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.miv ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Adresse_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -74,7 +74,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by miv, then placed with lvj. The child must exist before lvj runs, so creation
+		/// Created by GAEB_Adresse_new, then placed with GAEB_Object_einhaengen_nach. The child must exist before GAEB_Object_einhaengen_nach runs, so creation
 		/// comes first.
 		/// </summary>
 		public unsafe G2K_Adresse create_Adresse_after ( G_Object @object )
@@ -86,20 +86,20 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Produkt *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.miv ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Adresse_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
 				p_object = null;
 
-				// With a null sibling, lvj is still called, with a null pointer as its third
+				// With a null sibling, GAEB_Object_einhaengen_nach is still called, with a null pointer as its third
 				// argument.
 				if ( @object != null )
 				{
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Adresse ( (void*)p_child_toolbox );
 			
@@ -107,7 +107,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by miv, then placed with lvi. A failed creation returns null before placement.
+		/// Created by GAEB_Adresse_new, then placed with GAEB_Object_einhaengen_vor. A failed creation returns null before placement.
 		/// </summary>
 		public unsafe G2K_Adresse create_Adresse_befor ( G_Object @object )
 		{
@@ -118,7 +118,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Produkt *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.miv ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Adresse_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -129,7 +129,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Adresse ( (void*)p_child_toolbox );				
 		}
@@ -154,7 +154,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Module1.mor is also the call G2K_Artikel uses for its extra texts. It takes the parent
+		/// Module1.GAEB_ZusText_new is also the call G2K_Artikel uses for its extra texts. It takes the parent
 		/// only as GAEB_Object*.
 		/// </summary>
 		public unsafe G2K_ZusText create_ZusText()
@@ -165,7 +165,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Produkt *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mor ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_ZusText_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -174,7 +174,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mor, then placed with lvj relative to the sibling.
+		/// Created by GAEB_ZusText_new, then placed with GAEB_Object_einhaengen_nach relative to the sibling.
 		/// </summary>
 		public unsafe G2K_ZusText create_ZusText_after ( G_Object @object )
 		{
@@ -185,7 +185,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Produkt *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mor ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_ZusText_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -196,7 +196,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_ZusText ( (void*)p_child_toolbox );
 			
@@ -204,7 +204,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mor, then placed with lvi relative to the sibling.
+		/// Created by GAEB_ZusText_new, then placed with GAEB_Object_einhaengen_vor relative to the sibling.
 		/// </summary>
 		public unsafe G2K_ZusText create_ZusText_befor ( G_Object @object )
 		{
@@ -215,7 +215,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Produkt *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mor ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_ZusText_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -226,7 +226,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_ZusText ( (void*)p_child_toolbox );				
 		}
@@ -251,7 +251,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Creates the article through Module1.mjf with no placement call. A null from mjf gives
+		/// Creates the article through Module1.GAEB_Artikel_new with no placement call. A null from GAEB_Artikel_new gives
 		/// null.
 		/// </summary>
 		public unsafe G2K_Artikel create_Artikel()
@@ -262,7 +262,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Produkt *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjf ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Artikel_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -271,7 +271,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mjf, then placed with lvj. A null sibling becomes a null pointer.
+		/// Created by GAEB_Artikel_new, then placed with GAEB_Object_einhaengen_nach. A null sibling becomes a null pointer.
 		/// </summary>
 		public unsafe G2K_Artikel create_Artikel_after ( G_Object @object )
 		{
@@ -282,7 +282,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Produkt *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjf ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Artikel_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -293,7 +293,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Artikel ( (void*)p_child_toolbox );
 			
@@ -301,7 +301,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mjf, then placed with lvi. The sibling's pointer is not checked to belong to
+		/// Created by GAEB_Artikel_new, then placed with GAEB_Object_einhaengen_vor. The sibling's pointer is not checked to belong to
 		/// this product.
 		/// </summary>
 		public unsafe G2K_Artikel create_Artikel_befor ( G_Object @object )
@@ -313,7 +313,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_Produkt *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjf ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Artikel_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -324,7 +324,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Artikel ( (void*)p_child_toolbox );				
 		}

@@ -50,7 +50,7 @@ namespace Gaeb2000ToolBoxV320
             if (_toolbox == null) return null;
             // The native call creates the child under this ReInfo; a null result gives null to the
             // caller.
-            GAEB_InstHaltInfo* _obj = Module1.moy((GAEB_Object*)_toolbox);
+            GAEB_InstHaltInfo* _obj = Module1.GAEB_InstHaltInfo_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_InstHaltInfo(_obj);
         }
@@ -62,14 +62,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ReInfo* _toolbox = (GAEB_ReInfo*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_InstHaltInfo* _obj = Module1.moy((GAEB_Object*)_toolbox);
+            GAEB_InstHaltInfo* _obj = Module1.GAEB_InstHaltInfo_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
             // Places the created child after the sibling; a null sibling is passed through as a
             // null pointer.
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_InstHaltInfo(_obj);
         }
         
@@ -80,14 +80,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ReInfo* _toolbox = (GAEB_ReInfo*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_InstHaltInfo* _obj = Module1.moy((GAEB_Object*)_toolbox);
+            GAEB_InstHaltInfo* _obj = Module1.GAEB_InstHaltInfo_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
             // Places the created child before the sibling, in the same parent, child, sibling
             // order.
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_InstHaltInfo(_obj);
         }
         
@@ -111,7 +111,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ReInfo* _toolbox = (GAEB_ReInfo*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_ReAnteil* _obj = Module1.mnc((GAEB_Object*)_toolbox);
+            GAEB_ReAnteil* _obj = Module1.GAEB_ReAnteil_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_ReAnteil(_obj);
         }
@@ -123,12 +123,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ReInfo* _toolbox = (GAEB_ReInfo*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_ReAnteil* _obj = Module1.mnc((GAEB_Object*)_toolbox);
+            GAEB_ReAnteil* _obj = Module1.GAEB_ReAnteil_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_ReAnteil(_obj);
         }
         
@@ -139,12 +139,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ReInfo* _toolbox = (GAEB_ReInfo*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_ReAnteil* _obj = Module1.mnc((GAEB_Object*)_toolbox);
+            GAEB_ReAnteil* _obj = Module1.GAEB_ReAnteil_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_ReAnteil(_obj);
         }
         
@@ -168,7 +168,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ReInfo* _toolbox = (GAEB_ReInfo*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_Zahlung* _obj = Module1.mok((GAEB_Object*)_toolbox);
+            GAEB_Zahlung* _obj = Module1.GAEB_Zahlung_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_Zahlung(_obj);
         }
@@ -180,12 +180,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ReInfo* _toolbox = (GAEB_ReInfo*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_Zahlung* _obj = Module1.mok((GAEB_Object*)_toolbox);
+            GAEB_Zahlung* _obj = Module1.GAEB_Zahlung_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_Zahlung(_obj);
         }
         
@@ -196,12 +196,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ReInfo* _toolbox = (GAEB_ReInfo*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_Zahlung* _obj = Module1.mok((GAEB_Object*)_toolbox);
+            GAEB_Zahlung* _obj = Module1.GAEB_Zahlung_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_Zahlung(_obj);
         }
     }

@@ -57,7 +57,7 @@ namespace Gaeb2000ToolBoxV320
             if (_toolbox == null) return null;
             // The native call builds the child under this object; a null result means creation
             // failed, and this method then returns null instead of throwing.
-            GAEB_ReInfo* _obj = Module1.mne((GAEB_Object*)_toolbox);
+            GAEB_ReInfo* _obj = Module1.GAEB_ReInfo_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_ReInfo(_obj);
         }
@@ -71,16 +71,16 @@ namespace Gaeb2000ToolBoxV320
             if (_toolbox == null) return null;
             // The child is created before any placement, so it exists under this object even if
             // positioning it later has no effect.
-            GAEB_ReInfo* _obj = Module1.mne((GAEB_Object*)_toolbox);
+            GAEB_ReInfo* _obj = Module1.GAEB_ReInfo_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             // A null sibling passes a null pointer to the native placement call; what that means
             // for the position is left to the native side.
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            // lvj places the new child after the given sibling, taking the parent, the new child
+            // GAEB_Object_einhaengen_nach places the new child after the given sibling, taking the parent, the new child
             // and the sibling in this order.
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_ReInfo(_obj);
         }
         
@@ -91,14 +91,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_ReInfo* _obj = Module1.mne((GAEB_Object*)_toolbox);
+            GAEB_ReInfo* _obj = Module1.GAEB_ReInfo_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            // lvi is the counterpart of lvj and places the new child before the given sibling,
+            // GAEB_Object_einhaengen_vor is the counterpart of GAEB_Object_einhaengen_nach and places the new child before the given sibling,
             // with the same argument order.
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_ReInfo(_obj);
         }
         
@@ -122,7 +122,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_AG* _obj = Module1.miw((GAEB_Object*)_toolbox);
+            GAEB_AG* _obj = Module1.GAEB_AG_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_AG(_obj);
         }
@@ -134,12 +134,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_AG* _obj = Module1.miw((GAEB_Object*)_toolbox);
+            GAEB_AG* _obj = Module1.GAEB_AG_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_AG(_obj);
         }
         
@@ -150,12 +150,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_AG* _obj = Module1.miw((GAEB_Object*)_toolbox);
+            GAEB_AG* _obj = Module1.GAEB_AG_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_AG(_obj);
         }
         
@@ -179,7 +179,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_Bedarfstraeger* _obj = Module1.mov((GAEB_Object*)_toolbox);
+            GAEB_Bedarfstraeger* _obj = Module1.GAEB_Bedarfstraeger_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_Bedarfstraeger(_obj);
         }
@@ -191,12 +191,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_Bedarfstraeger* _obj = Module1.mov((GAEB_Object*)_toolbox);
+            GAEB_Bedarfstraeger* _obj = Module1.GAEB_Bedarfstraeger_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_Bedarfstraeger(_obj);
         }
         
@@ -207,12 +207,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_Bedarfstraeger* _obj = Module1.mov((GAEB_Object*)_toolbox);
+            GAEB_Bedarfstraeger* _obj = Module1.GAEB_Bedarfstraeger_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_Bedarfstraeger(_obj);
         }
         
@@ -237,7 +237,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_AN* _obj = Module1.mja((GAEB_Object*)_toolbox);
+            GAEB_AN* _obj = Module1.GAEB_AN_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_AN(_obj);
         }
@@ -249,12 +249,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_AN* _obj = Module1.mja((GAEB_Object*)_toolbox);
+            GAEB_AN* _obj = Module1.GAEB_AN_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_AN(_obj);
         }
         
@@ -265,12 +265,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_AN* _obj = Module1.mja((GAEB_Object*)_toolbox);
+            GAEB_AN* _obj = Module1.GAEB_AN_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_AN(_obj);
         }
         
@@ -295,7 +295,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_ZusText* _obj = Module1.mor((GAEB_Object*)_toolbox);
+            GAEB_ZusText* _obj = Module1.GAEB_ZusText_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_ZusText(_obj);
         }
@@ -307,12 +307,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_ZusText* _obj = Module1.mor((GAEB_Object*)_toolbox);
+            GAEB_ZusText* _obj = Module1.GAEB_ZusText_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_ZusText(_obj);
         }
         
@@ -323,12 +323,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_ZusText* _obj = Module1.mor((GAEB_Object*)_toolbox);
+            GAEB_ZusText* _obj = Module1.GAEB_ZusText_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_ZusText(_obj);
         }
         
@@ -352,7 +352,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LV* _obj = Module1.mmf((GAEB_Object*)_toolbox);
+            GAEB_LV* _obj = Module1.GAEB_LV_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_LV(_obj);
         }
@@ -364,12 +364,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LV* _obj = Module1.mmf((GAEB_Object*)_toolbox);
+            GAEB_LV* _obj = Module1.GAEB_LV_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_LV(_obj);
         }
         
@@ -380,12 +380,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LV* _obj = Module1.mmf((GAEB_Object*)_toolbox);
+            GAEB_LV* _obj = Module1.GAEB_LV_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_LV(_obj);
         }
         
@@ -409,7 +409,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LohnAend* _obj = Module1.mlz((GAEB_Object*)_toolbox);
+            GAEB_LohnAend* _obj = Module1.GAEB_LohnAend_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             return new G2K_LohnAend(_obj);
         }
@@ -421,12 +421,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LohnAend* _obj = Module1.mlz((GAEB_Object*)_toolbox);
+            GAEB_LohnAend* _obj = Module1.GAEB_LohnAend_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_LohnAend(_obj);
         }
         
@@ -437,12 +437,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Rechnung* _toolbox = (GAEB_Rechnung*)toolbox;
             if (_toolbox == null) return null;
-            GAEB_LohnAend* _obj = Module1.mlz((GAEB_Object*)_toolbox);
+            GAEB_LohnAend* _obj = Module1.GAEB_LohnAend_new((GAEB_Object*)_toolbox);
             if (_obj == null) return null;
             GAEB_Object* _objarg = null;
             if (@object != null)
             _objarg = (GAEB_Object*)@object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)_toolbox, (GAEB_ObjectBase*)_obj, (GAEB_ObjectBase*)_objarg);
             return new G2K_LohnAend(_obj);
         }
     }

@@ -53,7 +53,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_tagestyp = (GAEB_Tagestyp * )toolbox;
 
       if(__toolbox_tagestyp!=null) {
-        new_object=Module1.mol((GAEB_Object *)__toolbox_tagestyp);
+        new_object=Module1.GAEB_Zeitspanne_new((GAEB_Object *)__toolbox_tagestyp);
         if(new_object != null) {
           return new G2K_Zeitspanne((void *) new_object);
         }
@@ -70,13 +70,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_tagestyp = (GAEB_Tagestyp * )toolbox;
 
       if(__toolbox_tagestyp!=null) {
-        new_object=Module1.mol((GAEB_Object *)__toolbox_tagestyp);
+        new_object=Module1.GAEB_Zeitspanne_new((GAEB_Object *)__toolbox_tagestyp);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_tagestyp, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_tagestyp, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Zeitspanne((void *) new_object);
         }
@@ -94,13 +94,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_tagestyp = (GAEB_Tagestyp *)toolbox;
 
       if(__toolbox_tagestyp!=null) {
-        new_object=Module1.mol((GAEB_Object *)__toolbox_tagestyp);
+        new_object=Module1.GAEB_Zeitspanne_new((GAEB_Object *)__toolbox_tagestyp);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_tagestyp, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_tagestyp, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_Zeitspanne((void *) new_object);
         }
@@ -135,7 +135,7 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_tagestyp = (GAEB_Tagestyp * )toolbox;
 
       if(__toolbox_tagestyp!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_tagestyp);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_tagestyp);
         if(new_object != null) {
           return new G2K_ZusText((void *) new_object);
         }
@@ -152,13 +152,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_tagestyp = (GAEB_Tagestyp * )toolbox;
 
       if(__toolbox_tagestyp!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_tagestyp);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_tagestyp);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvj((GAEB_ObjectBase*) __toolbox_tagestyp, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) __toolbox_tagestyp, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ZusText((void *) new_object);
         }
@@ -176,13 +176,13 @@ namespace Gaeb2000ToolBoxV320 {
       __toolbox_tagestyp = (GAEB_Tagestyp *)toolbox;
 
       if(__toolbox_tagestyp!=null) {
-        new_object=Module1.mor((GAEB_Object *)__toolbox_tagestyp);
+        new_object=Module1.GAEB_ZusText_new((GAEB_Object *)__toolbox_tagestyp);
         if(new_object != null) {
           GAEB_Object* orig_toolbox=null;
 
           if(object1!=null) orig_toolbox=(GAEB_Object *)object1.toolbox;
 
-          Module1.lvi((GAEB_ObjectBase*) __toolbox_tagestyp, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
+          Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) __toolbox_tagestyp, (GAEB_ObjectBase*) new_object, (GAEB_ObjectBase*) orig_toolbox);
 
           return new G2K_ZusText((void *) new_object);
         }

@@ -49,7 +49,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// mjl receives this sub-description as a GAEB_Object*. A null from it gives null.
+		/// GAEB_Beschreibung_new receives this sub-description as a GAEB_Object*. A null from it gives null.
 		/// </summary>
 		public unsafe G2K_Beschreibung create_Beschreibung()
 		{
@@ -59,7 +59,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_UnterBeschr *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjl ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Beschreibung_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -68,7 +68,7 @@ namespace Gaeb2000ToolBoxV320
 		}
 
 		/// <summary>
-		/// Created by mjl, then placed with lvj. A null sibling becomes a null pointer.
+		/// Created by GAEB_Beschreibung_new, then placed with GAEB_Object_einhaengen_nach. A null sibling becomes a null pointer.
 		/// </summary>
 		public unsafe G2K_Beschreibung create_Beschreibung_after ( G_Object @object )
 		{
@@ -79,7 +79,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_UnterBeschr *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjl ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Beschreibung_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -90,7 +90,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvj ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_nach ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Beschreibung ( (void*)p_child_toolbox );
 			
@@ -98,7 +98,7 @@ namespace Gaeb2000ToolBoxV320
 		
 		
 		/// <summary>
-		/// Created by mjl, then placed with lvi. The sibling's pointer is not checked against this
+		/// Created by GAEB_Beschreibung_new, then placed with GAEB_Object_einhaengen_vor. The sibling's pointer is not checked against this
 		/// parent.
 		/// </summary>
 		public unsafe G2K_Beschreibung create_Beschreibung_befor ( G_Object @object )
@@ -110,7 +110,7 @@ namespace Gaeb2000ToolBoxV320
 				p_toolbox = (GAEB_UnterBeschr *)toolbox;
 				if ( p_toolbox == null ) return null;
 
-				p_child_toolbox = Module1.mjl ( (GAEB_Object *)p_toolbox );
+				p_child_toolbox = Module1.GAEB_Beschreibung_new ( (GAEB_Object *)p_toolbox );
 
 				if ( p_child_toolbox == null ) return null;
 
@@ -121,7 +121,7 @@ namespace Gaeb2000ToolBoxV320
 					p_object = (GAEB_Object *)@object.toolbox;
 				}
 
-				Module1.lvi ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
+				Module1.GAEB_Object_einhaengen_vor ( (GAEB_ObjectBase *)p_toolbox, (GAEB_ObjectBase *)p_child_toolbox, (GAEB_ObjectBase *)p_object );
 
 					return new G2K_Beschreibung ( (void*)p_child_toolbox );				
 		}

@@ -48,7 +48,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* toolbox = (GAEB_ZusText*) this.toolbox;
             GAEB_ExtDat* gaebExtDatPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebExtDatPtr = Module1.mko((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebExtDatPtr = Module1.GAEB_ExtDat_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_ExtDat) null;
             return new G2K_ExtDat((void*) gaebExtDatPtr);
         }
@@ -60,12 +60,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* toolbox = (GAEB_ZusText*) this.toolbox;
             GAEB_ExtDat* gaebExtDatPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebExtDatPtr = Module1.mko((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebExtDatPtr = Module1.GAEB_ExtDat_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_ExtDat) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebExtDatPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebExtDatPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_ExtDat((void*) gaebExtDatPtr);
         }
 
@@ -77,12 +77,12 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* toolbox = (GAEB_ZusText*) this.toolbox;
             GAEB_ExtDat* gaebExtDatPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebExtDatPtr = Module1.mko((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebExtDatPtr = Module1.GAEB_ExtDat_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
                 return (G2K_ExtDat) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
                 gaebObjectPtr = (GAEB_Object*) @object.toolbox;
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebExtDatPtr, (GAEB_ObjectBase*) gaebObjectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) gaebExtDatPtr, (GAEB_ObjectBase*) gaebObjectPtr);
             return new G2K_ExtDat((void*) gaebExtDatPtr);
         }
     }

@@ -54,7 +54,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZuschlTMenge* item;
             GAEB_ZuschlPosition* toolbox = (GAEB_ZuschlPosition*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.moq((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_ZuschlTMenge_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -62,13 +62,13 @@ namespace Gaeb2000ToolBoxV320
         }
         /// <summary>
         /// Creates the child the same way as create_ZuschlTMenge, then passes the parent, the new
-        /// item and the sibling to lvj; a null sibling goes through as a null pointer.
+        /// item and the sibling to GAEB_Object_einhaengen_nach; a null sibling goes through as a null pointer.
         /// </summary>
         public unsafe G2K_ZuschlTMenge create_ZuschlTMenge_after(G_Object @object)
         {
             GAEB_ZuschlTMenge* item;
             GAEB_ZuschlPosition* toolbox = (GAEB_ZuschlPosition*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.moq((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_ZuschlTMenge_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -77,19 +77,19 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            // The return value of lvj is ignored, so the wrapper is returned even if placement did
+            // The return value of GAEB_Object_einhaengen_nach is ignored, so the wrapper is returned even if placement did
             // not happen.
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_ZuschlTMenge((void*) item);
         }
         /// <summary>
-        /// Same as the _after variant, but placement goes through lvi with the same argument order.
+        /// Same as the _after variant, but placement goes through GAEB_Object_einhaengen_vor with the same argument order.
         /// </summary>
         public unsafe G2K_ZuschlTMenge create_ZuschlTMenge_befor(G_Object @object)
         {
             GAEB_ZuschlTMenge* item;
             GAEB_ZuschlPosition* toolbox = (GAEB_ZuschlPosition*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.moq((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_ZuschlTMenge_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -98,7 +98,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_ZuschlTMenge((void*) item);
         }
         public unsafe G2K_Beschreibung Beschreibung()
@@ -122,7 +122,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Beschreibung* item;
             GAEB_ZuschlPosition* toolbox = (GAEB_ZuschlPosition*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mjl((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_Beschreibung_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -132,7 +132,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Beschreibung* item;
             GAEB_ZuschlPosition* toolbox = (GAEB_ZuschlPosition*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mjl((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_Beschreibung_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -141,14 +141,14 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_Beschreibung((void*) item);
         }
         public unsafe G2K_Beschreibung create_Beschreibung_befor(G_Object @object)
         {
             GAEB_Beschreibung* item;
             GAEB_ZuschlPosition* toolbox = (GAEB_ZuschlPosition*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mjl((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_Beschreibung_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -157,7 +157,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_Beschreibung((void*) item);
         }
         public unsafe G2K_KatZuord KatZuord()
@@ -181,7 +181,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_KatZuord* item;
             GAEB_ZuschlPosition* toolbox = (GAEB_ZuschlPosition*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mll((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_KatZuord_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -191,7 +191,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_KatZuord* item;
             GAEB_ZuschlPosition* toolbox = (GAEB_ZuschlPosition*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mll((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_KatZuord_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -200,14 +200,14 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_KatZuord((void*) item);
         }
         public unsafe G2K_KatZuord create_KatZuord_befor(G_Object @object)
         {
             GAEB_KatZuord* item;
             GAEB_ZuschlPosition* toolbox = (GAEB_ZuschlPosition*) this.toolbox;
-            if ((toolbox == null) || ((item = Module1.mll((GAEB_Object*) toolbox)) == null))
+            if ((toolbox == null) || ((item = Module1.GAEB_KatZuord_new((GAEB_Object*) toolbox)) == null))
             {
                 return null;
             }
@@ -216,7 +216,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 objectPtr = (GAEB_Object*) @object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) toolbox, (GAEB_ObjectBase*) item, (GAEB_ObjectBase*) objectPtr);
             return new G2K_KatZuord((void*) item);
         }
     }

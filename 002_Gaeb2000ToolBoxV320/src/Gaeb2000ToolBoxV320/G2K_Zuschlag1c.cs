@@ -36,7 +36,7 @@ if(structDesc == 0) return null;
 return new G2K_StoffGK1c((void*)structDesc);
 }
 /// <summary>
-/// Creates a StoffGK record under this record via mnp and wraps it. It returns null if this wrapper
+/// Creates a StoffGK record under this record via GAEB_StoffGK1c_new and wraps it. It returns null if this wrapper
 /// is empty or the native call yields no object.
 /// </summary>
 public unsafe G2K_StoffGK1c create_StoffGK1c()
@@ -44,12 +44,12 @@ public unsafe G2K_StoffGK1c create_StoffGK1c()
 GAEB_StoffGK1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnp((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_StoffGK1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 return new G2K_StoffGK1c(new_object);
 }
 /// <summary>
-/// Creates the record first, then links it through lvj next to the given sibling. A null argument
+/// Creates the record first, then links it through GAEB_Object_einhaengen_nach next to the given sibling. A null argument
 /// passes a null sibling, and a failed creation returns before any linking.
 /// </summary>
 public unsafe G2K_StoffGK1c create_StoffGK1c_after(G_Object @object)
@@ -57,26 +57,26 @@ public unsafe G2K_StoffGK1c create_StoffGK1c_after(G_Object @object)
 GAEB_StoffGK1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnp((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_StoffGK1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_StoffGK1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_StoffGK1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_StoffGK1c(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant except that lvi does the linking.
+/// This is the same as the _after variant except that GAEB_Object_einhaengen_vor does the linking.
 /// </summary>
 public unsafe G2K_StoffGK1c create_StoffGK1c_befor(G_Object @object)
 {
 GAEB_StoffGK1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mnp((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_StoffGK1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_StoffGK1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_StoffGK1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_StoffGK1c(new_object);
 }
 /// <summary>
@@ -92,7 +92,7 @@ if(structDesc == 0) return null;
 return new G2K_AGK1c((void*)structDesc);
 }
 /// <summary>
-/// Creates an AGK record under this record via miz. It returns null on an empty wrapper or failed
+/// Creates an AGK record under this record via GAEB_AGK1c_new. It returns null on an empty wrapper or failed
 /// creation.
 /// </summary>
 public unsafe G2K_AGK1c create_AGK1c()
@@ -100,12 +100,12 @@ public unsafe G2K_AGK1c create_AGK1c()
 GAEB_AGK1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.miz((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_AGK1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 return new G2K_AGK1c(new_object);
 }
 /// <summary>
-/// Creates the record, then links it through lvj relative to the sibling; only the sibling's
+/// Creates the record, then links it through GAEB_Object_einhaengen_nach relative to the sibling; only the sibling's
 /// wrapped native pointer is used.
 /// </summary>
 public unsafe G2K_AGK1c create_AGK1c_after(G_Object @object)
@@ -113,26 +113,26 @@ public unsafe G2K_AGK1c create_AGK1c_after(G_Object @object)
 GAEB_AGK1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.miz((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_AGK1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_AGK1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_AGK1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_AGK1c(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant but links through lvi.
+/// This is the same as the _after variant but links through GAEB_Object_einhaengen_vor.
 /// </summary>
 public unsafe G2K_AGK1c create_AGK1c_befor(G_Object @object)
 {
 GAEB_AGK1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.miz((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_AGK1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_AGK1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_AGK1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_AGK1c(new_object);
 }
 /// <summary>
@@ -148,7 +148,7 @@ if(structDesc == 0) return null;
 return new G2K_WuG1c((void*)structDesc);
 }
 /// <summary>
-/// Creates a WuG record under this record via moj. It returns null on an empty wrapper or failed
+/// Creates a WuG record under this record via GAEB_WuG1c_new. It returns null on an empty wrapper or failed
 /// creation.
 /// </summary>
 public unsafe G2K_WuG1c create_WuG1c()
@@ -156,12 +156,12 @@ public unsafe G2K_WuG1c create_WuG1c()
 GAEB_WuG1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.moj((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_WuG1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 return new G2K_WuG1c(new_object);
 }
 /// <summary>
-/// Creates the record, then links it through lvj relative to the sibling; this step is skipped when
+/// Creates the record, then links it through GAEB_Object_einhaengen_nach relative to the sibling; this step is skipped when
 /// creation returns null.
 /// </summary>
 public unsafe G2K_WuG1c create_WuG1c_after(G_Object @object)
@@ -169,26 +169,26 @@ public unsafe G2K_WuG1c create_WuG1c_after(G_Object @object)
 GAEB_WuG1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.moj((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_WuG1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_WuG1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_WuG1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_WuG1c(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant but links through lvi.
+/// This is the same as the _after variant but links through GAEB_Object_einhaengen_vor.
 /// </summary>
 public unsafe G2K_WuG1c create_WuG1c_befor(G_Object @object)
 {
 GAEB_WuG1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.moj((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_WuG1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_WuG1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_WuG1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_WuG1c(new_object);
 }
 /// <summary>
@@ -205,7 +205,7 @@ if(structDesc == 0) return null;
 return new G2K_Gesamt1c((void*)structDesc);
 }
 /// <summary>
-/// Creates a Gesamt record under this record via mku. It returns null on an empty wrapper or failed
+/// Creates a Gesamt record under this record via GAEB_Gesamt1c_new. It returns null on an empty wrapper or failed
 /// creation.
 /// </summary>
 public unsafe G2K_Gesamt1c create_Gesamt1c()
@@ -213,12 +213,12 @@ public unsafe G2K_Gesamt1c create_Gesamt1c()
 GAEB_Gesamt1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mku((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_Gesamt1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 return new G2K_Gesamt1c(new_object);
 }
 /// <summary>
-/// Creates the record, then links it through lvj relative to the sibling, or a null sibling when
+/// Creates the record, then links it through GAEB_Object_einhaengen_nach relative to the sibling, or a null sibling when
 /// the argument is null.
 /// </summary>
 public unsafe G2K_Gesamt1c create_Gesamt1c_after(G_Object @object)
@@ -226,26 +226,26 @@ public unsafe G2K_Gesamt1c create_Gesamt1c_after(G_Object @object)
 GAEB_Gesamt1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mku((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_Gesamt1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvj((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_Gesamt1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_Gesamt1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Gesamt1c(new_object);
 }
 /// <summary>
-/// This is the same as the _after variant but links through lvi.
+/// This is the same as the _after variant but links through GAEB_Object_einhaengen_vor.
 /// </summary>
 public unsafe G2K_Gesamt1c create_Gesamt1c_befor(G_Object @object)
 {
 GAEB_Gesamt1c* new_object = null;
 GAEB_Zuschlag1c* me = (GAEB_Zuschlag1c*)toolbox;
 if(me == null) return null;
-new_object = Module1.mku((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
+new_object = Module1.GAEB_Gesamt1c_new((GAEB_Object*)(((GAEB_Zuschlag1c*)me)));
 if(new_object == null) return null;
 GAEB_Object* klSibling = null;
 if(@object != null) klSibling = (GAEB_Object*)@object.toolbox;
-Module1.lvi((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_Gesamt1c*)new_object)),(GAEB_ObjectBase*)klSibling);
+Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)(((GAEB_Zuschlag1c*)me)),(GAEB_ObjectBase*)(((GAEB_Gesamt1c*)new_object)),(GAEB_ObjectBase*)klSibling);
 return new G2K_Gesamt1c(new_object);
 }
 	}

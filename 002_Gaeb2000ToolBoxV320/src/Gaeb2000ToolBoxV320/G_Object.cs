@@ -37,25 +37,25 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
             return 0;
         }
 
-        ptr = Module1.lvl(ptr);
+        ptr = Module1.FirstOfKind(ptr);
         if (ptr == null)
         {
-            // When lvl yields null the result is 1, not 0. Only a null handle gives 0, so an empty
+            // When FirstOfKind yields null the result is 1, not 0. Only a null handle gives 0, so an empty
             // result cannot be told apart from a single node by comparing with 0.
             return 1;
         }
 
-        // Side effect: counting moves the cursor. When lvl yields a node, the handle is left on
+        // Side effect: counting moves the cursor. When FirstOfKind yields a node, the handle is left on
         // that node, so a second gCount starts from there rather than from the node the first call
         // began on.
         toolbox = (void*)ptr;
         var num = 0;
-        // The node from lvl counts first, then each successor from lvk until lvk yields null. For
-        // example, if lvl gives A, lvk(A) gives B and lvk(B) gives null, the count is 2.
+        // The node from FirstOfKind counts first, then each successor from NextOfKind until NextOfKind yields null. For
+        // example, if FirstOfKind gives A, NextOfKind(A) gives B and NextOfKind(B) gives null, the count is 2.
         do
         {
             num++;
-            ptr = Module1.lvk(ptr);
+            ptr = Module1.NextOfKind(ptr);
         } while (ptr != null);
 
         return num;
@@ -74,10 +74,10 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
             return false;
         }
 
-        ptr = Module1.lvl(ptr);
+        ptr = Module1.FirstOfKind(ptr);
         if (ptr == null)
         {
-            // When lvl yields null, index 0 reports success and the handle is not moved. Any other
+            // When FirstOfKind yields null, index 0 reports success and the handle is not moved. Any other
             // index, including a negative one, returns false.
             return index == 0;
         }
@@ -90,7 +90,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var num = 0;
         do
         {
-            // Positions are zero-based from the node lvl yields. With nodes A, B, C, index 2 stops
+            // Positions are zero-based from the node FirstOfKind yields. With nodes A, B, C, index 2 stops
             // on C, and index 0 stops on A.
             if (num == index)
             {
@@ -99,7 +99,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
             }
 
             num++;
-            ptr = Module1.lvk(ptr);
+            ptr = Module1.NextOfKind(ptr);
         } while (ptr != null);
 
         return false;
@@ -114,10 +114,10 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
             return false;
         }
 
-        var ptr2 = Module1.lvl(ptr);
+        var ptr2 = Module1.FirstOfKind(ptr);
         if (ptr2 == null)
         {
-            // Returns true even when lvl yields null, with the handle left where it was. Only a
+            // Returns true even when FirstOfKind yields null, with the handle left where it was. Only a
             // null handle returns false, so a true result does not prove the cursor moved.
             return true;
         }
@@ -135,7 +135,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
             return false;
         }
 
-        var ptr2 = Module1.lvk(ptr);
+        var ptr2 = Module1.NextOfKind(ptr);
         if (ptr2 == null)
         {
             // At the end of the chain the handle is not touched. A loop such as "while
@@ -158,7 +158,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         // Unlike gCount, this does not move the handle. It reads the count through a
         // GAEB_ObjectBase view of the same pointer by a different Module1 call, so it can run
         // repeatedly without changing the cursor.
-        return Module1.lvm((GAEB_ObjectBase*)ptr);
+        return Module1.ObjectCount((GAEB_ObjectBase*)ptr);
     }
 
     public unsafe G_ObjectList gGetObjectList()
@@ -194,7 +194,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_GAEBInfo(Module1.mkq(ptr));
+            return new G2K_GAEBInfo(Module1.GAEB_GAEBInfo_new(ptr));
         }
 
         return null;
@@ -205,7 +205,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_PrjInfo(Module1.mmx(ptr));
+            return new G2K_PrjInfo(Module1.GAEB_PrjInfo_new(ptr));
         }
 
         return null;
@@ -216,7 +216,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Kommunikation(Module1.mls(ptr));
+            return new G2K_Kommunikation(Module1.GAEB_Kommunikation_new(ptr));
         }
 
         return null;
@@ -227,7 +227,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_ZusText(Module1.mor(ptr));
+            return new G2K_ZusText(Module1.GAEB_ZusText_new(ptr));
         }
 
         return null;
@@ -238,7 +238,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_ExtDat(Module1.mko(ptr));
+            return new G2K_ExtDat(Module1.GAEB_ExtDat_new(ptr));
         }
 
         return null;
@@ -249,7 +249,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Vergabe(Module1.mob(ptr));
+            return new G2K_Vergabe(Module1.GAEB_Vergabe_new(ptr));
         }
 
         return null;
@@ -260,7 +260,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_VergabeInfo(Module1.moc(ptr));
+            return new G2K_VergabeInfo(Module1.GAEB_VergabeInfo_new(ptr));
         }
 
         return null;
@@ -271,7 +271,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_NaInfo(Module1.mmp(ptr));
+            return new G2K_NaInfo(Module1.GAEB_NaInfo_new(ptr));
         }
 
         return null;
@@ -282,7 +282,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_InstHaltInfo(Module1.moy(ptr));
+            return new G2K_InstHaltInfo(Module1.GAEB_InstHaltInfo_new(ptr));
         }
 
         return null;
@@ -293,7 +293,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_RahmVertrInfo(Module1.moz(ptr));
+            return new G2K_RahmVertrInfo(Module1.GAEB_RahmVertrInfo_new(ptr));
         }
 
         return null;
@@ -304,7 +304,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_AuftrWertSchl(Module1.mos(ptr));
+            return new G2K_AuftrWertSchl(Module1.GAEB_AuftrWertSchl_new(ptr));
         }
 
         return null;
@@ -315,7 +315,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_AG(Module1.miw(ptr));
+            return new G2K_AG(Module1.GAEB_AG_new(ptr));
         }
 
         return null;
@@ -326,7 +326,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Adresse(Module1.miv(ptr));
+            return new G2K_Adresse(Module1.GAEB_Adresse_new(ptr));
         }
 
         return null;
@@ -337,7 +337,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KatZuord(Module1.mll(ptr));
+            return new G2K_KatZuord(Module1.GAEB_KatZuord_new(ptr));
         }
 
         return null;
@@ -348,7 +348,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Bank(Module1.mjj(ptr));
+            return new G2K_Bank(Module1.GAEB_Bank_new(ptr));
         }
 
         return null;
@@ -359,7 +359,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Bedarfstraeger(Module1.mov(ptr));
+            return new G2K_Bedarfstraeger(Module1.GAEB_Bedarfstraeger_new(ptr));
         }
 
         return null;
@@ -370,7 +370,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_AN(Module1.mja(ptr));
+            return new G2K_AN(Module1.GAEB_AN_new(ptr));
         }
 
         return null;
@@ -381,7 +381,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BG(Module1.mjs(ptr));
+            return new G2K_BG(Module1.GAEB_BG_new(ptr));
         }
 
         return null;
@@ -392,7 +392,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_AusfOrt(Module1.mot(ptr));
+            return new G2K_AusfOrt(Module1.GAEB_AusfOrt_new(ptr));
         }
 
         return null;
@@ -403,7 +403,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BenachOrt(Module1.mow(ptr));
+            return new G2K_BenachOrt(Module1.GAEB_BenachOrt_new(ptr));
         }
 
         return null;
@@ -414,7 +414,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LV(Module1.mmf(ptr));
+            return new G2K_LV(Module1.GAEB_LV_new(ptr));
         }
 
         return null;
@@ -425,7 +425,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LVInfo(Module1.mmi(ptr));
+            return new G2K_LVInfo(Module1.GAEB_LVInfo_new(ptr));
         }
 
         return null;
@@ -436,7 +436,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_CPVSchl(Module1.mkb(ptr));
+            return new G2K_CPVSchl(Module1.GAEB_CPVSchl_new(ptr));
         }
 
         return null;
@@ -447,7 +447,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LVGlied(Module1.mmh(ptr));
+            return new G2K_LVGlied(Module1.GAEB_LVGlied_new(ptr));
         }
 
         return null;
@@ -458,7 +458,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Hinweis(Module1.mkv(ptr));
+            return new G2K_Hinweis(Module1.GAEB_Hinweis_new(ptr));
         }
 
         return null;
@@ -469,7 +469,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Beschreibung(Module1.mjl(ptr));
+            return new G2K_Beschreibung(Module1.GAEB_Beschreibung_new(ptr));
         }
 
         return null;
@@ -480,7 +480,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_STLBBau(Module1.mnm(ptr));
+            return new G2K_STLBBau(Module1.GAEB_STLBBau_new(ptr));
         }
 
         return null;
@@ -491,7 +491,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_STLBBauKat(Module1.mno(ptr));
+            return new G2K_STLBBauKat(Module1.GAEB_STLBBauKat_new(ptr));
         }
 
         return null;
@@ -502,7 +502,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_STLBBauIdent(Module1.mnn(ptr));
+            return new G2K_STLBBauIdent(Module1.GAEB_STLBBauIdent_new(ptr));
         }
 
         return null;
@@ -513,7 +513,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_AusfBeschr(Module1.mjh(ptr));
+            return new G2K_AusfBeschr(Module1.GAEB_AusfBeschr_new(ptr));
         }
 
         return null;
@@ -524,7 +524,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LVBereich(Module1.mmg(ptr));
+            return new G2K_LVBereich(Module1.GAEB_LVBereich_new(ptr));
         }
 
         return null;
@@ -535,7 +535,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Position(Module1.mmw(ptr));
+            return new G2K_Position(Module1.GAEB_Position_new(ptr));
         }
 
         return null;
@@ -546,7 +546,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Mengensplit(Module1.mmn(ptr));
+            return new G2K_Mengensplit(Module1.GAEB_Mengensplit_new(ptr));
         }
 
         return null;
@@ -557,7 +557,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Aufmass(Module1.mjg(ptr));
+            return new G2K_Aufmass(Module1.GAEB_Aufmass_new(ptr));
         }
 
         return null;
@@ -568,7 +568,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_UnterBeschr(Module1.mny(ptr));
+            return new G2K_UnterBeschr(Module1.GAEB_UnterBeschr_new(ptr));
         }
 
         return null;
@@ -579,7 +579,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Produkt(Module1.mmy(ptr));
+            return new G2K_Produkt(Module1.GAEB_Produkt_new(ptr));
         }
 
         return null;
@@ -590,7 +590,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Artikel(Module1.mjf(ptr));
+            return new G2K_Artikel(Module1.GAEB_Artikel_new(ptr));
         }
 
         return null;
@@ -601,7 +601,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_ZuschlPosition(Module1.mop(ptr));
+            return new G2K_ZuschlPosition(Module1.GAEB_ZuschlPosition_new(ptr));
         }
 
         return null;
@@ -612,7 +612,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_ZuschlTMenge(Module1.moq(ptr));
+            return new G2K_ZuschlTMenge(Module1.GAEB_ZuschlTMenge_new(ptr));
         }
 
         return null;
@@ -623,7 +623,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LosGr(Module1.mme(ptr));
+            return new G2K_LosGr(Module1.GAEB_LosGr_new(ptr));
         }
 
         return null;
@@ -634,7 +634,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LohnAend(Module1.mlz(ptr));
+            return new G2K_LohnAend(Module1.GAEB_LohnAend_new(ptr));
         }
 
         return null;
@@ -645,7 +645,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BauvertragInfo(Module1.mou(ptr));
+            return new G2K_BauvertragInfo(Module1.GAEB_BauvertragInfo_new(ptr));
         }
 
         return null;
@@ -661,7 +661,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EFB_Preis1a(Module1.mke(ptr));
+            return new G2K_EFB_Preis1a(Module1.GAEB_EFB_Preis1a_new(ptr));
         }
 
         return null;
@@ -672,7 +672,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KalkLohn1a(Module1.mkz(ptr));
+            return new G2K_KalkLohn1a(Module1.GAEB_KalkLohn1a_new(ptr));
         }
 
         return null;
@@ -683,7 +683,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Sozialkosten1a(Module1.mnk(ptr));
+            return new G2K_Sozialkosten1a(Module1.GAEB_Sozialkosten1a_new(ptr));
         }
 
         return null;
@@ -694,7 +694,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LohnNebenK1a(Module1.mmb(ptr));
+            return new G2K_LohnNebenK1a(Module1.GAEB_LohnNebenK1a_new(ptr));
         }
 
         return null;
@@ -705,7 +705,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Sonstiges1a(Module1.mni(ptr));
+            return new G2K_Sonstiges1a(Module1.GAEB_Sonstiges1a_new(ptr));
         }
 
         return null;
@@ -716,7 +716,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_SumKalLohn1a(Module1.mns(ptr));
+            return new G2K_SumKalLohn1a(Module1.GAEB_SumKalLohn1a_new(ptr));
         }
 
         return null;
@@ -727,7 +727,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Zuschlag1a(Module1.mon(ptr));
+            return new G2K_Zuschlag1a(Module1.GAEB_Zuschlag1a_new(ptr));
         }
 
         return null;
@@ -738,7 +738,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Baustelle1a(Module1.mjk(ptr));
+            return new G2K_Baustelle1a(Module1.GAEB_Baustelle1a_new(ptr));
         }
 
         return null;
@@ -749,7 +749,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Pachten1a(Module1.mmt(ptr));
+            return new G2K_Pachten1a(Module1.GAEB_Pachten1a_new(ptr));
         }
 
         return null;
@@ -760,7 +760,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Gehaelter1a(Module1.mkr(ptr));
+            return new G2K_Gehaelter1a(Module1.GAEB_Gehaelter1a_new(ptr));
         }
 
         return null;
@@ -771,7 +771,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Sonderkosten1a(Module1.mng(ptr));
+            return new G2K_Sonderkosten1a(Module1.GAEB_Sonderkosten1a_new(ptr));
         }
 
         return null;
@@ -782,7 +782,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BGK1a(Module1.mjt(ptr));
+            return new G2K_BGK1a(Module1.GAEB_BGK1a_new(ptr));
         }
 
         return null;
@@ -793,7 +793,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_AGK1a(Module1.miy(ptr));
+            return new G2K_AGK1a(Module1.GAEB_AGK1a_new(ptr));
         }
 
         return null;
@@ -804,7 +804,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_WuG1a(Module1.moi(ptr));
+            return new G2K_WuG1a(Module1.GAEB_WuG1a_new(ptr));
         }
 
         return null;
@@ -815,7 +815,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Gesamt1a(Module1.mkt(ptr));
+            return new G2K_Gesamt1a(Module1.GAEB_Gesamt1a_new(ptr));
         }
 
         return null;
@@ -826,7 +826,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Angebot1a(Module1.mjb(ptr));
+            return new G2K_Angebot1a(Module1.GAEB_Angebot1a_new(ptr));
         }
 
         return null;
@@ -837,7 +837,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Lohnkosten1a(Module1.mma(ptr));
+            return new G2K_Lohnkosten1a(Module1.GAEB_Lohnkosten1a_new(ptr));
         }
 
         return null;
@@ -848,7 +848,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Stoffkosten1a(Module1.mnq(ptr));
+            return new G2K_Stoffkosten1a(Module1.GAEB_Stoffkosten1a_new(ptr));
         }
 
         return null;
@@ -859,7 +859,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Geraetekost1a(Module1.mks(ptr));
+            return new G2K_Geraetekost1a(Module1.GAEB_Geraetekost1a_new(ptr));
         }
 
         return null;
@@ -870,7 +870,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_NUKosten1a(Module1.mmq(ptr));
+            return new G2K_NUKosten1a(Module1.GAEB_NUKosten1a_new(ptr));
         }
 
         return null;
@@ -881,7 +881,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EFB_Preis1b(Module1.mkf(ptr));
+            return new G2K_EFB_Preis1b(Module1.GAEB_EFB_Preis1b_new(ptr));
         }
 
         return null;
@@ -892,7 +892,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Angebot1b(Module1.mjc(ptr));
+            return new G2K_Angebot1b(Module1.GAEB_Angebot1b_new(ptr));
         }
 
         return null;
@@ -903,7 +903,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EKTLohnAnt1b(Module1.mkl(ptr));
+            return new G2K_EKTLohnAnt1b(Module1.GAEB_EKTLohnAnt1b_new(ptr));
         }
 
         return null;
@@ -914,7 +914,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EKTLohn1b(Module1.mkk(ptr));
+            return new G2K_EKTLohn1b(Module1.GAEB_EKTLohn1b_new(ptr));
         }
 
         return null;
@@ -925,7 +925,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EKTStoffe1b(Module1.mkn(ptr));
+            return new G2K_EKTStoffe1b(Module1.GAEB_EKTStoffe1b_new(ptr));
         }
 
         return null;
@@ -936,7 +936,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EKTGeraete1b(Module1.mkj(ptr));
+            return new G2K_EKTGeraete1b(Module1.GAEB_EKTGeraete1b_new(ptr));
         }
 
         return null;
@@ -947,7 +947,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EKTNU1b(Module1.mkm(ptr));
+            return new G2K_EKTNU1b(Module1.GAEB_EKTNU1b_new(ptr));
         }
 
         return null;
@@ -958,7 +958,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EKT1b(Module1.mki(ptr));
+            return new G2K_EKT1b(Module1.GAEB_EKT1b_new(ptr));
         }
 
         return null;
@@ -969,7 +969,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BGKLohn1b(Module1.mju(ptr));
+            return new G2K_BGKLohn1b(Module1.GAEB_BGKLohn1b_new(ptr));
         }
 
         return null;
@@ -977,15 +977,15 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
 
     /// <summary>
     /// Types that share a base name but differ in suffix each use their own Module1 call.
-    /// KalkLohn1a uses mkz while KalkLohn1b uses mla, and Sozialkosten1a uses mnk while
-    /// Sozialkosten1b uses mnl, so a new suffix variant cannot reuse the call of an existing one.
+    /// KalkLohn1a uses GAEB_KalkLohn1a_new while KalkLohn1b uses GAEB_KalkLohn1b_new, and Sozialkosten1a uses GAEB_Sozialkosten1a_new while
+    /// Sozialkosten1b uses GAEB_Sozialkosten1b_new, so a new suffix variant cannot reuse the call of an existing one.
     /// </summary>
     public unsafe G2K_KalkLohn1b create_KalkLohn1b()
     {
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KalkLohn1b(Module1.mla(ptr));
+            return new G2K_KalkLohn1b(Module1.GAEB_KalkLohn1b_new(ptr));
         }
 
         return null;
@@ -996,7 +996,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Mittellohn1b(Module1.mmo(ptr));
+            return new G2K_Mittellohn1b(Module1.GAEB_Mittellohn1b_new(ptr));
         }
 
         return null;
@@ -1007,7 +1007,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Sozialkosten1b(Module1.mnl(ptr));
+            return new G2K_Sozialkosten1b(Module1.GAEB_Sozialkosten1b_new(ptr));
         }
 
         return null;
@@ -1018,7 +1018,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LohnNebenK1b(Module1.mmc(ptr));
+            return new G2K_LohnNebenK1b(Module1.GAEB_LohnNebenK1b_new(ptr));
         }
 
         return null;
@@ -1029,7 +1029,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Sonstiges1b(Module1.mnj(ptr));
+            return new G2K_Sonstiges1b(Module1.GAEB_Sonstiges1b_new(ptr));
         }
 
         return null;
@@ -1040,7 +1040,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_SumKalLohn1b(Module1.mnt(ptr));
+            return new G2K_SumKalLohn1b(Module1.GAEB_SumKalLohn1b_new(ptr));
         }
 
         return null;
@@ -1051,7 +1051,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EFB_Preis1c(Module1.mkg(ptr));
+            return new G2K_EFB_Preis1c(Module1.GAEB_EFB_Preis1c_new(ptr));
         }
 
         return null;
@@ -1062,7 +1062,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_VLohn1c(Module1.mod(ptr));
+            return new G2K_VLohn1c(Module1.GAEB_VLohn1c_new(ptr));
         }
 
         return null;
@@ -1073,7 +1073,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Zuschlag1c(Module1.moo(ptr));
+            return new G2K_Zuschlag1c(Module1.GAEB_Zuschlag1c_new(ptr));
         }
 
         return null;
@@ -1084,7 +1084,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_StoffGK1c(Module1.mnp(ptr));
+            return new G2K_StoffGK1c(Module1.GAEB_StoffGK1c_new(ptr));
         }
 
         return null;
@@ -1095,7 +1095,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_AGK1c(Module1.miz(ptr));
+            return new G2K_AGK1c(Module1.GAEB_AGK1c_new(ptr));
         }
 
         return null;
@@ -1106,7 +1106,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_WuG1c(Module1.moj(ptr));
+            return new G2K_WuG1c(Module1.GAEB_WuG1c_new(ptr));
         }
 
         return null;
@@ -1117,7 +1117,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Gesamt1c(Module1.mku(ptr));
+            return new G2K_Gesamt1c(Module1.GAEB_Gesamt1c_new(ptr));
         }
 
         return null;
@@ -1128,7 +1128,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Angebot1c(Module1.mjd(ptr));
+            return new G2K_Angebot1c(Module1.GAEB_Angebot1c_new(ptr));
         }
 
         return null;
@@ -1139,7 +1139,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Stoffkosten1c(Module1.mnr(ptr));
+            return new G2K_Stoffkosten1c(Module1.GAEB_Stoffkosten1c_new(ptr));
         }
 
         return null;
@@ -1150,7 +1150,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Sonderkosten1c(Module1.mnh(ptr));
+            return new G2K_Sonderkosten1c(Module1.GAEB_Sonderkosten1c_new(ptr));
         }
 
         return null;
@@ -1161,7 +1161,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_NUKosten1c(Module1.mmr(ptr));
+            return new G2K_NUKosten1c(Module1.GAEB_NUKosten1c_new(ptr));
         }
 
         return null;
@@ -1172,7 +1172,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EFB_Preis1d(Module1.mkh(ptr));
+            return new G2K_EFB_Preis1d(Module1.GAEB_EFB_Preis1d_new(ptr));
         }
 
         return null;
@@ -1183,7 +1183,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_VLohn1d(Module1.moe(ptr));
+            return new G2K_VLohn1d(Module1.GAEB_VLohn1d_new(ptr));
         }
 
         return null;
@@ -1194,7 +1194,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Angebot1d(Module1.mje(ptr));
+            return new G2K_Angebot1d(Module1.GAEB_Angebot1d_new(ptr));
         }
 
         return null;
@@ -1205,7 +1205,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_NUKosten1d(Module1.mms(ptr));
+            return new G2K_NUKosten1d(Module1.GAEB_NUKosten1d_new(ptr));
         }
 
         return null;
@@ -1216,7 +1216,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_AgbGesSum1d(Module1.mix(ptr));
+            return new G2K_AgbGesSum1d(Module1.GAEB_AgbGesSum1d_new(ptr));
         }
 
         return null;
@@ -1227,7 +1227,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_EFB_Preis2(Module1.mox(ptr));
+            return new G2K_EFB_Preis2(Module1.GAEB_EFB_Preis2_new(ptr));
         }
 
         return null;
@@ -1238,7 +1238,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Rechnung(Module1.mnd(ptr));
+            return new G2K_Rechnung(Module1.GAEB_Rechnung_new(ptr));
         }
 
         return null;
@@ -1249,7 +1249,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_ReInfo(Module1.mne(ptr));
+            return new G2K_ReInfo(Module1.GAEB_ReInfo_new(ptr));
         }
 
         return null;
@@ -1260,7 +1260,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_ReAnteil(Module1.mnc(ptr));
+            return new G2K_ReAnteil(Module1.GAEB_ReAnteil_new(ptr));
         }
 
         return null;
@@ -1271,7 +1271,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Zahlung(Module1.mok(ptr));
+            return new G2K_Zahlung(Module1.GAEB_Zahlung_new(ptr));
         }
 
         return null;
@@ -1282,7 +1282,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LVKatalog(Module1.mmj(ptr));
+            return new G2K_LVKatalog(Module1.GAEB_LVKatalog_new(ptr));
         }
 
         return null;
@@ -1293,7 +1293,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LVKatInfo(Module1.mmk(ptr));
+            return new G2K_LVKatInfo(Module1.GAEB_LVKatInfo_new(ptr));
         }
 
         return null;
@@ -1304,7 +1304,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Katalog(Module1.mlc(ptr));
+            return new G2K_Katalog(Module1.GAEB_Katalog_new(ptr));
         }
 
         return null;
@@ -1315,7 +1315,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KatMeEinheit(Module1.mlj(ptr));
+            return new G2K_KatMeEinheit(Module1.GAEB_KatMeEinheit_new(ptr));
         }
 
         return null;
@@ -1326,7 +1326,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_MeEinheit(Module1.mmm(ptr));
+            return new G2K_MeEinheit(Module1.GAEB_MeEinheit_new(ptr));
         }
 
         return null;
@@ -1337,7 +1337,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KatWaehrung(Module1.mlk(ptr));
+            return new G2K_KatWaehrung(Module1.GAEB_KatWaehrung_new(ptr));
         }
 
         return null;
@@ -1348,7 +1348,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Waehrung(Module1.moh(ptr));
+            return new G2K_Waehrung(Module1.GAEB_Waehrung_new(ptr));
         }
 
         return null;
@@ -1359,7 +1359,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KatKtr(Module1.mlg(ptr));
+            return new G2K_KatKtr(Module1.GAEB_KatKtr_new(ptr));
         }
 
         return null;
@@ -1370,7 +1370,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Ktr(Module1.mlu(ptr));
+            return new G2K_Ktr(Module1.GAEB_Ktr_new(ptr));
         }
 
         return null;
@@ -1381,7 +1381,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KatLB(Module1.mlh(ptr));
+            return new G2K_KatLB(Module1.GAEB_KatLB_new(ptr));
         }
 
         return null;
@@ -1392,7 +1392,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KatGlied(Module1.mle(ptr));
+            return new G2K_KatGlied(Module1.GAEB_KatGlied_new(ptr));
         }
 
         return null;
@@ -1403,7 +1403,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LBGruppe(Module1.mlw(ptr));
+            return new G2K_LBGruppe(Module1.GAEB_LBGruppe_new(ptr));
         }
 
         return null;
@@ -1414,7 +1414,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LB(Module1.mlv(ptr));
+            return new G2K_LB(Module1.GAEB_LB_new(ptr));
         }
 
         return null;
@@ -1425,7 +1425,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KatKgr(Module1.mlf(ptr));
+            return new G2K_KatKgr(Module1.GAEB_KatKgr_new(ptr));
         }
 
         return null;
@@ -1436,7 +1436,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KgrGruppe(Module1.mlr(ptr));
+            return new G2K_KgrGruppe(Module1.GAEB_KgrGruppe_new(ptr));
         }
 
         return null;
@@ -1447,7 +1447,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Kgr(Module1.mlq(ptr));
+            return new G2K_Kgr(Module1.GAEB_Kgr_new(ptr));
         }
 
         return null;
@@ -1458,7 +1458,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KatLkt(Module1.mli(ptr));
+            return new G2K_KatLkt(Module1.GAEB_KatLkt_new(ptr));
         }
 
         return null;
@@ -1469,7 +1469,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LktGruppe(Module1.mly(ptr));
+            return new G2K_LktGruppe(Module1.GAEB_LktGruppe_new(ptr));
         }
 
         return null;
@@ -1480,7 +1480,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Lkt(Module1.mlx(ptr));
+            return new G2K_Lkt(Module1.GAEB_Lkt_new(ptr));
         }
 
         return null;
@@ -1491,7 +1491,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KatDIN277(Module1.mld(ptr));
+            return new G2K_KatDIN277(Module1.GAEB_KatDIN277_new(ptr));
         }
 
         return null;
@@ -1502,7 +1502,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_DIN277Gruppe(Module1.mkd(ptr));
+            return new G2K_DIN277Gruppe(Module1.GAEB_DIN277Gruppe_new(ptr));
         }
 
         return null;
@@ -1513,7 +1513,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_DIN277Eintr(Module1.mkc(ptr));
+            return new G2K_DIN277Eintr(Module1.GAEB_DIN277Eintr_new(ptr));
         }
 
         return null;
@@ -1524,7 +1524,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KostErm(Module1.mlt(ptr));
+            return new G2K_KostErm(Module1.GAEB_KostErm_new(ptr));
         }
 
         return null;
@@ -1535,7 +1535,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KEInfo(Module1.mlp(ptr));
+            return new G2K_KEInfo(Module1.GAEB_KEInfo_new(ptr));
         }
 
         return null;
@@ -1546,7 +1546,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KEGlied(Module1.mlo(ptr));
+            return new G2K_KEGlied(Module1.GAEB_KEGlied_new(ptr));
         }
 
         return null;
@@ -1557,7 +1557,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KEBereich(Module1.mlm(ptr));
+            return new G2K_KEBereich(Module1.GAEB_KEBereich_new(ptr));
         }
 
         return null;
@@ -1568,7 +1568,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Variable(Module1.mnz(ptr));
+            return new G2K_Variable(Module1.GAEB_Variable_new(ptr));
         }
 
         return null;
@@ -1579,7 +1579,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KEElement(Module1.mln(ptr));
+            return new G2K_KEElement(Module1.GAEB_KEElement_new(ptr));
         }
 
         return null;
@@ -1590,7 +1590,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_TeilLstRef(Module1.mnw(ptr));
+            return new G2K_TeilLstRef(Module1.GAEB_TeilLstRef_new(ptr));
         }
 
         return null;
@@ -1601,7 +1601,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Raumbuch(Module1.mmz(ptr));
+            return new G2K_Raumbuch(Module1.GAEB_Raumbuch_new(ptr));
         }
 
         return null;
@@ -1612,7 +1612,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_RaumInfo(Module1.mnb(ptr));
+            return new G2K_RaumInfo(Module1.GAEB_RaumInfo_new(ptr));
         }
 
         return null;
@@ -1623,7 +1623,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_RaumGlied(Module1.mna(ptr));
+            return new G2K_RaumGlied(Module1.GAEB_RaumGlied_new(ptr));
         }
 
         return null;
@@ -1634,7 +1634,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Lokalitaet(Module1.mmd(ptr));
+            return new G2K_Lokalitaet(Module1.GAEB_Lokalitaet_new(ptr));
         }
 
         return null;
@@ -1645,7 +1645,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_AblaufPlanung(Module1.miu(ptr));
+            return new G2K_AblaufPlanung(Module1.GAEB_AblaufPlanung_new(ptr));
         }
 
         return null;
@@ -1656,7 +1656,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_PlanInfo(Module1.mmv(ptr));
+            return new G2K_PlanInfo(Module1.GAEB_PlanInfo_new(ptr));
         }
 
         return null;
@@ -1667,7 +1667,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_PIdxFeld(Module1.mmu(ptr));
+            return new G2K_PIdxFeld(Module1.GAEB_PIdxFeld_new(ptr));
         }
 
         return null;
@@ -1678,7 +1678,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Kalendarium(Module1.mkx(ptr));
+            return new G2K_Kalendarium(Module1.GAEB_Kalendarium_new(ptr));
         }
 
         return null;
@@ -1689,7 +1689,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Tagestyp(Module1.mnv(ptr));
+            return new G2K_Tagestyp(Module1.GAEB_Tagestyp_new(ptr));
         }
 
         return null;
@@ -1700,7 +1700,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Zeitspanne(Module1.mol(ptr));
+            return new G2K_Zeitspanne(Module1.GAEB_Zeitspanne_new(ptr));
         }
 
         return null;
@@ -1711,7 +1711,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Kalender(Module1.mky(ptr));
+            return new G2K_Kalender(Module1.GAEB_Kalender_new(ptr));
         }
 
         return null;
@@ -1722,7 +1722,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Ausnahmen(Module1.mji(ptr));
+            return new G2K_Ausnahmen(Module1.GAEB_Ausnahmen_new(ptr));
         }
 
         return null;
@@ -1733,7 +1733,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_KalPeriode(Module1.mlb(ptr));
+            return new G2K_KalPeriode(Module1.GAEB_KalPeriode_new(ptr));
         }
 
         return null;
@@ -1744,7 +1744,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Tagesmodell(Module1.mnu(ptr));
+            return new G2K_Tagesmodell(Module1.GAEB_Tagesmodell_new(ptr));
         }
 
         return null;
@@ -1755,7 +1755,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Bibliothek(Module1.mjz(ptr));
+            return new G2K_Bibliothek(Module1.GAEB_Bibliothek_new(ptr));
         }
 
         return null;
@@ -1766,7 +1766,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BibGlied(Module1.mjv(ptr));
+            return new G2K_BibGlied(Module1.GAEB_BibGlied_new(ptr));
         }
 
         return null;
@@ -1777,7 +1777,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BibGruppe(Module1.mjx(ptr));
+            return new G2K_BibGruppe(Module1.GAEB_BibGruppe_new(ptr));
         }
 
         return null;
@@ -1788,7 +1788,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Bibgr(Module1.mjw(ptr));
+            return new G2K_Bibgr(Module1.GAEB_Bibgr_new(ptr));
         }
 
         return null;
@@ -1799,7 +1799,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_ExtDatZuord(Module1.mkp(ptr));
+            return new G2K_ExtDatZuord(Module1.GAEB_ExtDatZuord_new(ptr));
         }
 
         return null;
@@ -1810,7 +1810,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Vorgang(Module1.mof(ptr));
+            return new G2K_Vorgang(Module1.GAEB_Vorgang_new(ptr));
         }
 
         return null;
@@ -1821,7 +1821,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_VorgangInfo(Module1.mog(ptr));
+            return new G2K_VorgangInfo(Module1.GAEB_VorgangInfo_new(ptr));
         }
 
         return null;
@@ -1832,7 +1832,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Termin(Module1.mnx(ptr));
+            return new G2K_Termin(Module1.GAEB_Termin_new(ptr));
         }
 
         return null;
@@ -1843,7 +1843,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Isttermin(Module1.mkw(ptr));
+            return new G2K_Isttermin(Module1.GAEB_Isttermin_new(ptr));
         }
 
         return null;
@@ -1854,7 +1854,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_VBibZuord(Module1.moa(ptr));
+            return new G2K_VBibZuord(Module1.GAEB_VBibZuord_new(ptr));
         }
 
         return null;
@@ -1865,7 +1865,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BibZuord(Module1.mka(ptr));
+            return new G2K_BibZuord(Module1.GAEB_BibZuord_new(ptr));
         }
 
         return null;
@@ -1876,7 +1876,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BibKGZuord(Module1.mjy(ptr));
+            return new G2K_BibKGZuord(Module1.GAEB_BibKGZuord_new(ptr));
         }
 
         return null;
@@ -1887,7 +1887,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_LVPosZuord(Module1.mml(ptr));
+            return new G2K_LVPosZuord(Module1.GAEB_LVPosZuord_new(ptr));
         }
 
         return null;
@@ -1898,7 +1898,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Abhaengigkeit(Module1.mit(ptr));
+            return new G2K_Abhaengigkeit(Module1.GAEB_Abhaengigkeit_new(ptr));
         }
 
         return null;
@@ -1909,7 +1909,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Restriktion(Module1.mnf(ptr));
+            return new G2K_Restriktion(Module1.GAEB_Restriktion_new(ptr));
         }
 
         return null;
@@ -1920,7 +1920,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_ZusatzInfo(Module1.mom(ptr));
+            return new G2K_ZusatzInfo(Module1.GAEB_ZusatzInfo_new(ptr));
         }
 
         return null;
@@ -1931,7 +1931,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_Bestellung(Module1.mjm(ptr));
+            return new G2K_Bestellung(Module1.GAEB_Bestellung_new(ptr));
         }
 
         return null;
@@ -1942,7 +1942,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BestInfo(Module1.mjn(ptr));
+            return new G2K_BestInfo(Module1.GAEB_BestInfo_new(ptr));
         }
 
         return null;
@@ -1953,7 +1953,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BestLieferant(Module1.mjp(ptr));
+            return new G2K_BestLieferant(Module1.GAEB_BestLieferant_new(ptr));
         }
 
         return null;
@@ -1964,7 +1964,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BestKunde(Module1.mjo(ptr));
+            return new G2K_BestKunde(Module1.GAEB_BestKunde_new(ptr));
         }
 
         return null;
@@ -1975,7 +1975,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BestLieferort(Module1.mjq(ptr));
+            return new G2K_BestLieferort(Module1.GAEB_BestLieferort_new(ptr));
         }
 
         return null;
@@ -1986,7 +1986,7 @@ public class G_Object : GaebToolBoxV330.G_ToolboxObject, IDisposable
         var ptr = (GAEB_Object*)toolbox;
         if (ptr != null)
         {
-            return new G2K_BestPosition(Module1.mjr(ptr));
+            return new G2K_BestPosition(Module1.GAEB_BestPosition_new(ptr));
         }
 
         return null;

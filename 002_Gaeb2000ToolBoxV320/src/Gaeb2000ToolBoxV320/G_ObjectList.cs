@@ -12,8 +12,8 @@ namespace Gaeb2000ToolBoxV320
 		{
 			if (toolbox == null)
 				return;
-			GAEB_Object* node = Module1.lvl((GAEB_Object*)toolbox);
-			for (node = node == null ? (GAEB_Object*)toolbox : node; node != null; node = Module1.lvk(node))
+			GAEB_Object* node = Module1.FirstOfKind((GAEB_Object*)toolbox);
+			for (node = node == null ? (GAEB_Object*)toolbox : node; node != null; node = Module1.NextOfKind(node))
 				Add((G_Object)GaebEngine.Wrap((uint)node, typeof(G_Object)));
 		}
 	}

@@ -59,7 +59,7 @@ namespace Gaeb2000ToolBoxV320
     }
     // The native creator returns null on failure. The check below keeps a wrapper from ever being
     // built around a null pointer.
-    child = Module1.mnk((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_Sozialkosten1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
@@ -67,7 +67,7 @@ namespace Gaeb2000ToolBoxV320
     }
     /// <summary>
     /// Creates the child in the same way as create_Sozialkosten1a, then positions it after the
-    /// given sibling through lvj. If object is null, a null anchor is passed on unchanged.
+    /// given sibling through GAEB_Object_einhaengen_nach. If object is null, a null anchor is passed on unchanged.
     /// </summary>
     unsafe public G2K_Sozialkosten1a create_Sozialkosten1a_after(GaebToolBoxV330.G_Object @object) {
     GAEB_Sozialkosten1a * child;
@@ -76,9 +76,9 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    // Creation must come before positioning, because lvj needs the new node as its second
+    // Creation must come before positioning, because GAEB_Object_einhaengen_nach needs the new node as its second
     // argument. If creation fails, the method returns before any positioning is attempted.
-    child = Module1.mnk((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_Sozialkosten1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
@@ -89,11 +89,11 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Sozialkosten1a((void *)child);
     }
     /// <summary>
-    /// Same as the _after variant, except that lvi places the child before the anchor.
+    /// Same as the _after variant, except that GAEB_Object_einhaengen_vor places the child before the anchor.
     /// </summary>
     unsafe public G2K_Sozialkosten1a create_Sozialkosten1a_befor(GaebToolBoxV330.G_Object @object) {
     GAEB_Sozialkosten1a * child;
@@ -102,7 +102,7 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mnk((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_Sozialkosten1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
@@ -111,7 +111,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Sozialkosten1a((void *)child);
     }
     /// <summary>
@@ -131,7 +131,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_LohnNebenK1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through mmb; a null from the native side returns null.
+    /// Native creation through GAEB_LohnNebenK1a_new; a null from the native side returns null.
     /// </summary>
     unsafe public G2K_LohnNebenK1a create_LohnNebenK1a() {
     GAEB_LohnNebenK1a * child;
@@ -140,14 +140,14 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mmb((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_LohnNebenK1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
     return new G2K_LohnNebenK1a((void *)child);
     }
     /// <summary>
-    /// Creates a LohnNebenK1a with mmb, then places it after the anchor through lvj.
+    /// Creates a LohnNebenK1a with GAEB_LohnNebenK1a_new, then places it after the anchor through GAEB_Object_einhaengen_nach.
     /// </summary>
     unsafe public G2K_LohnNebenK1a create_LohnNebenK1a_after(GaebToolBoxV330.G_Object @object) {
     GAEB_LohnNebenK1a * child;
@@ -156,7 +156,7 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mmb((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_LohnNebenK1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
@@ -165,11 +165,11 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_LohnNebenK1a((void *)child);
     }
     /// <summary>
-    /// Creates a LohnNebenK1a with mmb, then places it before the anchor through lvi.
+    /// Creates a LohnNebenK1a with GAEB_LohnNebenK1a_new, then places it before the anchor through GAEB_Object_einhaengen_vor.
     /// </summary>
     unsafe public G2K_LohnNebenK1a create_LohnNebenK1a_befor(GaebToolBoxV330.G_Object @object) {
     GAEB_LohnNebenK1a * child;
@@ -178,7 +178,7 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mmb((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_LohnNebenK1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
@@ -187,7 +187,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_LohnNebenK1a((void *)child);
     }
     /// <summary>
@@ -207,7 +207,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_Sonstiges1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through mni, with no positioning step.
+    /// Native creation through GAEB_Sonstiges1a_new, with no positioning step.
     /// </summary>
     unsafe public G2K_Sonstiges1a create_Sonstiges1a() {
     GAEB_Sonstiges1a * child;
@@ -216,14 +216,14 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mni((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_Sonstiges1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
     return new G2K_Sonstiges1a((void *)child);
     }
     /// <summary>
-    /// Creates a Sonstiges1a with mni, then places it after the anchor through lvj.
+    /// Creates a Sonstiges1a with GAEB_Sonstiges1a_new, then places it after the anchor through GAEB_Object_einhaengen_nach.
     /// </summary>
     unsafe public G2K_Sonstiges1a create_Sonstiges1a_after(GaebToolBoxV330.G_Object @object) {
     GAEB_Sonstiges1a * child;
@@ -232,7 +232,7 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mni((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_Sonstiges1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
@@ -241,11 +241,11 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Sonstiges1a((void *)child);
     }
     /// <summary>
-    /// Creates a Sonstiges1a with mni, then places it before the anchor through lvi.
+    /// Creates a Sonstiges1a with GAEB_Sonstiges1a_new, then places it before the anchor through GAEB_Object_einhaengen_vor.
     /// </summary>
     unsafe public G2K_Sonstiges1a create_Sonstiges1a_befor(GaebToolBoxV330.G_Object @object) {
     GAEB_Sonstiges1a * child;
@@ -254,7 +254,7 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mni((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_Sonstiges1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
@@ -263,7 +263,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Sonstiges1a((void *)child);
     }
     /// <summary>
@@ -283,7 +283,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_SumKalLohn1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through mns, with no positioning step.
+    /// Native creation through GAEB_SumKalLohn1a_new, with no positioning step.
     /// </summary>
     unsafe public G2K_SumKalLohn1a create_SumKalLohn1a() {
     GAEB_SumKalLohn1a * child;
@@ -292,14 +292,14 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mns((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_SumKalLohn1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
     return new G2K_SumKalLohn1a((void *)child);
     }
     /// <summary>
-    /// Creates a SumKalLohn1a with mns, then places it after the anchor through lvj.
+    /// Creates a SumKalLohn1a with GAEB_SumKalLohn1a_new, then places it after the anchor through GAEB_Object_einhaengen_nach.
     /// </summary>
     unsafe public G2K_SumKalLohn1a create_SumKalLohn1a_after(GaebToolBoxV330.G_Object @object) {
     GAEB_SumKalLohn1a * child;
@@ -308,7 +308,7 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mns((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_SumKalLohn1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
@@ -317,11 +317,11 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_SumKalLohn1a((void *)child);
     }
     /// <summary>
-    /// Creates a SumKalLohn1a with mns, then places it before the anchor through lvi.
+    /// Creates a SumKalLohn1a with GAEB_SumKalLohn1a_new, then places it before the anchor through GAEB_Object_einhaengen_vor.
     /// </summary>
     unsafe public G2K_SumKalLohn1a create_SumKalLohn1a_befor(GaebToolBoxV330.G_Object @object) {
     GAEB_SumKalLohn1a * child;
@@ -330,7 +330,7 @@ namespace Gaeb2000ToolBoxV320
     if (kalkLohn == null) {
     return null;
     }
-    child = Module1.mns((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
+    child = Module1.GAEB_SumKalLohn1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)kalkLohn);
     if (child == null) {
     return null;
     }
@@ -339,7 +339,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)kalkLohn, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_SumKalLohn1a((void *)child);
     }
     }
@@ -456,7 +456,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_Baustelle1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through mjk; a null result is passed on as null.
+    /// Native creation through GAEB_Baustelle1a_new; a null result is passed on as null.
     /// </summary>
     unsafe public G2K_Baustelle1a create_Baustelle1a() {
     GAEB_Baustelle1a * child;
@@ -465,14 +465,14 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mjk((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Baustelle1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
     return new G2K_Baustelle1a((void *)child);
     }
     /// <summary>
-    /// Creates a Baustelle1a with mjk, then places it after the anchor through lvj.
+    /// Creates a Baustelle1a with GAEB_Baustelle1a_new, then places it after the anchor through GAEB_Object_einhaengen_nach.
     /// </summary>
     unsafe public G2K_Baustelle1a create_Baustelle1a_after(GaebToolBoxV330.G_Object @object) {
     GAEB_Baustelle1a * child;
@@ -481,7 +481,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mjk((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Baustelle1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -490,11 +490,11 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Baustelle1a((void *)child);
     }
     /// <summary>
-    /// Creates a Baustelle1a with mjk, then places it before the anchor through lvi.
+    /// Creates a Baustelle1a with GAEB_Baustelle1a_new, then places it before the anchor through GAEB_Object_einhaengen_vor.
     /// </summary>
     unsafe public G2K_Baustelle1a create_Baustelle1a_befor(GaebToolBoxV330.G_Object @object) {
     GAEB_Baustelle1a * child;
@@ -503,7 +503,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mjk((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Baustelle1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -512,7 +512,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Baustelle1a((void *)child);
     }
     /// <summary>
@@ -532,7 +532,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_Pachten1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through mmt.
+    /// Native creation through GAEB_Pachten1a_new.
     /// </summary>
     unsafe public G2K_Pachten1a create_Pachten1a() {
     GAEB_Pachten1a * child;
@@ -541,7 +541,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mmt((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Pachten1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -554,7 +554,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mmt((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Pachten1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -563,7 +563,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Pachten1a((void *)child);
     }
     unsafe public G2K_Pachten1a create_Pachten1a_befor(GaebToolBoxV330.G_Object @object) {
@@ -573,7 +573,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mmt((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Pachten1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -582,7 +582,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Pachten1a((void *)child);
     }
     /// <summary>
@@ -602,7 +602,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_Gehaelter1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through mkr.
+    /// Native creation through GAEB_Gehaelter1a_new.
     /// </summary>
     unsafe public G2K_Gehaelter1a create_Gehaelter1a() {
     GAEB_Gehaelter1a * child;
@@ -611,7 +611,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mkr((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Gehaelter1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -624,7 +624,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mkr((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Gehaelter1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -633,7 +633,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Gehaelter1a((void *)child);
     }
     unsafe public G2K_Gehaelter1a create_Gehaelter1a_befor(GaebToolBoxV330.G_Object @object) {
@@ -643,7 +643,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mkr((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Gehaelter1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -652,7 +652,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Gehaelter1a((void *)child);
     }
     /// <summary>
@@ -672,7 +672,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_Sonderkosten1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through mng.
+    /// Native creation through GAEB_Sonderkosten1a_new.
     /// </summary>
     unsafe public G2K_Sonderkosten1a create_Sonderkosten1a() {
     GAEB_Sonderkosten1a * child;
@@ -681,7 +681,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mng((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Sonderkosten1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -694,7 +694,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mng((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Sonderkosten1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -703,7 +703,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Sonderkosten1a((void *)child);
     }
     unsafe public G2K_Sonderkosten1a create_Sonderkosten1a_befor(GaebToolBoxV330.G_Object @object) {
@@ -713,7 +713,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mng((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Sonderkosten1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -722,7 +722,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Sonderkosten1a((void *)child);
     }
     /// <summary>
@@ -742,7 +742,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_BGK1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through mjt.
+    /// Native creation through GAEB_BGK1a_new.
     /// </summary>
     unsafe public G2K_BGK1a create_BGK1a() {
     GAEB_BGK1a * child;
@@ -751,7 +751,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mjt((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_BGK1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -764,7 +764,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mjt((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_BGK1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -773,7 +773,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_BGK1a((void *)child);
     }
     unsafe public G2K_BGK1a create_BGK1a_befor(GaebToolBoxV330.G_Object @object) {
@@ -783,7 +783,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mjt((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_BGK1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -792,7 +792,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_BGK1a((void *)child);
     }
     /// <summary>
@@ -812,7 +812,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_AGK1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through miy.
+    /// Native creation through GAEB_AGK1a_new.
     /// </summary>
     unsafe public G2K_AGK1a create_AGK1a() {
     GAEB_AGK1a * child;
@@ -821,7 +821,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.miy((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_AGK1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -834,7 +834,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.miy((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_AGK1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -843,7 +843,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_AGK1a((void *)child);
     }
     unsafe public G2K_AGK1a create_AGK1a_befor(GaebToolBoxV330.G_Object @object) {
@@ -853,7 +853,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.miy((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_AGK1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -862,7 +862,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_AGK1a((void *)child);
     }
     /// <summary>
@@ -882,7 +882,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_WuG1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through moi.
+    /// Native creation through GAEB_WuG1a_new.
     /// </summary>
     unsafe public G2K_WuG1a create_WuG1a() {
     GAEB_WuG1a * child;
@@ -891,7 +891,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.moi((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_WuG1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -904,7 +904,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.moi((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_WuG1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -913,7 +913,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_WuG1a((void *)child);
     }
     unsafe public G2K_WuG1a create_WuG1a_befor(GaebToolBoxV330.G_Object @object) {
@@ -923,7 +923,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.moi((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_WuG1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -932,7 +932,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_WuG1a((void *)child);
     }
     /// <summary>
@@ -952,7 +952,7 @@ namespace Gaeb2000ToolBoxV320
     return new G2K_Gesamt1a((void *)childAddress);
     }
     /// <summary>
-    /// Native creation through mkt.
+    /// Native creation through GAEB_Gesamt1a_new.
     /// </summary>
     unsafe public G2K_Gesamt1a create_Gesamt1a() {
     GAEB_Gesamt1a * child;
@@ -961,14 +961,14 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mkt((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Gesamt1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
     return new G2K_Gesamt1a((void *)child);
     }
     /// <summary>
-    /// Creates a Gesamt1a with mkt, then places it after the anchor through lvj. A null anchor is
+    /// Creates a Gesamt1a with GAEB_Gesamt1a_new, then places it after the anchor through GAEB_Object_einhaengen_nach. A null anchor is
     /// forwarded unchanged.
     /// </summary>
     unsafe public G2K_Gesamt1a create_Gesamt1a_after(GaebToolBoxV330.G_Object @object) {
@@ -978,7 +978,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mkt((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Gesamt1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -987,11 +987,11 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvj((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Gesamt1a((void *)child);
     }
     /// <summary>
-    /// Creates a Gesamt1a with mkt, then places it before the anchor through lvi. A null anchor is
+    /// Creates a Gesamt1a with GAEB_Gesamt1a_new, then places it before the anchor through GAEB_Object_einhaengen_vor. A null anchor is
     /// forwarded unchanged.
     /// </summary>
     unsafe public G2K_Gesamt1a create_Gesamt1a_befor(GaebToolBoxV330.G_Object @object) {
@@ -1001,7 +1001,7 @@ namespace Gaeb2000ToolBoxV320
     if (zuschlag == null) {
     return null;
     }
-    child = Module1.mkt((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
+    child = Module1.GAEB_Gesamt1a_new((Gaeb2000ToolBoxV320.GAEB_Object *)zuschlag);
     if (child == null) {
     return null;
     }
@@ -1010,7 +1010,7 @@ namespace Gaeb2000ToolBoxV320
     if (@object != null) {
     anchor = (GAEB_Object *)@object.toolbox;
     }
-    Module1.lvi((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
+    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase *)zuschlag, (GAEB_ObjectBase *)child, (GAEB_ObjectBase *)anchor);
     return new G2K_Gesamt1a((void *)child);
     }
     }

@@ -4,7 +4,7 @@ namespace Gaeb2000ToolBoxV320
 
     /// <summary>
     /// Wraps a native room book. It reads its room info and location links and creates new ones,
-    /// either unplaced or positioned through lvj (after) or lvi (before) relative to another
+    /// either unplaced or positioned through GAEB_Object_einhaengen_nach (after) or GAEB_Object_einhaengen_vor (before) relative to another
     /// wrapper's object.
     /// </summary>
     public class G2K_Raumbuch : G_Object
@@ -53,9 +53,9 @@ namespace Gaeb2000ToolBoxV320
             GAEB_RaumInfo* created;
             GAEB_Raumbuch* owner = (GAEB_Raumbuch*)toolbox;
             // Creation is attempted only when a native owner exists. Because of short-circuit
-            // evaluation, mnb is never called with a null owner. A null result from mnb also gives
+            // evaluation, GAEB_RaumInfo_new is never called with a null owner. A null result from GAEB_RaumInfo_new also gives
             // null, so callers must check the return value.
-            if (!(((owner == null) || ((created = Module1.mnb((GAEB_Object*)owner)) == null))))
+            if (!(((owner == null) || ((created = Module1.GAEB_RaumInfo_new((GAEB_Object*)owner)) == null))))
             {
                 return new G2K_RaumInfo((void*)created);
             }
@@ -68,12 +68,12 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Raumbuch* owner = (GAEB_Raumbuch*)toolbox;
             // The item is created first and only then placed. If placement is skipped because
             // creation failed, nothing is linked and null is returned.
-            if (((owner == null) || ((created = Module1.mnb((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_RaumInfo_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
-            // With a null argument the anchor stays a null pointer and is still passed on to lvj.
-            // What lvj does with a null anchor is decided there, not here.
+            // With a null argument the anchor stays a null pointer and is still passed on to GAEB_Object_einhaengen_nach.
+            // What GAEB_Object_einhaengen_nach does with a null anchor is decided there, not here.
             GAEB_Object* anchor = null;
             if (@object != null)
             {
@@ -82,9 +82,9 @@ namespace Gaeb2000ToolBoxV320
                 anchor = (GAEB_Object*)@object.toolbox;
             }
             // This is the only difference from create_RaumInfo_befor: the _after variant hands
-            // owner, new item and anchor to lvj, while the _befor variant uses lvi. The argument
+            // owner, new item and anchor to GAEB_Object_einhaengen_nach, while the _befor variant uses GAEB_Object_einhaengen_vor. The argument
             // order is owner, new item, anchor in both.
-            Module1.lvj((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_RaumInfo((void*)created);
         }
 
@@ -92,7 +92,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_RaumInfo* created;
             GAEB_Raumbuch* owner = (GAEB_Raumbuch*)toolbox;
-            if (((owner == null) || ((created = Module1.mnb((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_RaumInfo_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -101,8 +101,8 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            // Same steps as the _after variant, but placement goes through lvi instead of lvj.
-            Module1.lvi((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            // Same steps as the _after variant, but placement goes through GAEB_Object_einhaengen_vor instead of GAEB_Object_einhaengen_nach.
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_RaumInfo((void*)created);
         }
 
@@ -122,9 +122,9 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Lokalitaet* created;
             GAEB_Raumbuch* owner = (GAEB_Raumbuch*)toolbox;
-            // Location creation goes through mmd. The nested-location creators on G2K_Lokalitaet
-            // call the same mmd, passing a location as the owner instead of a room book.
-            if (!(((owner == null) || ((created = Module1.mmd((GAEB_Object*)owner)) == null))))
+            // Location creation goes through GAEB_Lokalitaet_new. The nested-location creators on G2K_Lokalitaet
+            // call the same GAEB_Lokalitaet_new, passing a location as the owner instead of a room book.
+            if (!(((owner == null) || ((created = Module1.GAEB_Lokalitaet_new((GAEB_Object*)owner)) == null))))
             {
                 return new G2K_Lokalitaet((void*)created);
             }
@@ -135,7 +135,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Lokalitaet* created;
             GAEB_Raumbuch* owner = (GAEB_Raumbuch*)toolbox;
-            if (((owner == null) || ((created = Module1.mmd((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_Lokalitaet_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -144,7 +144,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_Lokalitaet((void*)created);
         }
 
@@ -152,7 +152,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Lokalitaet* created;
             GAEB_Raumbuch* owner = (GAEB_Raumbuch*)toolbox;
-            if (((owner == null) || ((created = Module1.mmd((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_Lokalitaet_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -161,14 +161,14 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_Lokalitaet((void*)created);
         }
     }
 
     /// <summary>
     /// Wraps a native room info. Its only child kind is the room member, read at offset 160 and
-    /// created through mna.
+    /// created through GAEB_RaumGlied_new.
     /// </summary>
     public class G2K_RaumInfo : G_Object
     {
@@ -202,14 +202,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Without an anchor variant, the item is only created by mna and returned. No lvj or lvi
+        /// Without an anchor variant, the item is only created by GAEB_RaumGlied_new and returned. No GAEB_Object_einhaengen_nach or GAEB_Object_einhaengen_vor
         /// call is made here.
         /// </summary>
         public unsafe G2K_RaumGlied create_RaumGlied()
         {
             GAEB_RaumGlied* created;
             GAEB_RaumInfo* owner = (GAEB_RaumInfo*)toolbox;
-            if (!(((owner == null) || ((created = Module1.mna((GAEB_Object*)owner)) == null))))
+            if (!(((owner == null) || ((created = Module1.GAEB_RaumGlied_new((GAEB_Object*)owner)) == null))))
             {
                 return new G2K_RaumGlied((void*)created);
             }
@@ -220,7 +220,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_RaumGlied* created;
             GAEB_RaumInfo* owner = (GAEB_RaumInfo*)toolbox;
-            if (((owner == null) || ((created = Module1.mna((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_RaumGlied_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -229,7 +229,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_RaumGlied((void*)created);
         }
 
@@ -237,7 +237,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_RaumGlied* created;
             GAEB_RaumInfo* owner = (GAEB_RaumInfo*)toolbox;
-            if (((owner == null) || ((created = Module1.mna((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_RaumGlied_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -246,7 +246,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_RaumGlied((void*)created);
         }
     }
@@ -277,8 +277,8 @@ namespace Gaeb2000ToolBoxV320
 
     /// <summary>
     /// Wraps a native location. It has six child kinds, each with a reader and three creators
-    /// following the same pattern: create with a module call, then optionally place through lvj or
-    /// lvi.
+    /// following the same pattern: create with a module call, then optionally place through GAEB_Object_einhaengen_nach or
+    /// GAEB_Object_einhaengen_vor.
     /// </summary>
     public class G2K_Lokalitaet : G_Object
     {
@@ -317,9 +317,9 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_KatZuord* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            // The category assignment is created by mll with the location as owner. A null result
+            // The category assignment is created by GAEB_KatZuord_new with the location as owner. A null result
             // is passed on as null.
-            if (!(((owner == null) || ((created = Module1.mll((GAEB_Object*)owner)) == null))))
+            if (!(((owner == null) || ((created = Module1.GAEB_KatZuord_new((GAEB_Object*)owner)) == null))))
             {
                 return new G2K_KatZuord((void*)created);
             }
@@ -330,7 +330,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_KatZuord* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mll((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_KatZuord_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -339,7 +339,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_KatZuord((void*)created);
         }
 
@@ -347,7 +347,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_KatZuord* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mll((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_KatZuord_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -356,7 +356,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_KatZuord((void*)created);
         }
 
@@ -374,9 +374,9 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Variable* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            // Variables are created through mnz. The _after and _befor variants then place the new
+            // Variables are created through GAEB_Variable_new. The _after and _befor variants then place the new
             // variable relative to the given wrapper.
-            if (!(((owner == null) || ((created = Module1.mnz((GAEB_Object*)owner)) == null))))
+            if (!(((owner == null) || ((created = Module1.GAEB_Variable_new((GAEB_Object*)owner)) == null))))
             {
                 return new G2K_Variable((void*)created);
             }
@@ -387,7 +387,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Variable* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mnz((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_Variable_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -396,7 +396,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_Variable((void*)created);
         }
 
@@ -404,7 +404,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Variable* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mnz((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_Variable_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -413,7 +413,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_Variable((void*)created);
         }
 
@@ -430,8 +430,8 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_KEElement* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            // Elements are created through mln, and null is returned if it yields nothing.
-            if (!(((owner == null) || ((created = Module1.mln((GAEB_Object*)owner)) == null))))
+            // Elements are created through GAEB_KEElement_new, and null is returned if it yields nothing.
+            if (!(((owner == null) || ((created = Module1.GAEB_KEElement_new((GAEB_Object*)owner)) == null))))
             {
                 return new G2K_KEElement((void*)created);
             }
@@ -442,7 +442,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_KEElement* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mln((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_KEElement_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -451,7 +451,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_KEElement((void*)created);
         }
 
@@ -459,7 +459,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_KEElement* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mln((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_KEElement_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -468,7 +468,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_KEElement((void*)created);
         }
 
@@ -485,8 +485,8 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_TeilLstRef* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            // Sub-list references are created through mnw.
-            if (!(((owner == null) || ((created = Module1.mnw((GAEB_Object*)owner)) == null))))
+            // Sub-list references are created through GAEB_TeilLstRef_new.
+            if (!(((owner == null) || ((created = Module1.GAEB_TeilLstRef_new((GAEB_Object*)owner)) == null))))
             {
                 return new G2K_TeilLstRef((void*)created);
             }
@@ -497,7 +497,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_TeilLstRef* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mnw((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_TeilLstRef_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -506,7 +506,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_TeilLstRef((void*)created);
         }
 
@@ -514,7 +514,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_TeilLstRef* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mnw((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_TeilLstRef_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -523,7 +523,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_TeilLstRef((void*)created);
         }
 
@@ -545,7 +545,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
             // The owner here is a location, so the new location is created under this location
             // rather than under a room book.
-            if (!(((owner == null) || ((created = Module1.mmd((GAEB_Object*)owner)) == null))))
+            if (!(((owner == null) || ((created = Module1.GAEB_Lokalitaet_new((GAEB_Object*)owner)) == null))))
             {
                 return new G2K_Lokalitaet((void*)created);
             }
@@ -556,7 +556,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Lokalitaet* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mmd((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_Lokalitaet_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -565,7 +565,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_Lokalitaet((void*)created);
         }
 
@@ -573,7 +573,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Lokalitaet* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mmd((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_Lokalitaet_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -582,7 +582,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_Lokalitaet((void*)created);
         }
 
@@ -600,9 +600,9 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            // Extra text is created through mor. Placement in the _after and _befor variants
-            // follows the same lvj and lvi split as the other creators.
-            if (!(((owner == null) || ((created = Module1.mor((GAEB_Object*)owner)) == null))))
+            // Extra text is created through GAEB_ZusText_new. Placement in the _after and _befor variants
+            // follows the same GAEB_Object_einhaengen_nach and GAEB_Object_einhaengen_vor split as the other creators.
+            if (!(((owner == null) || ((created = Module1.GAEB_ZusText_new((GAEB_Object*)owner)) == null))))
             {
                 return new G2K_ZusText((void*)created);
             }
@@ -613,7 +613,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mor((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_ZusText_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -622,7 +622,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvj((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_ZusText((void*)created);
         }
 
@@ -630,7 +630,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* created;
             GAEB_Lokalitaet* owner = (GAEB_Lokalitaet*)toolbox;
-            if (((owner == null) || ((created = Module1.mor((GAEB_Object*)owner)) == null)))
+            if (((owner == null) || ((created = Module1.GAEB_ZusText_new((GAEB_Object*)owner)) == null)))
             {
                 return null;
             }
@@ -639,7 +639,7 @@ namespace Gaeb2000ToolBoxV320
             {
                 anchor = (GAEB_Object*)@object.toolbox;
             }
-            Module1.lvi((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
+            Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)owner, (GAEB_ObjectBase*)created, (GAEB_ObjectBase*)anchor);
             return new G2K_ZusText((void*)created);
         }
     }

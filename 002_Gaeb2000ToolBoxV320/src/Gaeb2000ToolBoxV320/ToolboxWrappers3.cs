@@ -79,7 +79,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_VorgangInfo* vorgangInfo = (GAEB_VorgangInfo*)Module1.mog((GAEB_Object*)vorgang_Vorgang);
+                GAEB_VorgangInfo* vorgangInfo = (GAEB_VorgangInfo*)Module1.GAEB_VorgangInfo_new((GAEB_Object*)vorgang_Vorgang);
                 if (vorgangInfo != null)
                 {
                     return new G2K_VorgangInfo(vorgangInfo);
@@ -89,16 +89,16 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Same creation as create_VorgangInfo, followed by lvj with this record as parent, the new
-        /// child, and the sibling's pointer. Only this "after" variant calls lvj; the "befor"
-        /// variant calls lvi, so swapping the calls swaps the placement.
+        /// Same creation as create_VorgangInfo, followed by GAEB_Object_einhaengen_nach with this record as parent, the new
+        /// child, and the sibling's pointer. Only this "after" variant calls GAEB_Object_einhaengen_nach; the "befor"
+        /// variant calls GAEB_Object_einhaengen_vor, so swapping the calls swaps the placement.
         /// </summary>
         public G2K_VorgangInfo create_VorgangInfo_after(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_VorgangInfo* vorgangInfo = (GAEB_VorgangInfo*)Module1.mog((GAEB_Object*)vorgang_Vorgang);
+                GAEB_VorgangInfo* vorgangInfo = (GAEB_VorgangInfo*)Module1.GAEB_VorgangInfo_new((GAEB_Object*)vorgang_Vorgang);
                 if (vorgangInfo != null)
                 {
                     // A null sibling is passed on as a null pointer. The placement call is still
@@ -109,8 +109,8 @@ namespace Gaeb2000ToolBoxV320
                         after = (GAEB_Object*)@object.toolbox;
                     }
                     // Placement happens only after creation succeeds, so a failed create never
-                    // reaches lvj.
-                    Module1.lvj((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)vorgangInfo, (GAEB_ObjectBase*)after);
+                    // reaches GAEB_Object_einhaengen_nach.
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)vorgangInfo, (GAEB_ObjectBase*)after);
                     return new G2K_VorgangInfo(vorgangInfo);
                 }
             }
@@ -118,15 +118,15 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Mirror of create_VorgangInfo_after that uses lvi instead of lvj. The local is named
-        /// after even here, but it holds the sibling that lvi receives.
+        /// Mirror of create_VorgangInfo_after that uses GAEB_Object_einhaengen_vor instead of GAEB_Object_einhaengen_nach. The local is named
+        /// after even here, but it holds the sibling that GAEB_Object_einhaengen_vor receives.
         /// </summary>
         public G2K_VorgangInfo create_VorgangInfo_befor(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_VorgangInfo* vorgangInfo = (GAEB_VorgangInfo*)Module1.mog((GAEB_Object*)vorgang_Vorgang);
+                GAEB_VorgangInfo* vorgangInfo = (GAEB_VorgangInfo*)Module1.GAEB_VorgangInfo_new((GAEB_Object*)vorgang_Vorgang);
                 if (vorgangInfo != null)
                 {
                     GAEB_Object* after = null;
@@ -134,7 +134,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)vorgangInfo, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)vorgangInfo, (GAEB_ObjectBase*)after);
                     return new G2K_VorgangInfo(vorgangInfo);
                 }
             }
@@ -161,15 +161,15 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Uses mnx to create the dates child. Each child kind has its own native create call,
-        /// while the placement calls lvj and lvi are shared by all kinds.
+        /// Uses GAEB_Termin_new to create the dates child. Each child kind has its own native create call,
+        /// while the placement calls GAEB_Object_einhaengen_nach and GAEB_Object_einhaengen_vor are shared by all kinds.
         /// </summary>
         public G2K_Termin create_Termin()
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_Termin* termin = (GAEB_Termin*)Module1.mnx((GAEB_Object*)vorgang_Vorgang);
+                GAEB_Termin* termin = (GAEB_Termin*)Module1.GAEB_Termin_new((GAEB_Object*)vorgang_Vorgang);
                 if (termin != null)
                 {
                     return new G2K_Termin(termin);
@@ -187,7 +187,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_Termin* termin = (GAEB_Termin*)Module1.mnx((GAEB_Object*)vorgang_Vorgang);
+                GAEB_Termin* termin = (GAEB_Termin*)Module1.GAEB_Termin_new((GAEB_Object*)vorgang_Vorgang);
                 if (termin != null)
                 {
                     GAEB_Object* after = null;
@@ -195,7 +195,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)termin, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)termin, (GAEB_ObjectBase*)after);
                     return new G2K_Termin(termin);
                 }
             }
@@ -203,14 +203,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Same as create_Termin_after but places the child through lvi.
+        /// Same as create_Termin_after but places the child through GAEB_Object_einhaengen_vor.
         /// </summary>
         public G2K_Termin create_Termin_befor(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_Termin* termin = (GAEB_Termin*)Module1.mnx((GAEB_Object*)vorgang_Vorgang);
+                GAEB_Termin* termin = (GAEB_Termin*)Module1.GAEB_Termin_new((GAEB_Object*)vorgang_Vorgang);
                 if (termin != null)
                 {
                     GAEB_Object* after = null;
@@ -218,7 +218,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)termin, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)termin, (GAEB_ObjectBase*)after);
                     return new G2K_Termin(termin);
                 }
             }
@@ -244,14 +244,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the library-link child with moa.
+        /// Creates the library-link child with GAEB_VBibZuord_new.
         /// </summary>
         public G2K_VBibZuord create_VBibZuord()
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_VBibZuord* vbibZuord = (GAEB_VBibZuord*)Module1.moa((GAEB_Object*)vorgang_Vorgang);
+                GAEB_VBibZuord* vbibZuord = (GAEB_VBibZuord*)Module1.GAEB_VBibZuord_new((GAEB_Object*)vorgang_Vorgang);
                 if (vbibZuord != null)
                 {
                     return new G2K_VBibZuord(vbibZuord);
@@ -261,14 +261,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with moa, then positions the child through lvj relative to the sibling.
+        /// Creates with GAEB_VBibZuord_new, then positions the child through GAEB_Object_einhaengen_nach relative to the sibling.
         /// </summary>
         public G2K_VBibZuord create_VBibZuord_after(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_VBibZuord* vbibZuord = (GAEB_VBibZuord*)Module1.moa((GAEB_Object*)vorgang_Vorgang);
+                GAEB_VBibZuord* vbibZuord = (GAEB_VBibZuord*)Module1.GAEB_VBibZuord_new((GAEB_Object*)vorgang_Vorgang);
                 if (vbibZuord != null)
                 {
                     GAEB_Object* after = null;
@@ -276,7 +276,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)vbibZuord, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)vbibZuord, (GAEB_ObjectBase*)after);
                     return new G2K_VBibZuord(vbibZuord);
                 }
             }
@@ -284,14 +284,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with moa, then positions the child through lvi relative to the sibling.
+        /// Creates with GAEB_VBibZuord_new, then positions the child through GAEB_Object_einhaengen_vor relative to the sibling.
         /// </summary>
         public G2K_VBibZuord create_VBibZuord_befor(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_VBibZuord* vbibZuord = (GAEB_VBibZuord*)Module1.moa((GAEB_Object*)vorgang_Vorgang);
+                GAEB_VBibZuord* vbibZuord = (GAEB_VBibZuord*)Module1.GAEB_VBibZuord_new((GAEB_Object*)vorgang_Vorgang);
                 if (vbibZuord != null)
                 {
                     GAEB_Object* after = null;
@@ -299,7 +299,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)vbibZuord, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)vbibZuord, (GAEB_ObjectBase*)after);
                     return new G2K_VBibZuord(vbibZuord);
                 }
             }
@@ -325,14 +325,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the item-link child with mml.
+        /// Creates the item-link child with GAEB_LVPosZuord_new.
         /// </summary>
         public G2K_LVPosZuord create_LVPosZuord()
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_LVPosZuord* lvposZuord = (GAEB_LVPosZuord*)Module1.mml((GAEB_Object*)vorgang_Vorgang);
+                GAEB_LVPosZuord* lvposZuord = (GAEB_LVPosZuord*)Module1.GAEB_LVPosZuord_new((GAEB_Object*)vorgang_Vorgang);
                 if (lvposZuord != null)
                 {
                     return new G2K_LVPosZuord(lvposZuord);
@@ -342,14 +342,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mml, then places the child through lvj.
+        /// Creates with GAEB_LVPosZuord_new, then places the child through GAEB_Object_einhaengen_nach.
         /// </summary>
         public G2K_LVPosZuord create_LVPosZuord_after(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_LVPosZuord* lvposZuord = (GAEB_LVPosZuord*)Module1.mml((GAEB_Object*)vorgang_Vorgang);
+                GAEB_LVPosZuord* lvposZuord = (GAEB_LVPosZuord*)Module1.GAEB_LVPosZuord_new((GAEB_Object*)vorgang_Vorgang);
                 if (lvposZuord != null)
                 {
                     GAEB_Object* after = null;
@@ -357,7 +357,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)lvposZuord, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)lvposZuord, (GAEB_ObjectBase*)after);
                     return new G2K_LVPosZuord(lvposZuord);
                 }
             }
@@ -365,14 +365,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mml, then places the child through lvi.
+        /// Creates with GAEB_LVPosZuord_new, then places the child through GAEB_Object_einhaengen_vor.
         /// </summary>
         public G2K_LVPosZuord create_LVPosZuord_befor(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_LVPosZuord* lvposZuord = (GAEB_LVPosZuord*)Module1.mml((GAEB_Object*)vorgang_Vorgang);
+                GAEB_LVPosZuord* lvposZuord = (GAEB_LVPosZuord*)Module1.GAEB_LVPosZuord_new((GAEB_Object*)vorgang_Vorgang);
                 if (lvposZuord != null)
                 {
                     GAEB_Object* after = null;
@@ -380,7 +380,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)lvposZuord, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)lvposZuord, (GAEB_ObjectBase*)after);
                     return new G2K_LVPosZuord(lvposZuord);
                 }
             }
@@ -406,14 +406,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the dependency child with mit.
+        /// Creates the dependency child with GAEB_Abhaengigkeit_new.
         /// </summary>
         public G2K_Abhaengigkeit create_Abhaengigkeit()
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_Abhaengigkeit* abhaengigkeit = (GAEB_Abhaengigkeit*)Module1.mit((GAEB_Object*)vorgang_Vorgang);
+                GAEB_Abhaengigkeit* abhaengigkeit = (GAEB_Abhaengigkeit*)Module1.GAEB_Abhaengigkeit_new((GAEB_Object*)vorgang_Vorgang);
                 if (abhaengigkeit != null)
                 {
                     return new G2K_Abhaengigkeit(abhaengigkeit);
@@ -423,14 +423,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mit, then places the child through lvj.
+        /// Creates with GAEB_Abhaengigkeit_new, then places the child through GAEB_Object_einhaengen_nach.
         /// </summary>
         public G2K_Abhaengigkeit create_Abhaengigkeit_after(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_Abhaengigkeit* abhaengigkeit = (GAEB_Abhaengigkeit*)Module1.mit((GAEB_Object*)vorgang_Vorgang);
+                GAEB_Abhaengigkeit* abhaengigkeit = (GAEB_Abhaengigkeit*)Module1.GAEB_Abhaengigkeit_new((GAEB_Object*)vorgang_Vorgang);
                 if (abhaengigkeit != null)
                 {
                     GAEB_Object* after = null;
@@ -438,7 +438,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)abhaengigkeit, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)abhaengigkeit, (GAEB_ObjectBase*)after);
                     return new G2K_Abhaengigkeit(abhaengigkeit);
                 }
             }
@@ -446,14 +446,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mit, then places the child through lvi.
+        /// Creates with GAEB_Abhaengigkeit_new, then places the child through GAEB_Object_einhaengen_vor.
         /// </summary>
         public G2K_Abhaengigkeit create_Abhaengigkeit_befor(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_Abhaengigkeit* abhaengigkeit = (GAEB_Abhaengigkeit*)Module1.mit((GAEB_Object*)vorgang_Vorgang);
+                GAEB_Abhaengigkeit* abhaengigkeit = (GAEB_Abhaengigkeit*)Module1.GAEB_Abhaengigkeit_new((GAEB_Object*)vorgang_Vorgang);
                 if (abhaengigkeit != null)
                 {
                     GAEB_Object* after = null;
@@ -461,7 +461,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)abhaengigkeit, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)abhaengigkeit, (GAEB_ObjectBase*)after);
                     return new G2K_Abhaengigkeit(abhaengigkeit);
                 }
             }
@@ -487,14 +487,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the constraint child with mnf.
+        /// Creates the constraint child with GAEB_Restriktion_new.
         /// </summary>
         public G2K_Restriktion create_Restriktion()
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_Restriktion* restriktion = (GAEB_Restriktion*)Module1.mnf((GAEB_Object*)vorgang_Vorgang);
+                GAEB_Restriktion* restriktion = (GAEB_Restriktion*)Module1.GAEB_Restriktion_new((GAEB_Object*)vorgang_Vorgang);
                 if (restriktion != null)
                 {
                     return new G2K_Restriktion(restriktion);
@@ -504,14 +504,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mnf, then places the child through lvj.
+        /// Creates with GAEB_Restriktion_new, then places the child through GAEB_Object_einhaengen_nach.
         /// </summary>
         public G2K_Restriktion create_Restriktion_after(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_Restriktion* restriktion = (GAEB_Restriktion*)Module1.mnf((GAEB_Object*)vorgang_Vorgang);
+                GAEB_Restriktion* restriktion = (GAEB_Restriktion*)Module1.GAEB_Restriktion_new((GAEB_Object*)vorgang_Vorgang);
                 if (restriktion != null)
                 {
                     GAEB_Object* after = null;
@@ -519,7 +519,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)restriktion, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)restriktion, (GAEB_ObjectBase*)after);
                     return new G2K_Restriktion(restriktion);
                 }
             }
@@ -527,14 +527,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mnf, then places the child through lvi.
+        /// Creates with GAEB_Restriktion_new, then places the child through GAEB_Object_einhaengen_vor.
         /// </summary>
         public G2K_Restriktion create_Restriktion_befor(G_Object @object)
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_Restriktion* restriktion = (GAEB_Restriktion*)Module1.mnf((GAEB_Object*)vorgang_Vorgang);
+                GAEB_Restriktion* restriktion = (GAEB_Restriktion*)Module1.GAEB_Restriktion_new((GAEB_Object*)vorgang_Vorgang);
                 if (restriktion != null)
                 {
                     GAEB_Object* after = null;
@@ -542,7 +542,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)restriktion, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)restriktion, (GAEB_ObjectBase*)after);
                     return new G2K_Restriktion(restriktion);
                 }
             }
@@ -568,14 +568,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the extra-info child with mom.
+        /// Creates the extra-info child with GAEB_ZusatzInfo_new.
         /// </summary>
         public G2K_ZusatzInfo create_ZusatzInfo()
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_ZusatzInfo* zusatzInfo = (GAEB_ZusatzInfo*)Module1.mom((GAEB_Object*)vorgang_Vorgang);
+                GAEB_ZusatzInfo* zusatzInfo = (GAEB_ZusatzInfo*)Module1.GAEB_ZusatzInfo_new((GAEB_Object*)vorgang_Vorgang);
                 if (zusatzInfo != null)
                 {
                     return new G2K_ZusatzInfo(zusatzInfo);
@@ -589,7 +589,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_ZusatzInfo* zusatzInfo = (GAEB_ZusatzInfo*)Module1.mom((GAEB_Object*)vorgang_Vorgang);
+                GAEB_ZusatzInfo* zusatzInfo = (GAEB_ZusatzInfo*)Module1.GAEB_ZusatzInfo_new((GAEB_Object*)vorgang_Vorgang);
                 if (zusatzInfo != null)
                 {
                     GAEB_Object* after = null;
@@ -597,7 +597,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)zusatzInfo, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)zusatzInfo, (GAEB_ObjectBase*)after);
                     return new G2K_ZusatzInfo(zusatzInfo);
                 }
             }
@@ -609,7 +609,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_ZusatzInfo* zusatzInfo = (GAEB_ZusatzInfo*)Module1.mom((GAEB_Object*)vorgang_Vorgang);
+                GAEB_ZusatzInfo* zusatzInfo = (GAEB_ZusatzInfo*)Module1.GAEB_ZusatzInfo_new((GAEB_Object*)vorgang_Vorgang);
                 if (zusatzInfo != null)
                 {
                     GAEB_Object* after = null;
@@ -617,7 +617,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)zusatzInfo, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)zusatzInfo, (GAEB_ObjectBase*)after);
                     return new G2K_ZusatzInfo(zusatzInfo);
                 }
             }
@@ -643,15 +643,15 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the extra-text child with mor. The same call is used for the extra text of
-        /// G2K_VorgangInfo, so mor takes either kind of parent.
+        /// Creates the extra-text child with GAEB_ZusText_new. The same call is used for the extra text of
+        /// G2K_VorgangInfo, so GAEB_ZusText_new takes either kind of parent.
         /// </summary>
         public G2K_ZusText create_ZusText()
         {
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.mor((GAEB_Object*)vorgang_Vorgang);
+                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.GAEB_ZusText_new((GAEB_Object*)vorgang_Vorgang);
                 if (zusText != null)
                 {
                     return new G2K_ZusText(zusText);
@@ -665,7 +665,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.mor((GAEB_Object*)vorgang_Vorgang);
+                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.GAEB_ZusText_new((GAEB_Object*)vorgang_Vorgang);
                 if (zusText != null)
                 {
                     GAEB_Object* after = null;
@@ -673,7 +673,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)zusText, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)zusText, (GAEB_ObjectBase*)after);
                     return new G2K_ZusText(zusText);
                 }
             }
@@ -685,7 +685,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Vorgang* vorgang_Vorgang = (GAEB_Vorgang*)this.toolbox;
             if (vorgang_Vorgang != null)
             {
-                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.mor((GAEB_Object*)vorgang_Vorgang);
+                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.GAEB_ZusText_new((GAEB_Object*)vorgang_Vorgang);
                 if (zusText != null)
                 {
                     GAEB_Object* after = null;
@@ -693,7 +693,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)zusText, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vorgang_Vorgang, (GAEB_ObjectBase*)zusText, (GAEB_ObjectBase*)after);
                     return new G2K_ZusText(zusText);
                 }
             }
@@ -745,9 +745,9 @@ namespace Gaeb2000ToolBoxV320
             GAEB_VorgangInfo* vorgangInfo_VorgangInfo = (GAEB_VorgangInfo*)this.toolbox;
             if (vorgangInfo_VorgangInfo != null)
             {
-                // The same mor call as in G2K_Vorgang.create_ZusText; only the parent pointer
+                // The same GAEB_ZusText_new call as in G2K_Vorgang.create_ZusText; only the parent pointer
                 // differs.
-                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.mor((GAEB_Object*)vorgangInfo_VorgangInfo);
+                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.GAEB_ZusText_new((GAEB_Object*)vorgangInfo_VorgangInfo);
                 if (zusText != null)
                 {
                     return new G2K_ZusText(zusText);
@@ -761,7 +761,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_VorgangInfo* vorgangInfo_VorgangInfo = (GAEB_VorgangInfo*)this.toolbox;
             if (vorgangInfo_VorgangInfo != null)
             {
-                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.mor((GAEB_Object*)vorgangInfo_VorgangInfo);
+                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.GAEB_ZusText_new((GAEB_Object*)vorgangInfo_VorgangInfo);
                 if (zusText != null)
                 {
                     GAEB_Object* after = null;
@@ -769,7 +769,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vorgangInfo_VorgangInfo, (GAEB_ObjectBase*)zusText, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vorgangInfo_VorgangInfo, (GAEB_ObjectBase*)zusText, (GAEB_ObjectBase*)after);
                     return new G2K_ZusText(zusText);
                 }
             }
@@ -781,7 +781,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_VorgangInfo* vorgangInfo_VorgangInfo = (GAEB_VorgangInfo*)this.toolbox;
             if (vorgangInfo_VorgangInfo != null)
             {
-                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.mor((GAEB_Object*)vorgangInfo_VorgangInfo);
+                GAEB_ZusText* zusText = (GAEB_ZusText*)Module1.GAEB_ZusText_new((GAEB_Object*)vorgangInfo_VorgangInfo);
                 if (zusText != null)
                 {
                     GAEB_Object* after = null;
@@ -789,7 +789,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vorgangInfo_VorgangInfo, (GAEB_ObjectBase*)zusText, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vorgangInfo_VorgangInfo, (GAEB_ObjectBase*)zusText, (GAEB_ObjectBase*)after);
                     return new G2K_ZusText(zusText);
                 }
             }
@@ -840,8 +840,8 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Termin* termin_Termin = (GAEB_Termin*)this.toolbox;
             if (termin_Termin != null)
             {
-                // Creates the actual-dates child with mkw.
-                GAEB_Isttermin* isttermin = (GAEB_Isttermin*)Module1.mkw((GAEB_Object*)termin_Termin);
+                // Creates the actual-dates child with GAEB_Isttermin_new.
+                GAEB_Isttermin* isttermin = (GAEB_Isttermin*)Module1.GAEB_Isttermin_new((GAEB_Object*)termin_Termin);
                 if (isttermin != null)
                 {
                     return new G2K_Isttermin(isttermin);
@@ -851,14 +851,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mkw, then places the child through lvj relative to the sibling.
+        /// Creates with GAEB_Isttermin_new, then places the child through GAEB_Object_einhaengen_nach relative to the sibling.
         /// </summary>
         public G2K_Isttermin create_Isttermin_after(G_Object @object)
         {
             GAEB_Termin* termin_Termin = (GAEB_Termin*)this.toolbox;
             if (termin_Termin != null)
             {
-                GAEB_Isttermin* isttermin = (GAEB_Isttermin*)Module1.mkw((GAEB_Object*)termin_Termin);
+                GAEB_Isttermin* isttermin = (GAEB_Isttermin*)Module1.GAEB_Isttermin_new((GAEB_Object*)termin_Termin);
                 if (isttermin != null)
                 {
                     GAEB_Object* after = null;
@@ -866,7 +866,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)termin_Termin, (GAEB_ObjectBase*)isttermin, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)termin_Termin, (GAEB_ObjectBase*)isttermin, (GAEB_ObjectBase*)after);
                     return new G2K_Isttermin(isttermin);
                 }
             }
@@ -874,14 +874,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mkw, then places the child through lvi relative to the sibling.
+        /// Creates with GAEB_Isttermin_new, then places the child through GAEB_Object_einhaengen_vor relative to the sibling.
         /// </summary>
         public G2K_Isttermin create_Isttermin_befor(G_Object @object)
         {
             GAEB_Termin* termin_Termin = (GAEB_Termin*)this.toolbox;
             if (termin_Termin != null)
             {
-                GAEB_Isttermin* isttermin = (GAEB_Isttermin*)Module1.mkw((GAEB_Object*)termin_Termin);
+                GAEB_Isttermin* isttermin = (GAEB_Isttermin*)Module1.GAEB_Isttermin_new((GAEB_Object*)termin_Termin);
                 if (isttermin != null)
                 {
                     GAEB_Object* after = null;
@@ -889,7 +889,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)termin_Termin, (GAEB_ObjectBase*)isttermin, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)termin_Termin, (GAEB_ObjectBase*)isttermin, (GAEB_ObjectBase*)after);
                     return new G2K_Isttermin(isttermin);
                 }
             }
@@ -962,8 +962,8 @@ namespace Gaeb2000ToolBoxV320
             GAEB_VBibZuord* vbibZuord_VBibZuord = (GAEB_VBibZuord*)this.toolbox;
             if (vbibZuord_VBibZuord != null)
             {
-                // Creates the child with mka.
-                GAEB_BibZuord* bibZuord = (GAEB_BibZuord*)Module1.mka((GAEB_Object*)vbibZuord_VBibZuord);
+                // Creates the child with GAEB_BibZuord_new.
+                GAEB_BibZuord* bibZuord = (GAEB_BibZuord*)Module1.GAEB_BibZuord_new((GAEB_Object*)vbibZuord_VBibZuord);
                 if (bibZuord != null)
                 {
                     return new G2K_BibZuord(bibZuord);
@@ -973,14 +973,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mka, then places the child through lvj.
+        /// Creates with GAEB_BibZuord_new, then places the child through GAEB_Object_einhaengen_nach.
         /// </summary>
         public G2K_BibZuord create_BibZuord_after(G_Object @object)
         {
             GAEB_VBibZuord* vbibZuord_VBibZuord = (GAEB_VBibZuord*)this.toolbox;
             if (vbibZuord_VBibZuord != null)
             {
-                GAEB_BibZuord* bibZuord = (GAEB_BibZuord*)Module1.mka((GAEB_Object*)vbibZuord_VBibZuord);
+                GAEB_BibZuord* bibZuord = (GAEB_BibZuord*)Module1.GAEB_BibZuord_new((GAEB_Object*)vbibZuord_VBibZuord);
                 if (bibZuord != null)
                 {
                     GAEB_Object* after = null;
@@ -988,7 +988,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vbibZuord_VBibZuord, (GAEB_ObjectBase*)bibZuord, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vbibZuord_VBibZuord, (GAEB_ObjectBase*)bibZuord, (GAEB_ObjectBase*)after);
                     return new G2K_BibZuord(bibZuord);
                 }
             }
@@ -996,14 +996,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mka, then places the child through lvi.
+        /// Creates with GAEB_BibZuord_new, then places the child through GAEB_Object_einhaengen_vor.
         /// </summary>
         public G2K_BibZuord create_BibZuord_befor(G_Object @object)
         {
             GAEB_VBibZuord* vbibZuord_VBibZuord = (GAEB_VBibZuord*)this.toolbox;
             if (vbibZuord_VBibZuord != null)
             {
-                GAEB_BibZuord* bibZuord = (GAEB_BibZuord*)Module1.mka((GAEB_Object*)vbibZuord_VBibZuord);
+                GAEB_BibZuord* bibZuord = (GAEB_BibZuord*)Module1.GAEB_BibZuord_new((GAEB_Object*)vbibZuord_VBibZuord);
                 if (bibZuord != null)
                 {
                     GAEB_Object* after = null;
@@ -1011,7 +1011,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vbibZuord_VBibZuord, (GAEB_ObjectBase*)bibZuord, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vbibZuord_VBibZuord, (GAEB_ObjectBase*)bibZuord, (GAEB_ObjectBase*)after);
                     return new G2K_BibZuord(bibZuord);
                 }
             }
@@ -1039,8 +1039,8 @@ namespace Gaeb2000ToolBoxV320
             GAEB_VBibZuord* vbibZuord_VBibZuord = (GAEB_VBibZuord*)this.toolbox;
             if (vbibZuord_VBibZuord != null)
             {
-                // Creates the second child kind with mjy.
-                GAEB_BibKGZuord* bibKGZuord = (GAEB_BibKGZuord*)Module1.mjy((GAEB_Object*)vbibZuord_VBibZuord);
+                // Creates the second child kind with GAEB_BibKGZuord_new.
+                GAEB_BibKGZuord* bibKGZuord = (GAEB_BibKGZuord*)Module1.GAEB_BibKGZuord_new((GAEB_Object*)vbibZuord_VBibZuord);
                 if (bibKGZuord != null)
                 {
                     return new G2K_BibKGZuord(bibKGZuord);
@@ -1050,14 +1050,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mjy, then places the child through lvj.
+        /// Creates with GAEB_BibKGZuord_new, then places the child through GAEB_Object_einhaengen_nach.
         /// </summary>
         public G2K_BibKGZuord create_BibKGZuord_after(G_Object @object)
         {
             GAEB_VBibZuord* vbibZuord_VBibZuord = (GAEB_VBibZuord*)this.toolbox;
             if (vbibZuord_VBibZuord != null)
             {
-                GAEB_BibKGZuord* bibKGZuord = (GAEB_BibKGZuord*)Module1.mjy((GAEB_Object*)vbibZuord_VBibZuord);
+                GAEB_BibKGZuord* bibKGZuord = (GAEB_BibKGZuord*)Module1.GAEB_BibKGZuord_new((GAEB_Object*)vbibZuord_VBibZuord);
                 if (bibKGZuord != null)
                 {
                     GAEB_Object* after = null;
@@ -1065,7 +1065,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvj((GAEB_ObjectBase*)vbibZuord_VBibZuord, (GAEB_ObjectBase*)bibKGZuord, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*)vbibZuord_VBibZuord, (GAEB_ObjectBase*)bibKGZuord, (GAEB_ObjectBase*)after);
                     return new G2K_BibKGZuord(bibKGZuord);
                 }
             }
@@ -1073,14 +1073,14 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates with mjy, then places the child through lvi.
+        /// Creates with GAEB_BibKGZuord_new, then places the child through GAEB_Object_einhaengen_vor.
         /// </summary>
         public G2K_BibKGZuord create_BibKGZuord_befor(G_Object @object)
         {
             GAEB_VBibZuord* vbibZuord_VBibZuord = (GAEB_VBibZuord*)this.toolbox;
             if (vbibZuord_VBibZuord != null)
             {
-                GAEB_BibKGZuord* bibKGZuord = (GAEB_BibKGZuord*)Module1.mjy((GAEB_Object*)vbibZuord_VBibZuord);
+                GAEB_BibKGZuord* bibKGZuord = (GAEB_BibKGZuord*)Module1.GAEB_BibKGZuord_new((GAEB_Object*)vbibZuord_VBibZuord);
                 if (bibKGZuord != null)
                 {
                     GAEB_Object* after = null;
@@ -1088,7 +1088,7 @@ namespace Gaeb2000ToolBoxV320
                     {
                         after = (GAEB_Object*)@object.toolbox;
                     }
-                    Module1.lvi((GAEB_ObjectBase*)vbibZuord_VBibZuord, (GAEB_ObjectBase*)bibKGZuord, (GAEB_ObjectBase*)after);
+                    Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*)vbibZuord_VBibZuord, (GAEB_ObjectBase*)bibKGZuord, (GAEB_ObjectBase*)after);
                     return new G2K_BibKGZuord(bibKGZuord);
                 }
             }

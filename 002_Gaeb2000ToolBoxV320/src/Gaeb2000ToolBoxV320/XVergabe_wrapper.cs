@@ -95,7 +95,7 @@ namespace Gaeb2000ToolBoxV320
             // The null check on the native pointer runs first, so the create call is never made on
             // a null parent; the && also means the create result is tested before any wrapper is
             // built.
-            if ((vergabe != null) && ((info = Module1.moc((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((info = Module1.GAEB_VergabeInfo_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_VergabeInfo((void*) info);
             }
@@ -106,7 +106,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_VergabeInfo* info;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((info = Module1.moc((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((info = Module1.GAEB_VergabeInfo_new((GAEB_Object*) vergabe)) != null))
             {
                 // A null sibling is passed on as a null native pointer rather than rejected, so
                 // the native placement call decides where the child goes when no reference sibling
@@ -116,10 +116,10 @@ namespace Gaeb2000ToolBoxV320
                 {
                     toolbox = @object.toolbox;
                 }
-                // lvj takes the parent, the new child and the reference sibling in that order. The
+                // GAEB_Object_einhaengen_nach takes the parent, the new child and the reference sibling in that order. The
                 // child is created first and only then positioned, so if placement fails, the
                 // child already exists under the parent.
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_VergabeInfo((void*) info);
             }
             return null;
@@ -127,23 +127,23 @@ namespace Gaeb2000ToolBoxV320
 
         /// <summary>
         /// Same as create_VergabeInfo_after, but places the new entry before the given sibling by
-        /// calling lvi instead of lvj. The parent, the new child and the reference sibling are
+        /// calling GAEB_Object_einhaengen_vor instead of GAEB_Object_einhaengen_nach. The parent, the new child and the reference sibling are
         /// passed in that order.
         /// </summary>
         public G2K_VergabeInfo create_VergabeInfo_befor(G_Object @object)
         {
             GAEB_VergabeInfo* info;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((info = Module1.moc((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((info = Module1.GAEB_VergabeInfo_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                // lvi receives the same arguments as lvj in the _after variant; only the placement
+                // GAEB_Object_einhaengen_vor receives the same arguments as GAEB_Object_einhaengen_nach in the _after variant; only the placement
                 // call differs between the two methods.
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_VergabeInfo((void*) info);
             }
             return null;
@@ -170,13 +170,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the client child via miw under this award section.
+        /// Creates the client child via GAEB_AG_new under this award section.
         /// </summary>
         public G2K_AG create_AG()
         {
             GAEB_AG* ag;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((ag = Module1.miw((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((ag = Module1.GAEB_AG_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_AG((void*) ag);
             }
@@ -191,14 +191,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_AG* ag;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((ag = Module1.miw((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((ag = Module1.GAEB_AG_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ag, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ag, (GAEB_ObjectBase*) toolbox);
                 return new G2K_AG((void*) ag);
             }
             return null;
@@ -211,14 +211,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_AG* ag;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((ag = Module1.miw((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((ag = Module1.GAEB_AG_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ag, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ag, (GAEB_ObjectBase*) toolbox);
                 return new G2K_AG((void*) ag);
             }
             return null;
@@ -245,13 +245,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the requisitioning body child via mov.
+        /// Creates the requisitioning body child via GAEB_Bedarfstraeger_new.
         /// </summary>
         public G2K_Bedarfstraeger create_Bedarfstraeger()
         {
             GAEB_Bedarfstraeger* bedarfstraeger;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((bedarfstraeger = Module1.mov((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((bedarfstraeger = Module1.GAEB_Bedarfstraeger_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_Bedarfstraeger((void*) bedarfstraeger);
             }
@@ -265,14 +265,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Bedarfstraeger* bedarfstraeger;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((bedarfstraeger = Module1.mov((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((bedarfstraeger = Module1.GAEB_Bedarfstraeger_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) bedarfstraeger, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) bedarfstraeger, (GAEB_ObjectBase*) toolbox);
                 return new G2K_Bedarfstraeger((void*) bedarfstraeger);
             }
             return null;
@@ -285,14 +285,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_Bedarfstraeger* bedarfstraeger;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((bedarfstraeger = Module1.mov((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((bedarfstraeger = Module1.GAEB_Bedarfstraeger_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) bedarfstraeger, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) bedarfstraeger, (GAEB_ObjectBase*) toolbox);
                 return new G2K_Bedarfstraeger((void*) bedarfstraeger);
             }
             return null;
@@ -318,13 +318,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the contractor child via mja.
+        /// Creates the contractor child via GAEB_AN_new.
         /// </summary>
         public G2K_AN create_AN()
         {
             GAEB_AN* an;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((an = Module1.mja((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((an = Module1.GAEB_AN_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_AN((void*) an);
             }
@@ -338,14 +338,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_AN* an;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((an = Module1.mja((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((an = Module1.GAEB_AN_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) an, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) an, (GAEB_ObjectBase*) toolbox);
                 return new G2K_AN((void*) an);
             }
             return null;
@@ -358,14 +358,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_AN* an;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((an = Module1.mja((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((an = Module1.GAEB_AN_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) an, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) an, (GAEB_ObjectBase*) toolbox);
                 return new G2K_AN((void*) an);
             }
             return null;
@@ -391,13 +391,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the execution place child via mot.
+        /// Creates the execution place child via GAEB_AusfOrt_new.
         /// </summary>
         public G2K_AusfOrt create_AusfOrt()
         {
             GAEB_AusfOrt* ort;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((ort = Module1.mot((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((ort = Module1.GAEB_AusfOrt_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_AusfOrt((void*) ort);
             }
@@ -411,14 +411,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_AusfOrt* ort;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((ort = Module1.mot((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((ort = Module1.GAEB_AusfOrt_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ort, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ort, (GAEB_ObjectBase*) toolbox);
                 return new G2K_AusfOrt((void*) ort);
             }
             return null;
@@ -431,14 +431,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_AusfOrt* ort;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((ort = Module1.mot((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((ort = Module1.GAEB_AusfOrt_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ort, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ort, (GAEB_ObjectBase*) toolbox);
                 return new G2K_AusfOrt((void*) ort);
             }
             return null;
@@ -464,13 +464,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the notification place child via mow.
+        /// Creates the notification place child via GAEB_BenachOrt_new.
         /// </summary>
         public G2K_BenachOrt create_BenachOrt()
         {
             GAEB_BenachOrt* ort;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((ort = Module1.mow((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((ort = Module1.GAEB_BenachOrt_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_BenachOrt((void*) ort);
             }
@@ -484,14 +484,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_BenachOrt* ort;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((ort = Module1.mow((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((ort = Module1.GAEB_BenachOrt_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ort, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ort, (GAEB_ObjectBase*) toolbox);
                 return new G2K_BenachOrt((void*) ort);
             }
             return null;
@@ -504,14 +504,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_BenachOrt* ort;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((ort = Module1.mow((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((ort = Module1.GAEB_BenachOrt_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ort, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) ort, (GAEB_ObjectBase*) toolbox);
                 return new G2K_BenachOrt((void*) ort);
             }
             return null;
@@ -538,13 +538,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the extra text child via mor.
+        /// Creates the extra text child via GAEB_ZusText_new.
         /// </summary>
         public G2K_ZusText create_ZusText()
         {
             GAEB_ZusText* text;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((text = Module1.mor((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((text = Module1.GAEB_ZusText_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_ZusText((void*) text);
             }
@@ -558,14 +558,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* text;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((text = Module1.mor((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((text = Module1.GAEB_ZusText_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) text, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) text, (GAEB_ObjectBase*) toolbox);
                 return new G2K_ZusText((void*) text);
             }
             return null;
@@ -578,14 +578,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* text;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((text = Module1.mor((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((text = Module1.GAEB_ZusText_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) text, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) text, (GAEB_ObjectBase*) toolbox);
                 return new G2K_ZusText((void*) text);
             }
             return null;
@@ -611,13 +611,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the bill of quantities child via mmf.
+        /// Creates the bill of quantities child via GAEB_LV_new.
         /// </summary>
         public G2K_LV create_LV()
         {
             GAEB_LV* lv;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((lv = Module1.mmf((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((lv = Module1.GAEB_LV_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_LV((void*) lv);
             }
@@ -631,14 +631,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LV* lv;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((lv = Module1.mmf((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((lv = Module1.GAEB_LV_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) lv, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) lv, (GAEB_ObjectBase*) toolbox);
                 return new G2K_LV((void*) lv);
             }
             return null;
@@ -651,14 +651,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LV* lv;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((lv = Module1.mmf((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((lv = Module1.GAEB_LV_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) lv, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) lv, (GAEB_ObjectBase*) toolbox);
                 return new G2K_LV((void*) lv);
             }
             return null;
@@ -684,13 +684,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the wage change child via mlz.
+        /// Creates the wage change child via GAEB_LohnAend_new.
         /// </summary>
         public G2K_LohnAend create_LohnAend()
         {
             GAEB_LohnAend* aend;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((aend = Module1.mlz((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((aend = Module1.GAEB_LohnAend_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_LohnAend((void*) aend);
             }
@@ -704,14 +704,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LohnAend* aend;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((aend = Module1.mlz((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((aend = Module1.GAEB_LohnAend_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) aend, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) aend, (GAEB_ObjectBase*) toolbox);
                 return new G2K_LohnAend((void*) aend);
             }
             return null;
@@ -724,14 +724,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_LohnAend* aend;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((aend = Module1.mlz((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((aend = Module1.GAEB_LohnAend_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) aend, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) aend, (GAEB_ObjectBase*) toolbox);
                 return new G2K_LohnAend((void*) aend);
             }
             return null;
@@ -757,13 +757,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the contract data child via mou.
+        /// Creates the contract data child via GAEB_BauvertragInfo_new.
         /// </summary>
         public G2K_BauvertragInfo create_BauvertragInfo()
         {
             GAEB_BauvertragInfo* info;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((info = Module1.mou((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((info = Module1.GAEB_BauvertragInfo_new((GAEB_Object*) vergabe)) != null))
             {
                 return new G2K_BauvertragInfo((void*) info);
             }
@@ -777,14 +777,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_BauvertragInfo* info;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((info = Module1.mou((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((info = Module1.GAEB_BauvertragInfo_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_BauvertragInfo((void*) info);
             }
             return null;
@@ -797,14 +797,14 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_BauvertragInfo* info;
             GAEB_Vergabe* vergabe = (GAEB_Vergabe*) this.toolbox;
-            if ((vergabe != null) && ((info = Module1.mou((GAEB_Object*) vergabe)) != null))
+            if ((vergabe != null) && ((info = Module1.GAEB_BauvertragInfo_new((GAEB_Object*) vergabe)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabe, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_BauvertragInfo((void*) info);
             }
             return null;
@@ -854,13 +854,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the child via mmp with this award details node as the parent.
+        /// Creates the child via GAEB_NaInfo_new with this award details node as the parent.
         /// </summary>
         public G2K_NaInfo create_NaInfo()
         {
             GAEB_NaInfo* info;
             GAEB_VergabeInfo* vergabeInfo = (GAEB_VergabeInfo*) this.toolbox;
-            if ((vergabeInfo != null) && ((info = Module1.mmp((GAEB_Object*) vergabeInfo)) != null))
+            if ((vergabeInfo != null) && ((info = Module1.GAEB_NaInfo_new((GAEB_Object*) vergabeInfo)) != null))
             {
                 return new G2K_NaInfo((void*) info);
             }
@@ -868,41 +868,41 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the child and places it after the given sibling through lvj; the parent passed
+        /// Creates the child and places it after the given sibling through GAEB_Object_einhaengen_nach; the parent passed
         /// is this award details node, not the award section.
         /// </summary>
         public G2K_NaInfo create_NaInfo_after(G_Object @object)
         {
             GAEB_NaInfo* info;
             GAEB_VergabeInfo* vergabeInfo = (GAEB_VergabeInfo*) this.toolbox;
-            if ((vergabeInfo != null) && ((info = Module1.mmp((GAEB_Object*) vergabeInfo)) != null))
+            if ((vergabeInfo != null) && ((info = Module1.GAEB_NaInfo_new((GAEB_Object*) vergabeInfo)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_NaInfo((void*) info);
             }
             return null;
         }
 
         /// <summary>
-        /// Creates the child and places it before the given sibling through lvi.
+        /// Creates the child and places it before the given sibling through GAEB_Object_einhaengen_vor.
         /// </summary>
         public G2K_NaInfo create_NaInfo_befor(G_Object @object)
         {
             GAEB_NaInfo* info;
             GAEB_VergabeInfo* vergabeInfo = (GAEB_VergabeInfo*) this.toolbox;
-            if ((vergabeInfo != null) && ((info = Module1.mmp((GAEB_Object*) vergabeInfo)) != null))
+            if ((vergabeInfo != null) && ((info = Module1.GAEB_NaInfo_new((GAEB_Object*) vergabeInfo)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_NaInfo((void*) info);
             }
             return null;
@@ -928,13 +928,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the child via moy.
+        /// Creates the child via GAEB_InstHaltInfo_new.
         /// </summary>
         public G2K_InstHaltInfo create_InstHaltInfo()
         {
             GAEB_InstHaltInfo* info;
             GAEB_VergabeInfo* vergabeInfo = (GAEB_VergabeInfo*) this.toolbox;
-            if ((vergabeInfo != null) && ((info = Module1.moy((GAEB_Object*) vergabeInfo)) != null))
+            if ((vergabeInfo != null) && ((info = Module1.GAEB_InstHaltInfo_new((GAEB_Object*) vergabeInfo)) != null))
             {
                 return new G2K_InstHaltInfo((void*) info);
             }
@@ -942,40 +942,40 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the child via moy and places it after the given sibling.
+        /// Creates the child via GAEB_InstHaltInfo_new and places it after the given sibling.
         /// </summary>
         public G2K_InstHaltInfo create_InstHaltInfo_after(G_Object @object)
         {
             GAEB_InstHaltInfo* info;
             GAEB_VergabeInfo* vergabeInfo = (GAEB_VergabeInfo*) this.toolbox;
-            if ((vergabeInfo != null) && ((info = Module1.moy((GAEB_Object*) vergabeInfo)) != null))
+            if ((vergabeInfo != null) && ((info = Module1.GAEB_InstHaltInfo_new((GAEB_Object*) vergabeInfo)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_InstHaltInfo((void*) info);
             }
             return null;
         }
 
         /// <summary>
-        /// Creates the child via moy and places it before the given sibling.
+        /// Creates the child via GAEB_InstHaltInfo_new and places it before the given sibling.
         /// </summary>
         public G2K_InstHaltInfo create_InstHaltInfo_befor(G_Object @object)
         {
             GAEB_InstHaltInfo* info;
             GAEB_VergabeInfo* vergabeInfo = (GAEB_VergabeInfo*) this.toolbox;
-            if ((vergabeInfo != null) && ((info = Module1.moy((GAEB_Object*) vergabeInfo)) != null))
+            if ((vergabeInfo != null) && ((info = Module1.GAEB_InstHaltInfo_new((GAEB_Object*) vergabeInfo)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_InstHaltInfo((void*) info);
             }
             return null;
@@ -1001,13 +1001,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the child via moz.
+        /// Creates the child via GAEB_RahmVertrInfo_new.
         /// </summary>
         public G2K_RahmVertrInfo create_RahmVertrInfo()
         {
             GAEB_RahmVertrInfo* info;
             GAEB_VergabeInfo* vergabeInfo = (GAEB_VergabeInfo*) this.toolbox;
-            if ((vergabeInfo != null) && ((info = Module1.moz((GAEB_Object*) vergabeInfo)) != null))
+            if ((vergabeInfo != null) && ((info = Module1.GAEB_RahmVertrInfo_new((GAEB_Object*) vergabeInfo)) != null))
             {
                 return new G2K_RahmVertrInfo((void*) info);
             }
@@ -1015,40 +1015,40 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the child via moz and places it after the given sibling.
+        /// Creates the child via GAEB_RahmVertrInfo_new and places it after the given sibling.
         /// </summary>
         public G2K_RahmVertrInfo create_RahmVertrInfo_after(G_Object @object)
         {
             GAEB_RahmVertrInfo* info;
             GAEB_VergabeInfo* vergabeInfo = (GAEB_VergabeInfo*) this.toolbox;
-            if ((vergabeInfo != null) && ((info = Module1.moz((GAEB_Object*) vergabeInfo)) != null))
+            if ((vergabeInfo != null) && ((info = Module1.GAEB_RahmVertrInfo_new((GAEB_Object*) vergabeInfo)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_RahmVertrInfo((void*) info);
             }
             return null;
         }
 
         /// <summary>
-        /// Creates the child via moz and places it before the given sibling.
+        /// Creates the child via GAEB_RahmVertrInfo_new and places it before the given sibling.
         /// </summary>
         public G2K_RahmVertrInfo create_RahmVertrInfo_befor(G_Object @object)
         {
             GAEB_RahmVertrInfo* info;
             GAEB_VergabeInfo* vergabeInfo = (GAEB_VergabeInfo*) this.toolbox;
-            if ((vergabeInfo != null) && ((info = Module1.moz((GAEB_Object*) vergabeInfo)) != null))
+            if ((vergabeInfo != null) && ((info = Module1.GAEB_RahmVertrInfo_new((GAEB_Object*) vergabeInfo)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) vergabeInfo, (GAEB_ObjectBase*) info, (GAEB_ObjectBase*) toolbox);
                 return new G2K_RahmVertrInfo((void*) info);
             }
             return null;
@@ -1143,13 +1143,13 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the child via mos with this node as parent.
+        /// Creates the child via GAEB_AuftrWertSchl_new with this node as parent.
         /// </summary>
         public G2K_AuftrWertSchl create_AuftrWertSchl()
         {
             GAEB_AuftrWertSchl* schluessel;
             GAEB_RahmVertrInfo* info = (GAEB_RahmVertrInfo*) this.toolbox;
-            if ((info != null) && ((schluessel = Module1.mos((GAEB_Object*) info)) != null))
+            if ((info != null) && ((schluessel = Module1.GAEB_AuftrWertSchl_new((GAEB_Object*) info)) != null))
             {
                 return new G2K_AuftrWertSchl((void*) schluessel);
             }
@@ -1157,41 +1157,41 @@ namespace Gaeb2000ToolBoxV320
         }
 
         /// <summary>
-        /// Creates the child via mos and places it after the given sibling; a null sibling is
+        /// Creates the child via GAEB_AuftrWertSchl_new and places it after the given sibling; a null sibling is
         /// forwarded as a null pointer.
         /// </summary>
         public G2K_AuftrWertSchl create_AuftrWertSchl_after(G_Object @object)
         {
             GAEB_AuftrWertSchl* schluessel;
             GAEB_RahmVertrInfo* info = (GAEB_RahmVertrInfo*) this.toolbox;
-            if ((info != null) && ((schluessel = Module1.mos((GAEB_Object*) info)) != null))
+            if ((info != null) && ((schluessel = Module1.GAEB_AuftrWertSchl_new((GAEB_Object*) info)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvj((GAEB_ObjectBase*) info, (GAEB_ObjectBase*) schluessel, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_nach((GAEB_ObjectBase*) info, (GAEB_ObjectBase*) schluessel, (GAEB_ObjectBase*) toolbox);
                 return new G2K_AuftrWertSchl((void*) schluessel);
             }
             return null;
         }
 
         /// <summary>
-        /// Creates the child via mos and places it before the given sibling.
+        /// Creates the child via GAEB_AuftrWertSchl_new and places it before the given sibling.
         /// </summary>
         public G2K_AuftrWertSchl create_AuftrWertSchl_befor(G_Object @object)
         {
             GAEB_AuftrWertSchl* schluessel;
             GAEB_RahmVertrInfo* info = (GAEB_RahmVertrInfo*) this.toolbox;
-            if ((info != null) && ((schluessel = Module1.mos((GAEB_Object*) info)) != null))
+            if ((info != null) && ((schluessel = Module1.GAEB_AuftrWertSchl_new((GAEB_Object*) info)) != null))
             {
                 void* toolbox = null;
                 if (@object != null)
                 {
                     toolbox = @object.toolbox;
                 }
-                Module1.lvi((GAEB_ObjectBase*) info, (GAEB_ObjectBase*) schluessel, (GAEB_ObjectBase*) toolbox);
+                Module1.GAEB_Object_einhaengen_vor((GAEB_ObjectBase*) info, (GAEB_ObjectBase*) schluessel, (GAEB_ObjectBase*) toolbox);
                 return new G2K_AuftrWertSchl((void*) schluessel);
             }
             return null;

@@ -603,7 +603,7 @@ namespace GaebToolBoxV330
 		/// </summary>
 		public G_ErrorType gErrorType()
 		{
-			return Module1.kjs(this.gType());
+			return Module1.ToErrorType(this.gType());
 		}
 
 		/// <summary>
@@ -612,7 +612,7 @@ namespace GaebToolBoxV330
 		/// </summary>
 		public G_ErrorCode gErrorCode()
 		{
-			return Module1.kjt(this.gCode());
+			return Module1.ToErrorCode(this.gCode());
 		}
 
 		/// <summary>
@@ -621,7 +621,7 @@ namespace GaebToolBoxV330
 		/// </summary>
 		public G_MessageCode gMessageErrorCode()
 		{
-			return Module1.kju(this.gMessageCode());
+			return Module1.ToMessageCode(this.gMessageCode());
 		}
 	}
 }

@@ -380,7 +380,7 @@ namespace GaebToolBoxV330
 				return 0;
 			}
 			// The pointer is cast to the base type expected by the native call.
-			return Module1.lvm((GAEB_ObjectBase*) gXML_ObjectPtr);
+			return Module1.ObjectCount((GAEB_ObjectBase*) gXML_ObjectPtr);
 		}
 
 		/// <summary>
@@ -401,7 +401,7 @@ namespace GaebToolBoxV330
 			{
 				return null;
 			}
-			return Module1.kjc(num);
+			return Module1.ObjectAt(num);
 		}
 
 		/// <summary>
@@ -414,7 +414,7 @@ namespace GaebToolBoxV330
 			{
 				return 0;
 			}
-			return Module1.lwl((GAEB_ObjectBase*) gXML_ObjectPtr);
+			return Module1.AttributeCount((GAEB_ObjectBase*) gXML_ObjectPtr);
 		}
 
 		/// <summary>
@@ -428,7 +428,7 @@ namespace GaebToolBoxV330
 			{
 				return false;
 			}
-			return Module1.lwi((GAEB_ObjectBase*) gXML_ObjectPtr, (uint) index);
+			return Module1.RemoveAttribute((GAEB_ObjectBase*) gXML_ObjectPtr, (uint) index);
 		}
 
 		/// <summary>
@@ -449,7 +449,7 @@ namespace GaebToolBoxV330
 					return null;
 				}
 				// A null pointer means no tag was ever stored.
-				pointer = Module1.lvz((GAEB_ObjectBase*) gXML_ObjectPtr);
+				pointer = Module1.Tag((GAEB_ObjectBase*) gXML_ObjectPtr);
 				if (pointer == null)
 				{
 					return null;
@@ -473,7 +473,7 @@ namespace GaebToolBoxV330
 					// The previous handle is released only on this null path.
 					if (value == null)
 					{
-						pointer = Module1.lvz((GAEB_ObjectBase*) gXML_ObjectPtr);
+						pointer = Module1.Tag((GAEB_ObjectBase*) gXML_ObjectPtr);
 						if (pointer != null)
 						{
 							intPtr = new IntPtr(pointer);
@@ -485,7 +485,7 @@ namespace GaebToolBoxV330
 					// pointer replaces the stored one.
 					toIntPtr = GCHandle.ToIntPtr(GCHandle.Alloc(value));
 					pointer = toIntPtr.ToPointer();
-					Module1.lwa((GAEB_ObjectBase*) gXML_ObjectPtr, pointer);
+					Module1.SetTag((GAEB_ObjectBase*) gXML_ObjectPtr, pointer);
 				}
 			}
 		}

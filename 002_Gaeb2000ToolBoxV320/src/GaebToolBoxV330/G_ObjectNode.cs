@@ -42,7 +42,7 @@ namespace GaebToolBoxV330
 		{
 			if (NodeAddress == 0 || i < 0 || i >= NodeRecord.Children.Count)
 				return null;
-			return Module1.kjc((int)NodeRecord.Children[i]);
+			return Module1.ObjectAt((int)NodeRecord.Children[i]);
 		}
 
 		public string gName()
@@ -223,7 +223,7 @@ namespace GaebToolBoxV330
 			if (NodeAddress == 0 || string.IsNullOrEmpty(name))
 				return null;
 			uint child = GaebEngine.CreateChild(NodeAddress, name, anchor == null ? 0 : anchor.NodeAddress, after, GXML_ObjectSize);
-			return Module1.kjc((int)child);
+			return Module1.ObjectAt((int)child);
 		}
 
 		const int GXML_ObjectSize = 76;
@@ -382,7 +382,7 @@ namespace GaebToolBoxV330
 			foreach (string name in path)
 			{
 				GaebNode child = node.ChildRecord(name);
-				node = child != null ? Module1.kjc((int)child.Address) : create ? node.CreateChild(name, null, true) : null;
+				node = child != null ? Module1.ObjectAt((int)child.Address) : create ? node.CreateChild(name, null, true) : null;
 				if (node == null)
 					return null;
 			}
@@ -408,7 +408,7 @@ namespace GaebToolBoxV330
 		{
 			foreach (uint c in node.Children)
 			{
-				G_Object child = Module1.kjc((int)c);
+				G_Object child = Module1.ObjectAt((int)c);
 				if (child.gName() == "p")
 					paragraphs.Add(child.gValueInTree());
 				else
@@ -450,7 +450,7 @@ namespace GaebToolBoxV330
 						G_Error.MESS_GXML_WRONGDIGITINELEMENT, 0, 0, property.Name + " = " + text);
 			}
 			foreach (uint c in NodeRecord.Children.ToArray())
-				Module1.kjc((int)c).CheckValues();
+				Module1.ObjectAt((int)c).CheckValues();
 		}
 
 		/// <summary>
