@@ -112,12 +112,12 @@ public class LicenceTests
     [Fact]
     public void TextSourceReaderSplitsQuotedFields()
     {
-        DataTable table = new TextSourceReader("0,\"2\",\"a \"\"b\"\", c\"\n1,2,d").q(false);
+        DataTable table = new TextSourceReader("0,\"2\",\"a \"\"b\"\", c\"\n1,2,d").ReadTable(false);
         Assert.Equal(2, table.Rows.Count);
         Assert.Equal(3, table.Columns.Count);
         Assert.Equal("a \"b\", c", table.Rows[0].ItemArray[2].ToString());
         Assert.Equal("d", table.Rows[1].ItemArray[2].ToString());
-        DataTable named = new TextSourceReader("Index,Count\n0,1").q(true);
+        DataTable named = new TextSourceReader("Index,Count\n0,1").ReadTable(true);
         Assert.Equal("Count", named.Columns[1].ColumnName);
         Assert.Single(named.Rows);
     }
@@ -125,7 +125,7 @@ public class LicenceTests
     [Fact]
     public void TextSourceReaderRejectsMalformedText()
     {
-        Assert.Throws<FormatException>(() => new TextSourceReader("0,1,\"open").q(false));
-        Assert.Throws<FormatException>(() => new TextSourceReader("0,a\"b").q(false));
+        Assert.Throws<FormatException>(() => new TextSourceReader("0,1,\"open").ReadTable(false));
+        Assert.Throws<FormatException>(() => new TextSourceReader("0,a\"b").ReadTable(false));
     }
 }

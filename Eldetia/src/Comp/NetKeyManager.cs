@@ -593,7 +593,7 @@ NotAvailable = 0,
 					if(OnUserAddrUpdate != null)
 					{
 						TextSourceReader objData = new TextSourceReader(strParameter);
-						DataTable dataTable = objData.q(false);
+						DataTable dataTable = objData.ReadTable(false);
 						DataRow dataRow = dataTable.Rows[0];
 						int nIndex = int.Parse(dataRow.ItemArray[0].ToString());
 						int nCount = int.Parse(dataRow.ItemArray[1].ToString());
@@ -628,7 +628,7 @@ NotAvailable = 0,
 					if(OnUserPhysAddrUpdate != null)
 					{
 						TextSourceReader objData = new TextSourceReader(strParameter);
-						DataTable dataTable = objData.q(false);
+						DataTable dataTable = objData.ReadTable(false);
 						DataRow dataRow = dataTable.Rows[0];
 						int nIndex = int.Parse(dataRow.ItemArray[0].ToString());
 						int nCount = int.Parse(dataRow.ItemArray[1].ToString());
@@ -789,7 +789,7 @@ NotAvailable = 0,
 
 			public Activity(string strParameter) {
 				TextSourceReader objData = new TextSourceReader(strParameter);
-				DataTable dataTable = objData.q(false);
+				DataTable dataTable = objData.ReadTable(false);
 				DataRow dataRow = dataTable.Rows[0];
 				_nDuration = UInt32.Parse(dataRow.ItemArray[0].ToString());
 				_nSent = UInt32.Parse(dataRow.ItemArray[1].ToString());
@@ -922,7 +922,7 @@ NotAvailable = 0,
 			public LicenseStatus(RemoteManager objRemoteManager, string strParameter) {
 				_nItems = new UInt64[4];
 				TextSourceReader objData = new TextSourceReader(strParameter);
-				DataTable dataTable = objData.q(false);
+				DataTable dataTable = objData.ReadTable(false);
 				DataRow dataRow = dataTable.Rows[0];
 				_eKeyType = (TKeyType)int.Parse(dataRow.ItemArray[0].ToString());
 				_eLicenseMode = (TLicenseMode)int.Parse(dataRow.ItemArray[1].ToString());
@@ -1291,7 +1291,7 @@ NotAvailable = 0,
 
 			public ServerInfo(string strParameter) {
 				TextSourceReader objData = new TextSourceReader(strParameter);
-				DataTable dataTable = objData.q(false);
+				DataTable dataTable = objData.ReadTable(false);
 				DataRow dataRow = dataTable.Rows[0];
 				_strAddress = dataRow.ItemArray[0].ToString();
 				_nPort = UInt32.Parse(dataRow.ItemArray[1].ToString());
@@ -1400,7 +1400,7 @@ NotAvailable = 0,
 
 			public UserList(string strParameter) {
 				TextSourceReader objData = new TextSourceReader(strParameter);
-				DataTable dataTable = objData.q(false);
+				DataTable dataTable = objData.ReadTable(false);
 				DataRow dataRow = dataTable.Rows[0];
 				_eMode = (TUpdateMode)int.Parse(dataRow.ItemArray[0].ToString());
 				switch(_eMode)
@@ -1540,7 +1540,7 @@ NotAvailable = 0,
 			public UserListUpdateEventArgs(string strParameter) {
 				_UserList = new UserList(strParameter);
 				TextSourceReader objData = new TextSourceReader(strParameter);
-				DataTable dataTable = objData.q(false);
+				DataTable dataTable = objData.ReadTable(false);
 				DataRow dataRow = dataTable.Rows[0];
 				_eMode = (TUpdateMode)int.Parse(dataRow.ItemArray[0].ToString());
 				_nCount = int.Parse(dataRow.ItemArray[1].ToString());

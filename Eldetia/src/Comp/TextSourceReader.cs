@@ -18,7 +18,7 @@ namespace Eldetia.Comp
 		}
 
 		/// <summary>Returns the records as a table of strings; with bHeader the first record names the columns.</summary>
-		public DataTable q(bool bHeader) {
+		public DataTable ReadTable(bool bHeader) {
 			DataTable dataTable = new DataTable();
 			List<List<string>> records = new List<List<string>>();
 			List<string> fields = new List<string>();
