@@ -15,7 +15,7 @@ namespace GXML33_COM_DLL
         /// type's wrapper. Every call builds a new wrapper, so two calls for the same node return
         /// two distinct COM objects, and wrapper identity says nothing about node identity.
         /// </summary>
-        public static G_Object Tarnsfer(GaebToolBoxV330.G_Object obj)
+        public static G_Object Transfer(GaebToolBoxV330.G_Object obj)
         {
             if (obj is GaebToolBoxV330.GX_GAEB) return new Imp_G_Object(obj);
             // A new node type needs its own line here and a matching Imp_ class. Without one it

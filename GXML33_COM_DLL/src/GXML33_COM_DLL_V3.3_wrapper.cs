@@ -517,13 +517,13 @@ namespace GXML33_COM_DLL
         }
 
         /// <summary>
-        /// Converts the child through COM_Object.Tarnsfer rather than wrapping it directly as
+        /// Converts the child through COM_Object.Transfer rather than wrapping it directly as
         /// Imp_G_Object. i is passed on unchecked; valid indices follow gNodeCount.
         /// </summary>
         public G_Object gNode(int i)
         {
 
-            return COM_Object.Tarnsfer(_ToolBoxRef.gNode(i));
+            return COM_Object.Transfer(_ToolBoxRef.gNode(i));
         }
 
         /// <summary>

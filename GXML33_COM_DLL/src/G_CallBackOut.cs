@@ -20,15 +20,15 @@ namespace GXML33_COM_DLL
 
         public override int gComment(GaebToolBoxV330.G_Object obj)
         {
-            return backCallBack.gComment(COM_Object.Tarnsfer(obj));
+            return backCallBack.gComment(COM_Object.Transfer(obj));
         }
         public override int gElementBegin(GaebToolBoxV330.G_Object obj)
         {
-            return backCallBack.gElementBegin(COM_Object.Tarnsfer(obj));
+            return backCallBack.gElementBegin(COM_Object.Transfer(obj));
         }
         public override int gElementEnd(GaebToolBoxV330.G_Object obj)
         {
-            return backCallBack.gElementEnd(COM_Object.Tarnsfer(obj));
+            return backCallBack.gElementEnd(COM_Object.Transfer(obj));
         }
     }
 }

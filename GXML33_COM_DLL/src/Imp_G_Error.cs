@@ -62,7 +62,7 @@ namespace GXML33_COM_DLL
         /// </summary>
         public G_Object gObject
         {
-            get { return COM_Object.Tarnsfer(_ToolBoxError.gObject()); }
+            get { return COM_Object.Transfer(_ToolBoxError.gObject()); }
         }
     }
 }
