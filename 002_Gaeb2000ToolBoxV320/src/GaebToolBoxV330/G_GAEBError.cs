@@ -515,12 +515,12 @@ namespace GaebToolBoxV330
 			// The first int of the current entry is read as the address of the next entry, so the
 			// entry layout must keep that link at offset zero. A zero link reports false and also
 			// sets error to null.
-			byte b = (((num = *(int*)(long)((ulong)this.error)) != 0) ? ((byte)1) : ((byte)0));
+			num = *(int*)this.error;
 			// The cursor always moves, even when the link is zero. After the last entry the
 			// wrapper therefore points at nothing and every accessor falls back to its default, so
 			// callers should read the current entry before calling this.
 			this.error = (void*)num;
-			return b != 0;
+			return num != 0;
 		}
 
 		public unsafe int gType()
