@@ -105,7 +105,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe bool gFlushError()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return false;
             Module1.FlushErrors((GAEB_GAEB_Root*) toolbox);
             return true;
@@ -135,7 +135,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_GAEBInfo GAEBInfo()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_GAEBInfo) null;
             // The slot is read as a 32-bit uint and cast back to a pointer, so this only holds for
             // a 32-bit process. On 64-bit the upper half of the address would be lost.
@@ -153,7 +153,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_GAEBInfo* gaebGaebInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebGaebInfoPtr = Module1.GAEB_GAEBInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebGaebInfoPtr = Module1.GAEB_GAEBInfo_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_GAEBInfo) null;
             return new G2K_GAEBInfo((void*) gaebGaebInfoPtr);
         }
@@ -166,7 +166,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_GAEBInfo* gaebGaebInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebGaebInfoPtr = Module1.GAEB_GAEBInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebGaebInfoPtr = Module1.GAEB_GAEBInfo_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_GAEBInfo) null;
             // A null argument turns into a zero native pointer instead of throwing.
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
@@ -183,7 +183,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_GAEBInfo* gaebGaebInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebGaebInfoPtr = Module1.GAEB_GAEBInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebGaebInfoPtr = Module1.GAEB_GAEBInfo_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_GAEBInfo) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -199,7 +199,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_PrjInfo PrjInfo()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_PrjInfo) null;
             // Offset 8340 is 8336 plus 4, the next 32-bit slot after GAEBInfo.
             uint num = *(uint*) ((byte*) toolbox + 8340);
@@ -215,7 +215,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_PrjInfo* gaebPrjInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebPrjInfoPtr = Module1.GAEB_PrjInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebPrjInfoPtr = Module1.GAEB_PrjInfo_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_PrjInfo) null;
             return new G2K_PrjInfo((void*) gaebPrjInfoPtr);
         }
@@ -227,7 +227,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_PrjInfo* gaebPrjInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebPrjInfoPtr = Module1.GAEB_PrjInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebPrjInfoPtr = Module1.GAEB_PrjInfo_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_PrjInfo) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -243,7 +243,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_PrjInfo* gaebPrjInfoPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebPrjInfoPtr = Module1.GAEB_PrjInfo_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebPrjInfoPtr = Module1.GAEB_PrjInfo_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_PrjInfo) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -255,7 +255,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Vergabe Vergabe()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_Vergabe) null;
             // Slot 8344, the third section pointer.
             uint num = *(uint*) ((byte*) toolbox + 8344);
@@ -268,7 +268,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Vergabe* gaebVergabePtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebVergabePtr = Module1.GAEB_Vergabe_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebVergabePtr = Module1.GAEB_Vergabe_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Vergabe) null;
             return new G2K_Vergabe((void*) gaebVergabePtr);
         }
@@ -277,7 +277,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Vergabe* gaebVergabePtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebVergabePtr = Module1.GAEB_Vergabe_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebVergabePtr = Module1.GAEB_Vergabe_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Vergabe) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -290,7 +290,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Vergabe* gaebVergabePtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebVergabePtr = Module1.GAEB_Vergabe_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebVergabePtr = Module1.GAEB_Vergabe_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Vergabe) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -302,7 +302,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Rechnung Rechnung()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_Rechnung) null;
             // Slot 8348.
             uint num = *(uint*) ((byte*) toolbox + 8348);
@@ -315,7 +315,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Rechnung* gaebRechnungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRechnungPtr = Module1.GAEB_Rechnung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebRechnungPtr = Module1.GAEB_Rechnung_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Rechnung) null;
             return new G2K_Rechnung((void*) gaebRechnungPtr);
         }
@@ -324,7 +324,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Rechnung* gaebRechnungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRechnungPtr = Module1.GAEB_Rechnung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebRechnungPtr = Module1.GAEB_Rechnung_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Rechnung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -337,7 +337,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Rechnung* gaebRechnungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRechnungPtr = Module1.GAEB_Rechnung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebRechnungPtr = Module1.GAEB_Rechnung_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Rechnung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -349,7 +349,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_LVKatalog LVKatalog()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_LVKatalog) null;
             // Slot 8352.
             uint num = *(uint*) ((byte*) toolbox + 8352);
@@ -362,7 +362,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_LVKatalog* gaebLvKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebLvKatalogPtr = Module1.GAEB_LVKatalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebLvKatalogPtr = Module1.GAEB_LVKatalog_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_LVKatalog) null;
             return new G2K_LVKatalog((void*) gaebLvKatalogPtr);
         }
@@ -371,7 +371,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_LVKatalog* gaebLvKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebLvKatalogPtr = Module1.GAEB_LVKatalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebLvKatalogPtr = Module1.GAEB_LVKatalog_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_LVKatalog) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -384,7 +384,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_LVKatalog* gaebLvKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebLvKatalogPtr = Module1.GAEB_LVKatalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebLvKatalogPtr = Module1.GAEB_LVKatalog_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_LVKatalog) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -396,7 +396,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Katalog Katalog()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_Katalog) null;
             // Slot 8356.
             uint num = *(uint*) ((byte*) toolbox + 8356);
@@ -409,7 +409,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Katalog* gaebKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKatalogPtr = Module1.GAEB_Katalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebKatalogPtr = Module1.GAEB_Katalog_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Katalog) null;
             return new G2K_Katalog((void*) gaebKatalogPtr);
         }
@@ -418,7 +418,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Katalog* gaebKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKatalogPtr = Module1.GAEB_Katalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebKatalogPtr = Module1.GAEB_Katalog_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Katalog) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -431,7 +431,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Katalog* gaebKatalogPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKatalogPtr = Module1.GAEB_Katalog_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebKatalogPtr = Module1.GAEB_Katalog_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Katalog) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -443,7 +443,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_KostErm KostErm()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_KostErm) null;
             // Slot 8360.
             uint num = *(uint*) ((byte*) toolbox + 8360);
@@ -456,7 +456,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_KostErm* gaebKostErmPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKostErmPtr = Module1.GAEB_KostErm_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebKostErmPtr = Module1.GAEB_KostErm_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_KostErm) null;
             return new G2K_KostErm((void*) gaebKostErmPtr);
         }
@@ -465,7 +465,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_KostErm* gaebKostErmPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKostErmPtr = Module1.GAEB_KostErm_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebKostErmPtr = Module1.GAEB_KostErm_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_KostErm) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -478,7 +478,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_KostErm* gaebKostErmPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebKostErmPtr = Module1.GAEB_KostErm_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebKostErmPtr = Module1.GAEB_KostErm_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_KostErm) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -490,7 +490,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Raumbuch Raumbuch()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_Raumbuch) null;
             // Slot 8364.
             uint num = *(uint*) ((byte*) toolbox + 8364);
@@ -503,7 +503,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Raumbuch* gaebRaumbuchPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRaumbuchPtr = Module1.GAEB_Raumbuch_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebRaumbuchPtr = Module1.GAEB_Raumbuch_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Raumbuch) null;
             return new G2K_Raumbuch((void*) gaebRaumbuchPtr);
         }
@@ -512,7 +512,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Raumbuch* gaebRaumbuchPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRaumbuchPtr = Module1.GAEB_Raumbuch_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebRaumbuchPtr = Module1.GAEB_Raumbuch_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Raumbuch) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -525,7 +525,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Raumbuch* gaebRaumbuchPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebRaumbuchPtr = Module1.GAEB_Raumbuch_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebRaumbuchPtr = Module1.GAEB_Raumbuch_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Raumbuch) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -537,7 +537,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_AblaufPlanung AblaufPlanung()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_AblaufPlanung) null;
             // Slot 8368.
             uint num = *(uint*) ((byte*) toolbox + 8368);
@@ -550,7 +550,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_AblaufPlanung* gaebAblaufPlanungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebAblaufPlanungPtr = Module1.GAEB_AblaufPlanung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebAblaufPlanungPtr = Module1.GAEB_AblaufPlanung_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_AblaufPlanung) null;
             return new G2K_AblaufPlanung((void*) gaebAblaufPlanungPtr);
         }
@@ -559,7 +559,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_AblaufPlanung* gaebAblaufPlanungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebAblaufPlanungPtr = Module1.GAEB_AblaufPlanung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebAblaufPlanungPtr = Module1.GAEB_AblaufPlanung_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_AblaufPlanung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -572,7 +572,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_AblaufPlanung* gaebAblaufPlanungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebAblaufPlanungPtr = Module1.GAEB_AblaufPlanung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebAblaufPlanungPtr = Module1.GAEB_AblaufPlanung_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_AblaufPlanung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -584,7 +584,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Bestellung Bestellung()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_Bestellung) null;
             // Slot 8372.
             uint num = *(uint*) ((byte*) toolbox + 8372);
@@ -597,7 +597,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Bestellung* gaebBestellungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebBestellungPtr = Module1.GAEB_Bestellung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebBestellungPtr = Module1.GAEB_Bestellung_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Bestellung) null;
             return new G2K_Bestellung((void*) gaebBestellungPtr);
         }
@@ -606,7 +606,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Bestellung* gaebBestellungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebBestellungPtr = Module1.GAEB_Bestellung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebBestellungPtr = Module1.GAEB_Bestellung_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Bestellung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -619,7 +619,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_Bestellung* gaebBestellungPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebBestellungPtr = Module1.GAEB_Bestellung_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebBestellungPtr = Module1.GAEB_Bestellung_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Bestellung) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -631,7 +631,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_ZusText ZusText()
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_ZusText) null;
             // Slot 8376, the last slot. It ends at 8380, which matches the size of the allocation
             // in the constructor.
@@ -649,7 +649,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_ZusText) null;
             return new G2K_ZusText((void*) gaebZusTextPtr);
         }
@@ -658,7 +658,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_ZusText) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -671,7 +671,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_GAEB* toolbox = (GAEB_GAEB*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_ZusText) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)

@@ -33,7 +33,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Kommunikation Kommunikation()
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_Kommunikation) null;
             // 32-bit slot read. This only works while native pointers fit in 32 bits.
             uint num = *(uint*) ((byte*) toolbox + 160);
@@ -50,7 +50,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_Kommunikation* kommunikationPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (kommunikationPtr = Module1.GAEB_Kommunikation_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (kommunikationPtr = Module1.GAEB_Kommunikation_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Kommunikation) null;
             return new G2K_Kommunikation((void*) kommunikationPtr);
         }
@@ -63,7 +63,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_Kommunikation* kommunikationPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (kommunikationPtr = Module1.GAEB_Kommunikation_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (kommunikationPtr = Module1.GAEB_Kommunikation_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Kommunikation) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -80,7 +80,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_Kommunikation* kommunikationPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (kommunikationPtr = Module1.GAEB_Kommunikation_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (kommunikationPtr = Module1.GAEB_Kommunikation_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_Kommunikation) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -95,7 +95,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_ZusText ZusText()
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_ZusText) null;
             uint num = *(uint*) ((byte*) toolbox + 164);
             if ((int) num == 0)
@@ -111,7 +111,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_ZusText) null;
             return new G2K_ZusText((void*) gaebZusTextPtr);
         }
@@ -120,7 +120,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_ZusText) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -133,7 +133,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_PrjInfo* toolbox = (GAEB_PrjInfo*) this.toolbox;
             GAEB_ZusText* gaebZusTextPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebZusTextPtr = Module1.GAEB_ZusText_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_ZusText) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)

@@ -33,7 +33,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_ExtDat ExtDat()
         {
             GAEB_ZusText* toolbox = (GAEB_ZusText*) this.toolbox;
-            if ((IntPtr) toolbox == IntPtr.Zero)
+            if (toolbox == null)
                 return (G2K_ExtDat) null;
             uint num = *(uint*) ((byte*) toolbox + 136);
             if ((int) num == 0)
@@ -48,7 +48,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* toolbox = (GAEB_ZusText*) this.toolbox;
             GAEB_ExtDat* gaebExtDatPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebExtDatPtr = Module1.GAEB_ExtDat_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebExtDatPtr = Module1.GAEB_ExtDat_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_ExtDat) null;
             return new G2K_ExtDat((void*) gaebExtDatPtr);
         }
@@ -60,7 +60,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* toolbox = (GAEB_ZusText*) this.toolbox;
             GAEB_ExtDat* gaebExtDatPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebExtDatPtr = Module1.GAEB_ExtDat_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebExtDatPtr = Module1.GAEB_ExtDat_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_ExtDat) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)
@@ -77,7 +77,7 @@ namespace Gaeb2000ToolBoxV320
         {
             GAEB_ZusText* toolbox = (GAEB_ZusText*) this.toolbox;
             GAEB_ExtDat* gaebExtDatPtr;
-            if ((IntPtr) toolbox == IntPtr.Zero || (IntPtr) (gaebExtDatPtr = Module1.GAEB_ExtDat_new((GAEB_Object*) toolbox)) == IntPtr.Zero)
+            if (toolbox == null || (gaebExtDatPtr = Module1.GAEB_ExtDat_new((GAEB_Object*) toolbox)) == null)
                 return (G2K_ExtDat) null;
             GAEB_Object* gaebObjectPtr = (GAEB_Object*) 0;
             if (@object != null)

@@ -37,7 +37,7 @@ namespace Gaeb2000ToolBoxV320
             GAEB_Angebot1a* ptr = (GAEB_Angebot1a*)this.toolbox;
             // A wrapper whose native address is zero has nothing to read, so every member returns
             // null instead of dereferencing it.
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // The child reference is read as a 4-byte value at byte offset 76 of the native offer
             // record, and that value is used directly as the address of the labour cost record.
@@ -60,10 +60,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Lohnkosten1a create_Lohnkosten1a()
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Lohnkosten1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_Lohnkosten1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_Lohnkosten1a((void*)ptr2);
         }
@@ -76,10 +76,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Lohnkosten1a create_Lohnkosten1a_after(G_Object @object)
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Lohnkosten1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_Lohnkosten1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             // With a null sibling, a zero pointer is passed as the anchor, so the placement falls
             // to whatever the native move does with no anchor.
@@ -100,10 +100,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Lohnkosten1a create_Lohnkosten1a_befor(G_Object @object)
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Lohnkosten1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_Lohnkosten1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -118,7 +118,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Stoffkosten1a Stoffkosten1a()
         {
             GAEB_Angebot1a* ptr = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             uint zero = (uint)*(int*)((byte*)ptr + 80);
             if (zero == 0U)
@@ -133,10 +133,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Stoffkosten1a create_Stoffkosten1a()
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Stoffkosten1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_Stoffkosten1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_Stoffkosten1a((void*)ptr2);
         }
@@ -148,10 +148,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Stoffkosten1a create_Stoffkosten1a_after(G_Object @object)
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Stoffkosten1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_Stoffkosten1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -167,10 +167,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Stoffkosten1a create_Stoffkosten1a_befor(G_Object @object)
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Stoffkosten1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_Stoffkosten1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -185,7 +185,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Geraetekost1a Geraetekost1a()
         {
             GAEB_Angebot1a* ptr = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             uint zero = (uint)*(int*)((byte*)ptr + 84);
             if (zero == 0U)
@@ -199,10 +199,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Geraetekost1a create_Geraetekost1a()
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Geraetekost1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_Geraetekost1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_Geraetekost1a((void*)ptr2);
         }
@@ -213,10 +213,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Geraetekost1a create_Geraetekost1a_after(G_Object @object)
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Geraetekost1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_Geraetekost1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -231,10 +231,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Geraetekost1a create_Geraetekost1a_befor(G_Object @object)
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Geraetekost1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_Geraetekost1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -250,7 +250,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_NUKosten1a NUKosten1a()
         {
             GAEB_Angebot1a* ptr = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             uint zero = (uint)*(int*)((byte*)ptr + 88);
             if (zero == 0U)
@@ -264,10 +264,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_NUKosten1a create_NUKosten1a()
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_NUKosten1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_NUKosten1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_NUKosten1a((void*)ptr2);
         }
@@ -278,10 +278,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_NUKosten1a create_NUKosten1a_after(G_Object @object)
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_NUKosten1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_NUKosten1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -296,10 +296,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_NUKosten1a create_NUKosten1a_befor(G_Object @object)
         {
             GAEB_Angebot1a* ptr1 = (GAEB_Angebot1a*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_NUKosten1a* ptr2 = ModuleMethods.GAEB_Angebot1a_create_NUKosten1a((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -428,7 +428,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Angebot1b Angebot1b()
         {
             GAEB_EFB_Preis1b* ptr = (GAEB_EFB_Preis1b*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // The child address is read as a 4-byte value at offset 20. Zero means there is no
             // offer part, and the getter returns null.
@@ -444,10 +444,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Angebot1b create_Angebot1b()
         {
             GAEB_EFB_Preis1b* ptr1 = (GAEB_EFB_Preis1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Angebot1b* ptr2 = ModuleMethods.GAEB_EFB_Preis1b_create_Angebot1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_Angebot1b((void*)ptr2);
         }
@@ -459,10 +459,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Angebot1b create_Angebot1b_after(G_Object @object)
         {
             GAEB_EFB_Preis1b* ptr1 = (GAEB_EFB_Preis1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Angebot1b* ptr2 = ModuleMethods.GAEB_EFB_Preis1b_create_Angebot1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -478,10 +478,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_Angebot1b create_Angebot1b_befor(G_Object @object)
         {
             GAEB_EFB_Preis1b* ptr1 = (GAEB_EFB_Preis1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_Angebot1b* ptr2 = ModuleMethods.GAEB_EFB_Preis1b_create_Angebot1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -493,7 +493,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_KalkLohn1b KalkLohn1b()
         {
             GAEB_EFB_Preis1b* ptr = (GAEB_EFB_Preis1b*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // Offset 24 is the slot right after the offer part at 20. Zero means the calculated
             // labour part is absent.
@@ -509,10 +509,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_KalkLohn1b create_KalkLohn1b()
         {
             GAEB_EFB_Preis1b* ptr1 = (GAEB_EFB_Preis1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_KalkLohn1b* ptr2 = ModuleMethods.GAEB_EFB_Preis1b_create_KalkLohn1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_KalkLohn1b((void*)ptr2);
         }
@@ -523,10 +523,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_KalkLohn1b create_KalkLohn1b_after(G_Object @object)
         {
             GAEB_EFB_Preis1b* ptr1 = (GAEB_EFB_Preis1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_KalkLohn1b* ptr2 = ModuleMethods.GAEB_EFB_Preis1b_create_KalkLohn1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -541,10 +541,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_KalkLohn1b create_KalkLohn1b_befor(G_Object @object)
         {
             GAEB_EFB_Preis1b* ptr1 = (GAEB_EFB_Preis1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_KalkLohn1b* ptr2 = ModuleMethods.GAEB_EFB_Preis1b_create_KalkLohn1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -579,7 +579,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTLohnAnt1b EKTLohnAnt1b()
         {
             GAEB_Angebot1b* ptr = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // Offset 20 holds the labour share part. Zero yields null.
             uint zero = (uint)*(int*)((byte*)ptr + 20);
@@ -594,10 +594,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTLohnAnt1b create_EKTLohnAnt1b()
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTLohnAnt1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTLohnAnt1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_EKTLohnAnt1b((void*)ptr2);
         }
@@ -609,10 +609,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTLohnAnt1b create_EKTLohnAnt1b_after(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTLohnAnt1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTLohnAnt1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -627,10 +627,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTLohnAnt1b create_EKTLohnAnt1b_befor(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTLohnAnt1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTLohnAnt1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -642,7 +642,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTLohn1b EKTLohn1b()
         {
             GAEB_Angebot1b* ptr = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // Offset 24 holds the labour part. Zero yields null.
             uint zero = (uint)*(int*)((byte*)ptr + 24);
@@ -657,10 +657,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTLohn1b create_EKTLohn1b()
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTLohn1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTLohn1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_EKTLohn1b((void*)ptr2);
         }
@@ -671,10 +671,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTLohn1b create_EKTLohn1b_after(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTLohn1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTLohn1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -689,10 +689,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTLohn1b create_EKTLohn1b_befor(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTLohn1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTLohn1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -704,7 +704,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTStoffe1b EKTStoffe1b()
         {
             GAEB_Angebot1b* ptr = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // Offset 28 holds the material part. Zero yields null.
             uint zero = (uint)*(int*)((byte*)ptr + 28);
@@ -719,10 +719,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTStoffe1b create_EKTStoffe1b()
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTStoffe1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTStoffe1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_EKTStoffe1b((void*)ptr2);
         }
@@ -733,10 +733,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTStoffe1b create_EKTStoffe1b_after(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTStoffe1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTStoffe1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -751,10 +751,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTStoffe1b create_EKTStoffe1b_befor(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTStoffe1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTStoffe1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -766,7 +766,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTGeraete1b EKTGeraete1b()
         {
             GAEB_Angebot1b* ptr = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // Offset 32 holds the equipment part. Zero yields null.
             uint zero = (uint)*(int*)((byte*)ptr + 32);
@@ -781,10 +781,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTGeraete1b create_EKTGeraete1b()
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTGeraete1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTGeraete1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_EKTGeraete1b((void*)ptr2);
         }
@@ -795,10 +795,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTGeraete1b create_EKTGeraete1b_after(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTGeraete1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTGeraete1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -813,10 +813,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTGeraete1b create_EKTGeraete1b_befor(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTGeraete1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTGeraete1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -828,7 +828,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTNU1b EKTNU1b()
         {
             GAEB_Angebot1b* ptr = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // Offset 36 holds the subcontractor part. Zero yields null.
             uint zero = (uint)*(int*)((byte*)ptr + 36);
@@ -843,10 +843,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTNU1b create_EKTNU1b()
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTNU1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTNU1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_EKTNU1b((void*)ptr2);
         }
@@ -857,10 +857,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTNU1b create_EKTNU1b_after(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTNU1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTNU1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -875,10 +875,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKTNU1b create_EKTNU1b_befor(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKTNU1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKTNU1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -890,7 +890,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKT1b EKT1b()
         {
             GAEB_Angebot1b* ptr = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // Offset 40 holds the EKT1b part. Zero yields null.
             uint zero = (uint)*(int*)((byte*)ptr + 40);
@@ -905,10 +905,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKT1b create_EKT1b()
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKT1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKT1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_EKT1b((void*)ptr2);
         }
@@ -919,10 +919,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKT1b create_EKT1b_after(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKT1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKT1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -937,10 +937,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_EKT1b create_EKT1b_befor(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_EKT1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_EKT1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -952,7 +952,7 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_BGKLohn1b BGKLohn1b()
         {
             GAEB_Angebot1b* ptr = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr == IntPtr.Zero)
+            if (ptr == null)
                 return null;
             // Offset 44 holds the BGKLohn1b part, the last slot read here. Zero yields null.
             uint zero = (uint)*(int*)((byte*)ptr + 44);
@@ -967,10 +967,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_BGKLohn1b create_BGKLohn1b()
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_BGKLohn1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_BGKLohn1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             return new G2K_BGKLohn1b((void*)ptr2);
         }
@@ -981,10 +981,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_BGKLohn1b create_BGKLohn1b_after(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_BGKLohn1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_BGKLohn1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
@@ -999,10 +999,10 @@ namespace Gaeb2000ToolBoxV320
         public unsafe G2K_BGKLohn1b create_BGKLohn1b_befor(G_Object @object)
         {
             GAEB_Angebot1b* ptr1 = (GAEB_Angebot1b*)this.toolbox;
-            if ((IntPtr)ptr1 == IntPtr.Zero)
+            if (ptr1 == null)
                 return null;
             GAEB_BGKLohn1b* ptr2 = ModuleMethods.GAEB_Angebot1b_create_BGKLohn1b((GAEB_Object*)ptr1);
-            if ((IntPtr)ptr2 == IntPtr.Zero)
+            if (ptr2 == null)
                 return null;
             GAEB_Object* ptr3 = (GAEB_Object*)0;
             if (@object != null)
