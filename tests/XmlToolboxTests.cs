@@ -93,6 +93,19 @@ public class XmlToolboxTests
         object tag = new object();
         item.gTag = tag;
         Assert.Same(tag, first.BoQBody().Itemlist().Item().gTag);
+        WeakReference replaced = TagAndReplace(item);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        Assert.False(replaced.IsAlive);
+    }
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    static WeakReference TagAndReplace(GX_Item item)
+    {
+        object old = new object();
+        item.gTag = old;
+        item.gTag = "new";
+        return new WeakReference(old);
     }
 
     [Fact]

@@ -470,16 +470,13 @@ namespace GaebToolBoxV330
 				gXML_ObjectPtr = (GXML_Object* ) this.toolbox;
 				if (gXML_ObjectPtr != null)
 				{
-					// The previous handle is released only on this null path.
-					if (value == null)
+					// The previous handle is released before the new one is stored.
+					pointer = Module1.Tag((GAEB_ObjectBase*) gXML_ObjectPtr);
+					if (pointer != null)
 					{
-						pointer = Module1.Tag((GAEB_ObjectBase*) gXML_ObjectPtr);
-						if (pointer != null)
-						{
-							intPtr = new IntPtr(pointer);
-							gCHandle = GCHandle.FromIntPtr(intPtr);
-							gCHandle.Free();
-						}
+						intPtr = new IntPtr(pointer);
+						gCHandle = GCHandle.FromIntPtr(intPtr);
+						gCHandle.Free();
 					}
 					// A fresh handle is allocated on every set, including for null, and its
 					// pointer replaces the stored one.
